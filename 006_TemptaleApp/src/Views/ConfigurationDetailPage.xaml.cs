@@ -1,0 +1,28 @@
+#pragma warning disable CS0618
+using CommunityToolkit.Maui.Storage;
+using Mopups.Interfaces;
+using Mopups.PreBuilt;
+using Mopups.Services;
+using Syncfusion.Maui.Buttons;
+using TemptaleApp.i18n;
+using TemptaleApp.DataStore;
+using TemptaleApp.Helpers;
+using TemptaleApp.Models;
+using TemptaleApp.ViewModels;
+using CommunityToolkit.Mvvm.Messaging;
+using TemptaleApp.Messages;
+using System.Net.Http.Json;
+namespace TemptaleApp.Views;
+#nullable disable
+
+public partial class ConfigurationDetailPage : ContentPage
+{
+    ConfigurationDetailViewModel _viewModel;
+
+    public ConfigurationDetailPage()
+    {
+        // Builds the XAML layout; every binding, including ConfigMonitorData and the footer flags,
+        // shows nothing until a BindingContext is assigned.
+        InitializeComponent();
+    }
+}
