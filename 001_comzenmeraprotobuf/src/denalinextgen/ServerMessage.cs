@@ -1,0 +1,19 @@
+namespace com.zenmera.protobuf.denalinextgen
+{
+  /// <summary>
+  /// What the server sends a logger (field 2 of a DenaliNextGenMessage). No caller reads or sets a
+  /// field of this message and no sample carries one, so none is written here: whatever a received
+  /// ServerMessage holds is kept whole in extensionObject and written back unchanged.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ServerMessage")]
+  public class ServerMessage : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    /// <summary>
+    /// Fields with numbers this class doesn't know are kept here and written back after the known
+    /// ones, so a message read and written again loses nothing.
+    /// </summary>
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+  }
+}
