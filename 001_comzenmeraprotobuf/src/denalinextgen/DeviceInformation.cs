@@ -151,8 +151,8 @@ namespace com.zenmera.protobuf.denalinextgen
     private void Resetstart_timestamp() { start_timestampSpecified = false; }
 
     /// <summary>
-    /// Field 9: seconds since 1970 when the logger was configured (the earlier of the two timestamps of
-    /// the samples).
+    /// Field 9: seconds since 1970 when the logger was configured. Inferred, not named by the samples:
+    /// of their two timestamps (fields 7 and 9) this is the earlier one, 303 s before the other.
     /// </summary>
     private uint? _configuration_timestamp;
     [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"configuration_timestamp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -193,7 +193,8 @@ namespace com.zenmera.protobuf.denalinextgen
     private void Resetfield_10() { field_10Specified = false; }
 
     /// <summary>
-    /// Field 11: seconds between readings, 600 in the samples.
+    /// Field 11: seconds between readings. Inferred: the samples carry 600 here (ten minutes), the
+    /// only value among these fields that reads as an interval.
     /// </summary>
     private uint? _measurement_interval;
     [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"measurement_interval", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -213,8 +214,9 @@ namespace com.zenmera.protobuf.denalinextgen
     private void Resetmeasurement_interval() { measurement_intervalSpecified = false; }
 
     /// <summary>
-    /// Field 12: the logger's operating state, which the app casts to TagAlertOperatingState (4 in the
-    /// samples).
+    /// Field 12: the logger's operating state, which the app casts to TagAlertOperatingState. Inferred
+    /// and NOT certain: the samples carry 4 here and 0 in field 10; which of the two is the state
+    /// they can't show. Plain varints, as the timestamps of this message are.
     /// </summary>
     private uint? _current_state;
     [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"current_state", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]

@@ -8,8 +8,8 @@ namespace com.zenmera.protobuf.sabretooth
   public class DeviceInformation : global::ProtoBuf.IExtensible
   {
     /// <summary>
-    /// Field 9: seconds since 1970 when the logger was configured (the earlier of the two timestamps of
-    /// the samples). No sample carries a sabretooth message, so the number is NOT known: it is the one
+    /// Field 9: seconds since 1970 when the logger was configured (in the denalinextgen
+    /// samples, the earlier of their two timestamps). No sample carries a sabretooth message, so the number is NOT known: it is the one
     /// the same field has in the denalinextgen message of this name.
     /// </summary>
     private uint? _configuration_timestamp;
@@ -30,7 +30,7 @@ namespace com.zenmera.protobuf.sabretooth
     private void Resetconfiguration_timestamp() { configuration_timestampSpecified = false; }
 
     /// <summary>
-    /// Field 11: seconds between readings, 600 in the samples. No sample carries a sabretooth message,
+    /// Field 11: seconds between readings, 600 in the denalinextgen samples. No sample carries a sabretooth message,
     /// so the number is NOT known: it is the one the same field has in the denalinextgen message of
     /// this name.
     /// </summary>
@@ -53,7 +53,7 @@ namespace com.zenmera.protobuf.sabretooth
 
     /// <summary>
     /// Field 12: the logger's operating state, which the app casts to TagAlertOperatingState (4 in the
-    /// samples). No sample carries a sabretooth message, so the number is NOT known: it is the one the
+    /// denalinextgen samples). No sample carries a sabretooth message, so the number is NOT known: it is the one the
     /// same field has in the denalinextgen message of this name.
     /// </summary>
     private uint? _current_state;
