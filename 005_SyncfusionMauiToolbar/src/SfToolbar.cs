@@ -106,6 +106,8 @@ namespace Syncfusion.Maui.Toolbar
 
         public bool IsRTL => this.FlowDirection == FlowDirection.RightToLeft;
 
+        internal SfToolbarLayout ToolbarLayout => this.toolbarLayout;
+
         IList<BaseToolbarItem> IToolbar.ToolbarItems => this.items;
 
         ObservableCollection<BaseToolbarItem> IToolbar.LeadingItems { get; set; }
