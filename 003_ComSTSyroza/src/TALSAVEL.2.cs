@@ -5,7 +5,7 @@ namespace Com.ST.Syroza;
 
 // Metadata.xml XPath interface reference: path="/api/package[@name='com.st.syroza']/interface[@name='SectorInterface']"
 [global::Android.Runtime.Register ("com/st/syroza/SectorInterface", DoNotGenerateAcw = true)]
-internal interface ISectorInterface : global::Java.Interop.IJavaPeerable {
+public interface ISectorInterface : global::Android.Runtime.IJavaObject, IDisposable, global::Java.Interop.IJavaPeerable {
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.st.syroza']/interface[@name='SectorInterface']/method[@name='getNumberOfBlocksPerSector' and count(parameter)=0]"
 	[Register ("getNumberOfBlocksPerSector", "()I", "GetGetNumberOfBlocksPerSectorHandler")]
@@ -35,7 +35,7 @@ internal interface ISectorInterface : global::Java.Interop.IJavaPeerable {
 
 // Metadata.xml XPath interface reference: path="/api/package[@name='com.st.syroza']/interface[@name='SignatureInterface']"
 [global::Android.Runtime.Register ("com/st/syroza/SignatureInterface", DoNotGenerateAcw = true)]
-internal interface ISignatureInterface : global::Java.Interop.IJavaPeerable {
+public interface ISignatureInterface : global::Android.Runtime.IJavaObject, IDisposable, global::Java.Interop.IJavaPeerable {
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.st.syroza']/interface[@name='SignatureInterface']/method[@name='getKeyIdNDA' and count(parameter)=0]"
 	[Register ("getKeyIdNDA", "()B", "GetGetKeyIdNDAHandler")]
@@ -59,7 +59,7 @@ internal interface ISignatureInterface : global::Java.Interop.IJavaPeerable {
 
 // Metadata.xml XPath interface reference: path="/api/package[@name='com.st.syroza']/interface[@name='SysFileInterface']"
 [global::Android.Runtime.Register ("com/st/syroza/SysFileInterface", DoNotGenerateAcw = true)]
-internal interface ISysFileInterface : global::Java.Interop.IJavaPeerable {
+public interface ISysFileInterface : global::Android.Runtime.IJavaObject, IDisposable, global::Java.Interop.IJavaPeerable {
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.st.syroza']/interface[@name='SysFileInterface']/method[@name='getSysFileLength' and count(parameter)=0]"
 	[Register ("getSysFileLength", "()I", "GetGetSysFileLengthHandler")]
@@ -79,7 +79,7 @@ internal interface ISysFileInterface : global::Java.Interop.IJavaPeerable {
 
 // Metadata.xml XPath interface reference: path="/api/package[@name='com.st.syroza']/interface[@name='UntraceableModeInterface']"
 [global::Android.Runtime.Register ("com/st/syroza/UntraceableModeInterface", DoNotGenerateAcw = true)]
-internal interface IUntraceableModeInterface : global::Java.Interop.IJavaPeerable {
+public interface IUntraceableModeInterface : global::Android.Runtime.IJavaObject, IDisposable, global::Java.Interop.IJavaPeerable {
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.st.syroza']/interface[@name='UntraceableModeInterface']/method[@name='enableUntraceableMode' and count(parameter)=1 and parameter[1][@type='byte[]']]"
 	[Register ("enableUntraceableMode", "([B)V", "GetEnableUntraceableMode_arrayBHandler")]

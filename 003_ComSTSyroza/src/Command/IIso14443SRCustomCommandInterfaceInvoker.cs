@@ -46,7 +46,6 @@ namespace Com.ST.Syroza.Command {
 			return cb_completion_Completion_V;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_V))]
 		static void n_Completion (IntPtr jnienv, IntPtr native__this)
 		{
 			// The JNI caller owns this reference, so DoNotTransfer keeps it from being released
@@ -67,7 +66,6 @@ namespace Com.ST.Syroza.Command {
 			return cb_getUid_GetUid_arrayB;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static IntPtr n_GetUid (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<IIso14443SRCustomCommandInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -91,7 +89,6 @@ namespace Com.ST.Syroza.Command {
 			return cb_initiate_Initiate_B;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_B))]
 		static sbyte n_Initiate (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<IIso14443SRCustomCommandInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -113,7 +110,6 @@ namespace Com.ST.Syroza.Command {
 			return cb_pCall16_PCall16_B;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_B))]
 		static sbyte n_PCall16 (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<IIso14443SRCustomCommandInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -132,7 +128,6 @@ namespace Com.ST.Syroza.Command {
 			return cb_readBlock_ReadBlock_B_arrayB;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPB_L))]
 		static IntPtr n_ReadBlock_B (IntPtr jnienv, IntPtr native__this, sbyte p0)
 		{
 			var __this = global::Java.Lang.Object.GetObject<IIso14443SRCustomCommandInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -156,7 +151,6 @@ namespace Com.ST.Syroza.Command {
 			return cb_resetToInventory_ResetToInventory_V;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_V))]
 		static void n_ResetToInventory (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<IIso14443SRCustomCommandInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -175,7 +169,6 @@ namespace Com.ST.Syroza.Command {
 			return cb_select_Select_B_B;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPB_B))]
 		static sbyte n_Select_B (IntPtr jnienv, IntPtr native__this, sbyte p0)
 		{
 			var __this = global::Java.Lang.Object.GetObject<IIso14443SRCustomCommandInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -197,7 +190,6 @@ namespace Com.ST.Syroza.Command {
 			return cb_slotMarker_SlotMarker_B_B;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPB_B))]
 		static sbyte n_SlotMarker_B (IntPtr jnienv, IntPtr native__this, sbyte p0)
 		{
 			var __this = global::Java.Lang.Object.GetObject<IIso14443SRCustomCommandInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -218,7 +210,6 @@ namespace Com.ST.Syroza.Command {
 			return cb_writeBlock_WriteBlock_BarrayB_V;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPBL_V))]
 		static void n_WriteBlock_BarrayB (IntPtr jnienv, IntPtr native__this, sbyte p0, IntPtr native_p1)
 		{
 			var __this = global::Java.Lang.Object.GetObject<IIso14443SRCustomCommandInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);

@@ -47,7 +47,6 @@ namespace Com.ST.Syroza.Command {
 			return cb_anticollision_iso14443b_Anticollision_iso14443b_Ljava_util_List_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static IntPtr n_Anticollision_iso14443b (IntPtr jnienv, IntPtr native__this)
 		{
 			// DoNotTransfer is used because the reference to this object belongs to the JNI caller
@@ -75,7 +74,6 @@ namespace Com.ST.Syroza.Command {
 			return cb_attriB_AttriB_arrayB_arrayB;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_L))]
 		static IntPtr n_AttriB_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			var __this = global::Java.Lang.Object.GetObject<IIso14443bCommandInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -119,7 +117,6 @@ namespace Com.ST.Syroza.Command {
 			return cb_deselect_Deselect_arrayB;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static IntPtr n_Deselect (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<IIso14443bCommandInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -139,7 +136,6 @@ namespace Com.ST.Syroza.Command {
 			return cb_hltB_HltB_arrayB_V;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_V))]
 		static void n_HltB_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			var __this = global::Java.Lang.Object.GetObject<IIso14443bCommandInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -174,7 +170,6 @@ namespace Com.ST.Syroza.Command {
 			return cb_reqB_ReqB_BB_arrayB;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPBB_L))]
 		static IntPtr n_ReqB_BB (IntPtr jnienv, IntPtr native__this, sbyte p0, sbyte p1)
 		{
 			var __this = global::Java.Lang.Object.GetObject<IIso14443bCommandInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -199,7 +194,6 @@ namespace Com.ST.Syroza.Command {
 			return cb_slotMarker_SlotMarker_B_arrayB;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPB_L))]
 		static IntPtr n_SlotMarker_B (IntPtr jnienv, IntPtr native__this, sbyte p0)
 		{
 			var __this = global::Java.Lang.Object.GetObject<IIso14443bCommandInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -221,7 +215,6 @@ namespace Com.ST.Syroza.Command {
 			return cb_wupB_WupB_BB_arrayB;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPBB_L))]
 		static IntPtr n_WupB_BB (IntPtr jnienv, IntPtr native__this, sbyte p0, sbyte p1)
 		{
 			var __this = global::Java.Lang.Object.GetObject<IIso14443bCommandInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);

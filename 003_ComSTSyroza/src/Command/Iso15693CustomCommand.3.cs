@@ -3,10 +3,9 @@ using System;
 using Android;
 using Android.Runtime;
 using Com.ST.Syroza;
-using Java.Io;
+using Java.IO;
 using Java.Lang;
 using Java.Util;
-using Android.Content;
 using Com.ST.Syroza.Command;
 using Java.Interop;
 

@@ -19,7 +19,7 @@ namespace Com.ST.Syroza.Type4a;
 /// </list>
 /// </summary>
 [global::Android.Runtime.Register("com/st/syroza/type4a/STType4MultiAreaTag", DoNotGenerateAcw=true)]
-public partial class STType4MultiAreaTag : global::Com.ST.Syroza.Type4a.STType4Tag, global::Com.ST.Syroza.Type4a.IMultiAreaInterface
+public partial class STType4MultiAreaTag : global::Com.ST.Syroza.Type4a.STType4Tag, global::Com.ST.Syroza.IMultiAreaInterface
 {
 	/// <summary>
 	/// Area numbers start at 1, not 0, and the highest named constant is 4. Each Register name ties

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.ST.Syroza.Type5 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.st.syroza.type5']/class[@name='STType5Tag']"
 	[global::Android.Runtime.Register ("com/st/syroza/type5/STType5Tag", DoNotGenerateAcw=true)]
-	public partial class STType5Tag : global::Com.ST.Syroza.Type5.Type5Tag, global::Com.ST.Syroza.Type5.ICCFileInterface, global::Com.ST.Syroza.Type5.ISysFileInterface, global::Com.ST.Syroza.Command.INdefCommandInterface {
+	public partial class STType5Tag : global::Com.ST.Syroza.Type5.Type5Tag, global::Com.ST.Syroza.ICCFileInterface, global::Com.ST.Syroza.ISysFileInterface, global::Com.ST.Syroza.Command.INdefCommandInterface {
 		[Register ("mIso15693CustomCommand")]
 		protected global::Com.ST.Syroza.Command.Iso15693CustomCommand MIso15693CustomCommand {
 			get {

@@ -10,7 +10,7 @@ namespace Com.ST.Syroza.Type4a.St25ta {
 	/// com/st/syroza/type4a/st25ta/ST25TA02KBDTag
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/st/syroza/type4a/st25ta/ST25TA02KBDTag", DoNotGenerateAcw=true)]
-	public partial class ST25TA02KBDTag : global::Com.ST.Syroza.Type4a.St25ta.ST25TAGpoTag, global::Com.ST.Syroza.Type4a.St25ta.ISignatureInterface {
+	public partial class ST25TA02KBDTag : global::Com.ST.Syroza.Type4a.St25ta.ST25TAGpoTag, global::Com.ST.Syroza.ISignatureInterface {
 		/// <summary>
 		/// Binds this type to the Java class by its JNI name. The string must match the Java class
 		/// exactly, or constructor and method lookups fail at run time.
@@ -110,7 +110,6 @@ namespace Com.ST.Syroza.Type4a.St25ta {
 		/// Java calls this when a managed subclass overrides getKeyIdNDA. The this handle belongs
 		/// to the JNI caller, hence DoNotTransfer.
 		/// </summary>
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static sbyte n_GetKeyIdNDA (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.ST.Syroza.Type4a.St25ta.ST25TA02KBDTag __this = global::Java.Lang.Object.GetObject<global::Com.ST.Syroza.Type4a.St25ta.ST25TA02KBDTag> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -143,7 +142,6 @@ namespace Com.ST.Syroza.Type4a.St25ta {
 			return cb_getDecodedCertificateNDA_GetDecodedCertificateNDA_Ljava_io_InputStream__Ljava_lang_String_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetDecodedCertificateNDA_Ljava_io_InputStream_ (IntPtr jnienv, IntPtr native__this, IntPtr native_certificateInputStream)
 		{
 			global::Com.ST.Syroza.Type4a.St25ta.ST25TA02KBDTag __this = global::Java.Lang.Object.GetObject<global::Com.ST.Syroza.Type4a.St25ta.ST25TA02KBDTag> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -184,7 +182,6 @@ namespace Com.ST.Syroza.Type4a.St25ta {
 			return cb_isSignatureOkNDA_IsSignatureOkNDA_Ljava_io_InputStream__Z;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static bool n_IsSignatureOkNDA_Ljava_io_InputStream_ (IntPtr jnienv, IntPtr native__this, IntPtr native_certificateInputStream)
 		{
 			global::Com.ST.Syroza.Type4a.St25ta.ST25TA02KBDTag __this = global::Java.Lang.Object.GetObject<global::Com.ST.Syroza.Type4a.St25ta.ST25TA02KBDTag> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -220,7 +217,6 @@ namespace Com.ST.Syroza.Type4a.St25ta {
 			return cb_readSignatureNDA_ReadSignatureNDA_arrayB;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_ReadSignatureNDA (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.ST.Syroza.Type4a.St25ta.ST25TA02KBDTag __this = global::Java.Lang.Object.GetObject<global::Com.ST.Syroza.Type4a.St25ta.ST25TA02KBDTag> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;

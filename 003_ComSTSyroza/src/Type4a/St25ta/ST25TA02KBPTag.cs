@@ -10,7 +10,7 @@ namespace Com.ST.Syroza.Type4a.St25ta {
 	/// com/st/syroza/type4a/st25ta/ST25TA02KBPTag
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/st/syroza/type4a/st25ta/ST25TA02KBPTag", DoNotGenerateAcw=true)]
-	public partial class ST25TA02KBPTag : global::Com.ST.Syroza.Type4a.St25ta.ST25TAGpoTag, global::Com.ST.Syroza.Type4a.St25ta.ISignatureInterface, ISTType4GpoInterface {
+	public partial class ST25TA02KBPTag : global::Com.ST.Syroza.Type4a.St25ta.ST25TAGpoTag, global::Com.ST.Syroza.ISignatureInterface, ISTType4GpoInterface {
 		/// <summary>
 		/// Binds this type to the Java class by its JNI name. Besides the signature interface, it
 		/// also implements ISTType4GpoInterface.
@@ -107,7 +107,6 @@ namespace Com.ST.Syroza.Type4a.St25ta {
 		/// Java calls this callback when a managed subclass overrides getKeyIdNDA. The JNI caller
 		/// keeps its reference, so DoNotTransfer is used.
 		/// </summary>
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static sbyte n_GetKeyIdNDA (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.ST.Syroza.Type4a.St25ta.ST25TA02KBPTag __this = global::Java.Lang.Object.GetObject<global::Com.ST.Syroza.Type4a.St25ta.ST25TA02KBPTag> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -138,7 +137,6 @@ namespace Com.ST.Syroza.Type4a.St25ta {
 			return cb_getDecodedCertificateNDA_GetDecodedCertificateNDA_Ljava_io_InputStream__Ljava_lang_String_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetDecodedCertificateNDA_Ljava_io_InputStream_ (IntPtr jnienv, IntPtr native__this, IntPtr native_certificateInputStream)
 		{
 			global::Com.ST.Syroza.Type4a.St25ta.ST25TA02KBPTag __this = global::Java.Lang.Object.GetObject<global::Com.ST.Syroza.Type4a.St25ta.ST25TA02KBPTag> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -177,7 +175,6 @@ namespace Com.ST.Syroza.Type4a.St25ta {
 			return cb_isSignatureOkNDA_IsSignatureOkNDA_Ljava_io_InputStream__Z;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static bool n_IsSignatureOkNDA_Ljava_io_InputStream_ (IntPtr jnienv, IntPtr native__this, IntPtr native_certificateInputStream)
 		{
 			global::Com.ST.Syroza.Type4a.St25ta.ST25TA02KBPTag __this = global::Java.Lang.Object.GetObject<global::Com.ST.Syroza.Type4a.St25ta.ST25TA02KBPTag> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -214,7 +211,6 @@ namespace Com.ST.Syroza.Type4a.St25ta {
 			return cb_readSignatureNDA_ReadSignatureNDA_arrayB;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_ReadSignatureNDA (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.ST.Syroza.Type4a.St25ta.ST25TA02KBPTag __this = global::Java.Lang.Object.GetObject<global::Com.ST.Syroza.Type4a.St25ta.ST25TA02KBPTag> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;

@@ -10,7 +10,7 @@ namespace Com.ST.Syroza.Type4a.St25ta {
 	/// com/st/syroza/type4a/st25ta/ST25TA02KBTag
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/st/syroza/type4a/st25ta/ST25TA02KBTag", DoNotGenerateAcw=true)]
-	public partial class ST25TA02KBTag : global::Com.ST.Syroza.Type4a.St25ta.ST25TATag, global::Com.ST.Syroza.Type4a.St25ta.ISignatureInterface {
+	public partial class ST25TA02KBTag : global::Com.ST.Syroza.Type4a.St25ta.ST25TATag, global::Com.ST.Syroza.ISignatureInterface {
 		/// <summary>
 		/// Binds this type to the Java class by its JNI name. Unlike the other two variants, it
 		/// derives from ST25TATag.
@@ -100,7 +100,6 @@ namespace Com.ST.Syroza.Type4a.St25ta {
 		/// Java invokes this for a managed override of getKeyIdNDA. The handle stays owned by the
 		/// JNI caller.
 		/// </summary>
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static sbyte n_GetKeyIdNDA (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.ST.Syroza.Type4a.St25ta.ST25TA02KBTag __this = global::Java.Lang.Object.GetObject<global::Com.ST.Syroza.Type4a.St25ta.ST25TA02KBTag> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -132,7 +131,6 @@ namespace Com.ST.Syroza.Type4a.St25ta {
 			return cb_getDecodedCertificateNDA_GetDecodedCertificateNDA_Ljava_io_InputStream__Ljava_lang_String_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetDecodedCertificateNDA_Ljava_io_InputStream_ (IntPtr jnienv, IntPtr native__this, IntPtr native_certificateInputStream)
 		{
 			global::Com.ST.Syroza.Type4a.St25ta.ST25TA02KBTag __this = global::Java.Lang.Object.GetObject<global::Com.ST.Syroza.Type4a.St25ta.ST25TA02KBTag> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -171,7 +169,6 @@ namespace Com.ST.Syroza.Type4a.St25ta {
 			return cb_isSignatureOkNDA_IsSignatureOkNDA_Ljava_io_InputStream__Z;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static bool n_IsSignatureOkNDA_Ljava_io_InputStream_ (IntPtr jnienv, IntPtr native__this, IntPtr native_certificateInputStream)
 		{
 			global::Com.ST.Syroza.Type4a.St25ta.ST25TA02KBTag __this = global::Java.Lang.Object.GetObject<global::Com.ST.Syroza.Type4a.St25ta.ST25TA02KBTag> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -207,7 +204,6 @@ namespace Com.ST.Syroza.Type4a.St25ta {
 			return cb_readSignatureNDA_ReadSignatureNDA_arrayB;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_ReadSignatureNDA (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.ST.Syroza.Type4a.St25ta.ST25TA02KBTag __this = global::Java.Lang.Object.GetObject<global::Com.ST.Syroza.Type4a.St25ta.ST25TA02KBTag> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;

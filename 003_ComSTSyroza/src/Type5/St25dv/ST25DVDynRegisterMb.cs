@@ -7,7 +7,7 @@ using Java.Interop;
 namespace Com.ST.Syroza.Type5.St25dv {
 	// com.st.syroza.type5.st25dv.ST25DVDynRegisterMb
 	[global::Android.Runtime.Register ("com/st/syroza/type5/st25dv/ST25DVDynRegisterMb", DoNotGenerateAcw=true)]
-	public class ST25DVDynRegisterMb : global::Com.ST.Syroza.Type5.St25dv.STDynamicRegister {
+	public class ST25DVDynRegisterMb : global::Com.ST.Syroza.STDynamicRegister {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.st.syroza.type5.st25dv']/class[@name='ST25DVDynRegisterMb']/field[@name='HOST_CURRENT_MSG_BIT_MASK']"
 		[Register ("HOST_CURRENT_MSG_BIT_MASK")]
 		public const sbyte HostCurrentMsgBitMask = (sbyte) 64;

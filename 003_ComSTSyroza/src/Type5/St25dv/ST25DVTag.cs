@@ -10,7 +10,7 @@ namespace Com.ST.Syroza.Type5.St25dv {
     /// still gets its own wrapper, and its overrides are reached through the n_ callbacks below.
     /// </summary>
     [global::Android.Runtime.Register("com/st/syroza/type5/st25dv/ST25DVTag", DoNotGenerateAcw=true)]
-    public class ST25DVTag : global::Com.ST.Syroza.Type5.STType5MultiAreaTag, global::Com.ST.Syroza.Type5.IFastTransferModeInterface, global::Com.ST.Syroza.Type5.IMultiAreaInterface, global::Com.ST.Syroza.Type5.IRegisterInterface, global::Com.ST.Syroza.Type5.ISTType5PasswordInterface {
+    public class ST25DVTag : global::Com.ST.Syroza.Type5.STType5MultiAreaTag, global::Com.ST.Syroza.Command.IFastTransferModeInterface, global::Com.ST.Syroza.IMultiAreaInterface, global::Com.ST.Syroza.IRegisterInterface, global::Com.ST.Syroza.Type5.ISTType5PasswordInterface {
 		/// <summary>
 		/// Hides the base class_ref so that this type's own Java class handle is returned. The
 		/// handle belongs to _members and must never be deleted by a caller.

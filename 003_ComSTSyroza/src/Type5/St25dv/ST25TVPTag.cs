@@ -6,7 +6,7 @@ namespace Com.ST.Syroza.Type5.St25dv
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.st.syroza.type5.st25dv']/class[@name='ST25TVPTag']"
 	[global::Android.Runtime.Register ("com/st/syroza/type5/st25dv/ST25TVPTag", DoNotGenerateAcw=true)]
-	public class ST25TVPTag : global::Com.ST.Syroza.Type5.St25dv.ST25DVTag, IJavaObject, IJavaPeerable, global::Com.ST.Syroza.Type5.St25dv.IMultiAreaInterface, IRegisterInterface, ISTType5PasswordInterface {
+	public class ST25TVPTag : global::Com.ST.Syroza.Type5.St25dv.ST25DVTag, IJavaObject, IJavaPeerable, global::Com.ST.Syroza.IMultiAreaInterface, IRegisterInterface, ISTType5PasswordInterface {
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.st.syroza.type5.st25dv']/class[@name='ST25TVPTag']/class[@name='KillMode']"
 		[global::Android.Runtime.Register ("com/st/syroza/type5/st25dv/ST25TVPTag$KillMode", DoNotGenerateAcw=true)]
