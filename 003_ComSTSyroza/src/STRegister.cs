@@ -1002,7 +1002,7 @@ namespace Com.ST.Syroza {
 		/// </summary>
 		[global::Android.Runtime.Register ("mono/com/st/syroza/STRegister_RegisterListenerImplementor")]
 		internal sealed class IRegisterListenerImplementor : global::Java.Lang.Object, IRegisterListener {
-			public IRegisterListenerImplementor (object sender):
+			public unsafe IRegisterListenerImplementor (object sender):
 				base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// This is the same early return as in the STRegister constructor: a nonzero Handle

@@ -81,7 +81,7 @@ namespace Com.ST.Syroza
         }
 
         [Register(".ctor", "()V", "")]
-        public TagHelper() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe TagHelper() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A handle is already set when the runtime creates this peer for an existing Java
             // object. Returning here avoids creating a second Java instance.
@@ -392,7 +392,7 @@ namespace Com.ST.Syroza
             }
 
             [Register("values", "()[Lcom/st/syroza/TagHelper$ProductID;", "")]
-            public static ProductID[] Values()
+            public static unsafe ProductID[] Values()
             {
                 // Java's values() returns a new array in declaration order on each call, so
                 // changing the returned array affects no later call.
@@ -468,7 +468,7 @@ namespace Com.ST.Syroza
             }
 
             [Register("values", "()[Lcom/st/syroza/TagHelper$ReadWriteProtection;", "")]
-            public static ReadWriteProtection[] Values()
+            public static unsafe ReadWriteProtection[] Values()
             {
                 // Declaration order of the Java enum. A new array comes back on each call.
                 var result = _members.StaticMethods.InvokeObjectMethod("values.()[" + Descriptor, null);

@@ -10,7 +10,7 @@ namespace Com.ST.Syroza.Type4a {
 	/// </summary>
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.st.syroza.type4a']/class[@name='Type4Tag']"
 	[global::Android.Runtime.Register ("com/st/syroza/type4a/Type4Tag", DoNotGenerateAcw=true)]
-	public class Type4Tag : global::Com.ST.Syroza.NFCTag {
+	public class Type4Tag : global::Com.ST.Syroza.NFCTag, global::Com.ST.Syroza.ICacheInterface {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/st/syroza/type4a/Type4Tag", typeof (Type4Tag));
 
 		internal static new IntPtr class_ref {
@@ -522,6 +522,190 @@ namespace Com.ST.Syroza.Type4a {
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (p0);
+			}
+		}
+
+		static Delegate? cb_isCacheActivated_GetIsCacheActivated_Z;
+
+		static Delegate GetGetIsCacheActivatedHandler ()
+		{
+			if (cb_isCacheActivated_GetIsCacheActivated_Z == null)
+				cb_isCacheActivated_GetIsCacheActivated_Z = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_GetIsCacheActivated);
+			return cb_isCacheActivated_GetIsCacheActivated_Z;
+		}
+
+		static bool n_GetIsCacheActivated (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.ST.Syroza.Type4a.Type4Tag> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.IsCacheActivated;
+		}
+
+		public virtual unsafe bool IsCacheActivated {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.st.syroza.type4a']/class[@name='Type4Tag']/method[@name='isCacheActivated' and count(parameter)=0]"
+			[Register ("isCacheActivated", "()Z", "GetGetIsCacheActivatedHandler")]
+			get {
+				const string __id = "isCacheActivated.()Z";
+				try {
+					return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
+				} finally {
+				}
+			}
+		}
+
+		static Delegate? cb_isCacheValid_GetIsCacheValid_Z;
+
+		static Delegate GetGetIsCacheValidHandler ()
+		{
+			if (cb_isCacheValid_GetIsCacheValid_Z == null)
+				cb_isCacheValid_GetIsCacheValid_Z = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_GetIsCacheValid);
+			return cb_isCacheValid_GetIsCacheValid_Z;
+		}
+
+		static bool n_GetIsCacheValid (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.ST.Syroza.Type4a.Type4Tag> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.IsCacheValid;
+		}
+
+		public virtual unsafe bool IsCacheValid {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.st.syroza.type4a']/class[@name='Type4Tag']/method[@name='isCacheValid' and count(parameter)=0]"
+			[Register ("isCacheValid", "()Z", "GetGetIsCacheValidHandler")]
+			get {
+				const string __id = "isCacheValid.()Z";
+				try {
+					return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
+				} finally {
+				}
+			}
+		}
+
+		static Delegate? cb_activateCache_ActivateCache_V;
+
+		static Delegate GetActivateCacheHandler ()
+		{
+			if (cb_activateCache_ActivateCache_V == null)
+				cb_activateCache_ActivateCache_V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_ActivateCache);
+			return cb_activateCache_ActivateCache_V;
+		}
+
+		static void n_ActivateCache (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.ST.Syroza.Type4a.Type4Tag> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.ActivateCache ();
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.st.syroza.type4a']/class[@name='Type4Tag']/method[@name='activateCache' and count(parameter)=0]"
+		[Register ("activateCache", "()V", "GetActivateCacheHandler")]
+		public virtual unsafe void ActivateCache ()
+		{
+			const string __id = "activateCache.()V";
+			try {
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+			} finally {
+			}
+		}
+
+		static Delegate? cb_deactivateCache_DeactivateCache_V;
+
+		static Delegate GetDeactivateCacheHandler ()
+		{
+			if (cb_deactivateCache_DeactivateCache_V == null)
+				cb_deactivateCache_DeactivateCache_V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_DeactivateCache);
+			return cb_deactivateCache_DeactivateCache_V;
+		}
+
+		static void n_DeactivateCache (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.ST.Syroza.Type4a.Type4Tag> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.DeactivateCache ();
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.st.syroza.type4a']/class[@name='Type4Tag']/method[@name='deactivateCache' and count(parameter)=0]"
+		[Register ("deactivateCache", "()V", "GetDeactivateCacheHandler")]
+		public virtual unsafe void DeactivateCache ()
+		{
+			const string __id = "deactivateCache.()V";
+			try {
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+			} finally {
+			}
+		}
+
+		static Delegate? cb_invalidateCache_InvalidateCache_V;
+
+		static Delegate GetInvalidateCacheHandler ()
+		{
+			if (cb_invalidateCache_InvalidateCache_V == null)
+				cb_invalidateCache_InvalidateCache_V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_InvalidateCache);
+			return cb_invalidateCache_InvalidateCache_V;
+		}
+
+		static void n_InvalidateCache (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.ST.Syroza.Type4a.Type4Tag> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.InvalidateCache ();
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.st.syroza.type4a']/class[@name='Type4Tag']/method[@name='invalidateCache' and count(parameter)=0]"
+		[Register ("invalidateCache", "()V", "GetInvalidateCacheHandler")]
+		public virtual unsafe void InvalidateCache ()
+		{
+			const string __id = "invalidateCache.()V";
+			try {
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+			} finally {
+			}
+		}
+
+		static Delegate? cb_updateCache_UpdateCache_V;
+
+		static Delegate GetUpdateCacheHandler ()
+		{
+			if (cb_updateCache_UpdateCache_V == null)
+				cb_updateCache_UpdateCache_V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_UpdateCache);
+			return cb_updateCache_UpdateCache_V;
+		}
+
+		static void n_UpdateCache (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.ST.Syroza.Type4a.Type4Tag> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.UpdateCache ();
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.st.syroza.type4a']/class[@name='Type4Tag']/method[@name='updateCache' and count(parameter)=0]"
+		[Register ("updateCache", "()V", "GetUpdateCacheHandler")]
+		public virtual unsafe void UpdateCache ()
+		{
+			const string __id = "updateCache.()V";
+			try {
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+			} finally {
+			}
+		}
+
+		static Delegate? cb_validateCache_ValidateCache_V;
+
+		static Delegate GetValidateCacheHandler ()
+		{
+			if (cb_validateCache_ValidateCache_V == null)
+				cb_validateCache_ValidateCache_V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_ValidateCache);
+			return cb_validateCache_ValidateCache_V;
+		}
+
+		static void n_ValidateCache (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.ST.Syroza.Type4a.Type4Tag> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.ValidateCache ();
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.st.syroza.type4a']/class[@name='Type4Tag']/method[@name='validateCache' and count(parameter)=0]"
+		[Register ("validateCache", "()V", "GetValidateCacheHandler")]
+		public virtual unsafe void ValidateCache ()
+		{
+			const string __id = "validateCache.()V";
+			try {
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+			} finally {
 			}
 		}
 

@@ -15,6 +15,14 @@ namespace Java.Lang
 
 		IntPtr handle;
 
+		/// <summary>Creates a java.lang.Object (of the subclass's Java type): needs the VM.</summary>
+		public unsafe Object ()
+		{
+			var reference = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			SetHandle (reference.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
+
 		public Object (IntPtr handle, JniHandleOwnership transfer)
 		{
 			SetHandle (handle, transfer);

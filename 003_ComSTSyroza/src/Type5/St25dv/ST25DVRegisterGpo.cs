@@ -73,7 +73,7 @@ namespace Com.ST.Syroza.Type5.St25dv {
 			}
 
 			[Register ("values", "()[Lcom/st/syroza/type5/st25dv/ST25DVRegisterGpo$ST25DVGPOControl;", "")]
-			public static new global::Com.ST.Syroza.Type5.St25dv.ST25DVRegisterGpo.ST25DVGPOControl[] Values ()
+			public static new unsafe global::Com.ST.Syroza.Type5.St25dv.ST25DVRegisterGpo.ST25DVGPOControl[] Values ()
 			{
 				const string __id = "values.()[Lcom/st/syroza/type5/st25dv/ST25DVRegisterGpo$ST25DVGPOControl;";
 				// Each call crosses JNI and builds a new managed array from the Java array.
