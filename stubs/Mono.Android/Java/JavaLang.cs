@@ -90,6 +90,13 @@ namespace Java.Lang
 			handle = JavaPeers.Bind (this, value, transfer);
 		}
 
+		/// <summary>Java prints the Java stack trace of the exception: needs the VM.</summary>
+		[Register ("printStackTrace", "()V", "GetPrintStackTraceHandler")]
+		public virtual unsafe void PrintStackTrace ()
+		{
+			_members.InstanceMethods.InvokeVirtualVoidMethod ("printStackTrace.()V", this, null);
+		}
+
 		public void Dispose ()
 		{
 			JavaPeers.Unbind (handle);

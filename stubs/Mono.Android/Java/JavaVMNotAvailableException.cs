@@ -8,7 +8,7 @@ namespace Java.Interop
 	public sealed class JavaVMNotAvailableException : InvalidOperationException
 	{
 		public JavaVMNotAvailableException (string javaClass, string member, string? jniSignature)
-			: base ($"No Java VM is available: cannot reach Java {javaClass.Replace ('/', '.')}.{member}{(string.IsNullOrEmpty (jniSignature) ? "" : " " + jniSignature)} (JNI {javaClass}.{member}{jniSignature}).")
+			: base ($"No Java VM is available here: cannot reach the Java member {javaClass}.{member}{(string.IsNullOrEmpty (jniSignature) ? "" : " with JNI signature " + jniSignature)}.")
 		{
 			JavaClass = javaClass;
 			Member = member;
