@@ -10,7 +10,6 @@ namespace Microsoft.Android.Runtime
 	public sealed class PreserveAttribute : Attribute
 	{
 		public bool AllMembers;
-		public bool Conditional;
 	}
 }
 
