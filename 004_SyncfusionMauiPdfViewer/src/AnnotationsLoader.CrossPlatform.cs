@@ -1929,9 +1929,9 @@ namespace Syncfusion.Maui.PdfViewer
                 {
                     BorderStyle borderStyle = squareAnnotation.BorderStyle;
                     if (i is PdfLoadedRectangleAnnotation loadedRectangleAnnotation)
-                        borderStyle = loadedRectangleAnnotation.BorderEffect.Style;
+                        borderStyle = (BorderStyle)loadedRectangleAnnotation.BorderEffect.Style;
                     else if (i is PdfLoadedSquareAnnotation loadedSquareAnnotation)
-                        borderStyle = loadedSquareAnnotation.BorderEffect.Style;
+                        borderStyle = (BorderStyle)loadedSquareAnnotation.BorderEffect.Style;
                     // The style is set without raising change events, so loading a document does
                     // not look like a user edit.
                     squareAnnotation.SetBorderStyleWithoutNotification(borderStyle);
@@ -1940,7 +1940,7 @@ namespace Syncfusion.Maui.PdfViewer
                 {
                     BorderStyle borderStyle = polygonAnnotation.BorderStyle;
                     if (i is PdfLoadedPolygonAnnotation loadedPolygonAnnotation)
-                        borderStyle = loadedPolygonAnnotation.BorderEffect.Style;
+                        borderStyle = (BorderStyle)loadedPolygonAnnotation.BorderEffect.Style;
                     polygonAnnotation.SetBorderStyleWithoutNotification(borderStyle);
                 }
             }

@@ -953,7 +953,7 @@ namespace Syncfusion.Maui.PdfViewer
         {
             set
             {
-                va = value;
+                lastTouchPoint = value;
             }
         }
         #endregion

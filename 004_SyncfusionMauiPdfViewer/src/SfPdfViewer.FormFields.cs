@@ -866,12 +866,14 @@ namespace Syncfusion.Maui.PdfViewer
                     // The label font is half the allocated height, so it scales with the button's
                     // size.
                     label.FontSize = height * 0.5;
+#if ANDROID
                     if (label.Handler != null && label.Handler.PlatformView is Android.Widget.TextView lTextView)
                     {
                         // The size is also pushed to the native Android TextView in dip, so it is
                         // applied directly on the platform view as well as through the label.
                         lTextView.SetTextSize(Android.Util.ComplexUnitType.Dip, (float)label.FontSize);
                     }
+#endif
                 }
             }
         }

@@ -4,16 +4,13 @@ using Microsoft.Maui.Devices;
 using Microsoft.Maui.Graphics;
 using Microsoft.Maui.Graphics.Platform;
 using Microsoft.Maui.Layouts;
-using Syncfusion.Maui.ListView;
 using Syncfusion.Maui.Toolbar;
-using Syncfusion.PdfViewerCore;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Linq;
 using System.Runtime.CompilerServices;
-using BorderStyle = Syncfusion.PdfViewer.Core.BorderStyle;
 namespace Syncfusion.Maui.PdfViewer
 {
     /// <summary>

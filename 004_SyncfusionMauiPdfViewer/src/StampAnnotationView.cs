@@ -139,6 +139,7 @@ namespace Syncfusion.Maui.PdfViewer
             await Task.CompletedTask;
             if (Annotation is StampAnnotation stamp)
             {
+#if ANDROID
                 if (stamp.View?.Handler?.PlatformView is Android.Views.View view)
                 {
                     // A view that has not been laid out has zero size, and a bitmap cannot be
@@ -166,6 +167,7 @@ namespace Syncfusion.Maui.PdfViewer
                         }
                     }
                 }
+#endif
             }
         }
 
@@ -182,6 +184,7 @@ namespace Syncfusion.Maui.PdfViewer
                 {
                     if (frame.Content is Label label)
                     {
+#if ANDROID
                         if (label.Handler?.PlatformView is Android.Views.View view)
                         {
                             if (view.Width > 0 && view.Height > 0 && Android.Graphics.Bitmap.Config.Argb8888 != null)
@@ -210,6 +213,7 @@ namespace Syncfusion.Maui.PdfViewer
                                 }
                             }
                         }
+#endif
                     }
                 }
             }

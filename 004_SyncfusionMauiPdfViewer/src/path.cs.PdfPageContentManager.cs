@@ -40,6 +40,7 @@ namespace Syncfusion.Maui.PdfViewer
             // the converter.
             m_stream = pdfStream;
 
+#if ANDROID
             // On SDK 34 and lower the password is ignored and the file is loaded without it.
             var androidSDKInt = (int)global::Android.OS.Build.VERSION.SdkInt;
             // 34 is the SDK version for Android 14
@@ -48,6 +49,7 @@ namespace Syncfusion.Maui.PdfViewer
                 LoadPdfStreamForAndroid(pdfStream, pdfDocumentManager);
             }
             else
+#endif
             {
                 // Above SDK 34 the password-taking constructor is used only when a password is
                 // given, and its errors are not caught here.
