@@ -9,7 +9,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
-using Syncfusion.Maui.Buttons;
 using System.Threading;
 using System.Runtime.CompilerServices;
 using Microsoft.Maui.Controls.Shapes;

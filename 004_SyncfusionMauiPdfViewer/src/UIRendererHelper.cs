@@ -5,7 +5,6 @@ using Microsoft.Maui.Graphics;
 using Syncfusion.Maui.Sliders;
 using Grid = Microsoft.Maui.Controls.Grid;
 using Microsoft.Maui.Controls.Shapes;
-using Syncfusion.Maui.Buttons;
 using Microsoft.Maui;
 using Syncfusion.Maui.Themes;
 using Syncfusion.Maui.Core;
