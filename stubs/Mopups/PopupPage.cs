@@ -1,0 +1,33 @@
+// Stand-in for Mopups.Pages.PopupPage (Mopups package): a ContentPage shown over the current page by
+// IPopupNavigation; a click on its background closes it when CloseWhenBackgroundIsClicked is set.
+using Microsoft.Maui.Controls;
+using Mopups.Services;
+
+namespace Mopups.Pages
+{
+	public class PopupPage : ContentPage
+	{
+		public static readonly BindableProperty CloseWhenBackgroundIsClickedProperty =
+			BindableProperty.Create(nameof(CloseWhenBackgroundIsClicked), typeof(bool), typeof(PopupPage), true);
+
+		public bool CloseWhenBackgroundIsClicked
+		{
+			get => (bool)GetValue(CloseWhenBackgroundIsClickedProperty);
+			set => SetValue(CloseWhenBackgroundIsClickedProperty, value);
+		}
+
+		/// <summary>What the host does when the dimmed background around the popup is clicked:
+		/// the popup closes if CloseWhenBackgroundIsClicked says so. Returns whether it closed.</summary>
+		public bool SendBackgroundClick()
+		{
+			if (!CloseWhenBackgroundIsClicked || !System.Linq.Enumerable.Contains(MopupService.Current.PopupStack, this))
+				return false;
+			MopupService.Current.RemovePageAsync(this).GetAwaiter().GetResult();
+			return true;
+		}
+
+		internal void SendAppearingToPopup() => OnAppearing();
+
+		internal void SendDisappearingToPopup() => OnDisappearing();
+	}
+}
