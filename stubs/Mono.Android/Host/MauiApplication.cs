@@ -1,0 +1,56 @@
+// Stand-in for Microsoft.Maui.MauiApplication (MAUI's Android head): the Android application of
+// a MAUI app. OnCreate does what MAUI's does on Android: installs the Essentials platform
+// services and the dispatcher, builds the MauiApp through CreateMauiApp, creates the app's
+// IApplication and gives it an application handler holding a MauiContext.
+using System;
+using Android.Runtime;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Maui.Dispatching;
+using Microsoft.Maui.Headless;
+using Microsoft.Maui.Hosting;
+
+namespace Microsoft.Maui
+{
+	public abstract class MauiApplication : Android.App.Application, IPlatformApplication
+	{
+		protected MauiApplication()
+		{
+		}
+
+		protected MauiApplication(IntPtr handle, JniHandleOwnership ownership) : base(handle, ownership)
+		{
+		}
+
+		protected abstract MauiApp CreateMauiApp();
+
+		public static MauiApplication Current { get; private set; }
+
+		public IServiceProvider Services { get; protected set; }
+
+		public IApplication Application { get; protected set; }
+
+		/// <summary>The MauiContext of the application handler.</summary>
+		public IMauiContext ApplicationContext { get; private set; }
+
+		public override void OnCreate()
+		{
+			Current = this;
+			IPlatformApplication.Current = this;
+			var looper = AndroidHost.EnsureLooper();
+
+			HostEssentials.Install(AndroidHost.DataDirectory, AndroidHost.PackageFilesDirectory, AndroidHost.AndroidVersion, GetType().Assembly, looper);
+			DispatcherProvider.SetCurrent(new HeadlessDispatcherProvider(new HeadlessDispatcher(looper)));
+
+			var mauiApp = CreateMauiApp();
+			Services = new HostServiceProvider(mauiApp.Services);
+			ApplicationContext = new MauiContext(Services);
+
+			Application = Services.GetRequiredService<IApplication>();
+			var handler = new HeadlessElementHandler<IApplication>();
+			handler.SetMauiContext(ApplicationContext);
+			Application.Handler = handler;
+
+			base.OnCreate();
+		}
+	}
+}
