@@ -25,6 +25,31 @@ namespace TemptaleApp;
 public partial class App : Application
 {
     /// <summary>
+    /// The root check installs AppShell (on a device that isn't rooted); the device configs load
+    /// in the background; the Realm file is moved and the stored user data encrypted once per
+    /// install, each guarded by the flag its method sets when done.
+    /// </summary>
+    public App(IRootDetectionService rootDetectionService)
+    {
+        InitializeComponent();
+        _rootDetectionService = rootDetectionService;
+        VersionString = AppInfo.VersionString;
+        // CheckRootStatus shows its alert on the current MainPage, and on a rooted device the app
+        // stays on this blank page.
+        MainPage = new ContentPage();
+        CheckRootStatus();
+        GetDeviceConfigs();
+        if (!Preferences.Get("IsMigrated", false))
+        {
+            StartDatabaseMigration();
+        }
+        if (!Preferences.Get("IsSensitiveDataEncrypted", false))
+        {
+            EncryptSensitiveData();
+        }
+    }
+
+    /// <summary>
     /// T/F indicates whether to allow user to use a unit of temperatures displayed in celsius.
     /// </summary>
     public bool UseCelsius
