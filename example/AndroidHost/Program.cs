@@ -1,0 +1,203 @@
+// Does Android's part for the app and no more: creates MainApplication, starts MainActivity, then
+// delivers the host events of a script, one a line, and after each prints the Shell route, the
+// page, and the alerts and popups shown.
+//
+//   dotnet run --project example/AndroidHost -- [--data DIR] [--fresh] [--pref KEY=VALUE]... [SCRIPT]
+//
+// Script lines: tap <text or AutomationId> | type <AutomationId or Placeholder> <text> |
+// answer <button> (for the next alert) | back | sleep | resume | wait <seconds> |
+// nfc <tag file> | ble <logger file> | camera <image file>. Quote an argument that has spaces
+// ("type \"Email address\" me@example.com"). Lines starting with # are comments.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Headless;
+using Microsoft.Maui.Storage;
+using Mopups.Services;
+using TemptaleApp;
+
+namespace AndroidHostExample;
+
+static class Program
+{
+    // The device events: each arrives with the issue that brings its device stand-in (NFC tag,
+    // BLE logger, camera). Until then the line is reported and skipped.
+    static readonly Dictionary<string, Action<string>> deviceEvents = new Dictionary<string, Action<string>>();
+
+    static int dialogsSeen, recordsSeen, errorsSeen;
+
+    static int Main(string[] args)
+    {
+        string script = null;
+        bool fresh = false;
+        var prefs = new List<(string key, string value)>();
+        for (int i = 0; i < args.Length; i++)
+        {
+            switch (args[i])
+            {
+                case "--data":
+                    AndroidHost.DataDirectory = Path.GetFullPath(args[++i]);
+                    break;
+                case "--fresh":
+                    fresh = true;
+                    break;
+                case "--pref":
+                    var pair = args[++i];
+                    var eq = pair.IndexOf('=');
+                    if (eq <= 0)
+                        return Usage("--pref takes KEY=VALUE");
+                    prefs.Add((pair.Substring(0, eq), pair.Substring(eq + 1)));
+                    break;
+                default:
+                    if (script != null || args[i].StartsWith("--"))
+                        return Usage("unknown argument " + args[i]);
+                    script = args[i];
+                    break;
+            }
+        }
+        if (fresh && Directory.Exists(AndroidHost.DataDirectory))
+            Directory.Delete(AndroidHost.DataDirectory, recursive: true);
+
+        var errors = new List<Exception>();
+        AndroidHost.OnError = errors.Add;
+        AndroidHost.OverlayPages = () => MopupService.Instance.PopupStack;
+        AndroidHost.BackHandlers.Add(ClosePopup);
+
+        Console.WriteLine("data folder: " + AndroidHost.DataDirectory);
+        var app = AndroidHost.StartApplication<MainApplication>();
+        // What an earlier session of the app left in its preferences.
+        foreach (var (key, value) in prefs)
+        {
+            if (bool.TryParse(value, out var flag))
+                Preferences.Set(key, flag);
+            else
+                Preferences.Set(key, value);
+        }
+        AndroidHost.StartActivity<MainActivity>();
+        Print("start", errors);
+
+        if (script == null)
+            return 0;
+        int number = 0;
+        foreach (var raw in File.ReadAllLines(script))
+        {
+            number++;
+            var line = raw.Trim();
+            if (line.Length == 0 || line.StartsWith("#"))
+                continue;
+            try
+            {
+                Deliver(line);
+            }
+            catch (Exception e)
+            {
+                Console.WriteLine("> " + line);
+                Console.WriteLine("  failed (line " + number + "): " + e.Message);
+                return 1;
+            }
+            Print(line, errors);
+        }
+        return 0;
+    }
+
+    static int Usage(string problem)
+    {
+        Console.Error.WriteLine(problem);
+        Console.Error.WriteLine("usage: AndroidHost [--data DIR] [--fresh] [--pref KEY=VALUE]... [SCRIPT]");
+        return 2;
+    }
+
+    static void Deliver(string line)
+    {
+        var (verb, rest) = Split(line);
+        switch (verb)
+        {
+            case "tap":
+                AndroidHost.Tap(Unquote(rest));
+                break;
+            case "type":
+                var (target, text) = Split(rest);
+                AndroidHost.Type(target, text);
+                break;
+            case "answer":
+                AndroidHost.Answer(Unquote(rest));
+                break;
+            case "back":
+                if (!AndroidHost.Back())
+                    Console.WriteLine("  (the app closed)");
+                break;
+            case "sleep":
+                AndroidHost.Sleep();
+                break;
+            case "resume":
+                AndroidHost.Resume();
+                break;
+            case "wait":
+                var until = DateTime.UtcNow.AddSeconds(double.Parse(rest, System.Globalization.CultureInfo.InvariantCulture));
+                AndroidHost.Looper.RunUntil(() => DateTime.UtcNow >= until, until - DateTime.UtcNow + TimeSpan.FromSeconds(1));
+                AndroidHost.Settle();
+                break;
+            case "nfc":
+            case "ble":
+            case "camera":
+                if (!deviceEvents.TryGetValue(verb, out var deliver))
+                    throw new NotSupportedException("the " + verb + " device stand-in is not wired into this host yet");
+                deliver(Path.GetFullPath(Unquote(rest)));
+                break;
+            default:
+                throw new NotSupportedException("unknown host event \"" + verb + "\"");
+        }
+    }
+
+    // Mopups on Android: back goes to the top popup first, and closes it unless it handles back.
+    static bool ClosePopup()
+    {
+        var top = MopupService.Instance.PopupStack.LastOrDefault();
+        if (top == null)
+            return false;
+        if (!top.SendBackButtonPressed())
+            MopupService.Instance.PopAsync();
+        return true;
+    }
+
+    static (string first, string rest) Split(string text)
+    {
+        text = text.Trim();
+        if (text.StartsWith("\""))
+        {
+            var end = text.IndexOf('"', 1);
+            if (end > 0)
+                return (text.Substring(1, end - 1), text.Substring(end + 1).Trim());
+        }
+        var space = text.IndexOf(' ');
+        return space < 0 ? (text, "") : (text.Substring(0, space), text.Substring(space + 1).Trim());
+    }
+
+    static string Unquote(string text) => text.Length >= 2 && text.StartsWith("\"") && text.EndsWith("\"") ? text.Substring(1, text.Length - 2) : text;
+
+    static void Print(string what, List<Exception> errors)
+    {
+        Console.WriteLine("> " + what);
+        Console.WriteLine("  route: " + (AndroidHost.CurrentRoute ?? "(no shell)"));
+        var page = AndroidHost.CurrentPage;
+        Console.WriteLine("  page:  " + (page == null ? "(none)" : page.GetType().Name + (string.IsNullOrEmpty(page.Title) ? "" : " \"" + page.Title + "\"")));
+        foreach (var popup in AndroidHost.Overlays)
+            Console.WriteLine("  popup: " + popup.GetType().Name);
+        if (page != null)
+            foreach (var open in AndroidHost.Descendants(page).Where(e => e.GetType().GetProperty("IsOpen")?.GetValue(e) is true))
+                Console.WriteLine("  popup: " + open.GetType().Name + (string.IsNullOrEmpty(open.AutomationId) ? "" : " " + open.AutomationId));
+        var dialogs = HostDialogs.Shown;
+        foreach (var dialog in dialogs.Skip(dialogsSeen))
+            Console.WriteLine("  " + dialog);
+        dialogsSeen = dialogs.Count;
+        var records = HostEssentials.Records;
+        foreach (var record in records.Skip(recordsSeen))
+            Console.WriteLine("  " + record);
+        recordsSeen = records.Count;
+        foreach (var error in errors.Skip(errorsSeen))
+            Console.WriteLine("  error: " + error.GetType().Name + ": " + error.Message);
+        errorsSeen = errors.Count;
+    }
+}
