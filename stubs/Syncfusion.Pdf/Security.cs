@@ -20,7 +20,7 @@ namespace Syncfusion.Pdf.Security
     }
 
     /// <summary>The passwords and permissions a loaded document is saved with.</summary>
-    public class PdfSecurity
+    public partial class PdfSecurity
     {
         internal PdfSecurity(string userPassword, string ownerPassword)
         {
