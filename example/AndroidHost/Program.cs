@@ -66,15 +66,18 @@ static class Program
         AndroidHost.BackHandlers.Add(ClosePopup);
 
         Console.WriteLine("data folder: " + AndroidHost.DataDirectory);
-        var app = AndroidHost.StartApplication<MainApplication>();
         // What an earlier session of the app left in its preferences.
-        foreach (var (key, value) in prefs)
+        AndroidHost.OnPlatformReady = () =>
         {
-            if (bool.TryParse(value, out var flag))
-                Preferences.Set(key, flag);
-            else
-                Preferences.Set(key, value);
-        }
+            foreach (var (key, value) in prefs)
+            {
+                if (bool.TryParse(value, out var flag))
+                    Preferences.Set(key, flag);
+                else
+                    Preferences.Set(key, value);
+            }
+        };
+        AndroidHost.StartApplication<MainApplication>();
         AndroidHost.StartActivity<MainActivity>();
         Print("start", errors);
 

@@ -51,6 +51,12 @@ namespace Microsoft.Maui.Headless
 		/// <summary>Intents the app started (Context.StartActivity): no activity answers them here.</summary>
 		public static List<Intent> StartedActivities { get; } = new List<Intent>();
 
+		/// <summary>
+		/// Called when the platform services are in place, before the app is built: a run or test
+		/// puts here what an earlier session of the app left (its preferences, its files).
+		/// </summary>
+		public static Action OnPlatformReady { get; set; }
+
 		/// <summary>Told of each exception the app's main-thread work throws.</summary>
 		public static Action<Exception> OnError { get; set; }
 

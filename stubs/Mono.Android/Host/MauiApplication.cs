@@ -40,6 +40,7 @@ namespace Microsoft.Maui
 
 			HostEssentials.Install(AndroidHost.DataDirectory, AndroidHost.PackageFilesDirectory, AndroidHost.AndroidVersion, GetType().Assembly, looper);
 			DispatcherProvider.SetCurrent(new HeadlessDispatcherProvider(new HeadlessDispatcher(looper)));
+			AndroidHost.OnPlatformReady?.Invoke();
 
 			var mauiApp = CreateMauiApp();
 			Services = new HostServiceProvider(mauiApp.Services);
