@@ -12,7 +12,7 @@ using Microsoft.Maui.Headless;
 
 namespace Microsoft.Maui
 {
-	public class MauiAppCompatActivity : Android.App.Activity
+	public class MauiAppCompatActivity : global::Android.App.Activity
 	{
 		/// <summary>The app's window this activity shows.</summary>
 		public IWindow Window { get; private set; }
@@ -72,7 +72,7 @@ namespace Microsoft.Maui
 			base.OnDestroy();
 		}
 
-		protected override void OnNewIntent(Android.Content.Intent intent)
+		protected override void OnNewIntent(global::Android.Content.Intent intent)
 		{
 			base.OnNewIntent(intent);
 		}

@@ -11,7 +11,7 @@ using Microsoft.Maui.Hosting;
 
 namespace Microsoft.Maui
 {
-	public abstract class MauiApplication : Android.App.Application, IPlatformApplication
+	public abstract class MauiApplication : global::Android.App.Application, IPlatformApplication
 	{
 		protected MauiApplication()
 		{

@@ -11,7 +11,7 @@ namespace Microsoft.Maui.ApplicationModel
 		{
 			public static Activity CurrentActivity => Microsoft.Maui.Headless.AndroidHost.Activity;
 
-			public static Context AppContext => Android.App.Application.Context;
+			public static Context AppContext => global::Android.App.Application.Context;
 		}
 	}
 }
