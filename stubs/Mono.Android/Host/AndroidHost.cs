@@ -258,6 +258,10 @@ namespace Microsoft.Maui.Headless
 			if (context != null)
 				handler.SetMauiContext(context);
 			page.Handler = handler;
+			// What the page was asked to do before it was shown (an alert) runs once it is loaded.
+			var pending = typeof(Page).GetField("_pendingActions", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(page) as IList;
+			if (pending != null && pending.Count > 0)
+				typeof(Page).GetMethod("FlushPendingActions", BindingFlags.NonPublic | BindingFlags.Instance)?.Invoke(page, new object[] { page, EventArgs.Empty });
 		}
 
 		static void Invoke(object target, string method)
