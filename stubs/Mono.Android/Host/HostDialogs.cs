@@ -75,9 +75,12 @@ namespace Microsoft.Maui.Headless
 			if (answer != null)
 			{
 				var match = list.FirstOrDefault(b => string.Equals(b, answer, StringComparison.OrdinalIgnoreCase));
+				// A script that names a button the dialog doesn't have is told (as an error of the
+				// run) and the dialog takes its fallback, as a user pressing back would.
 				if (match == null)
-					throw new InvalidOperationException(kind + " \"" + title + "\" has no button \"" + answer + "\"; its buttons: " + string.Join(", ", list));
-				chosen = match;
+					AndroidHost.OnError?.Invoke(new InvalidOperationException(kind + " \"" + title + "\" has no button \"" + answer + "\"; its buttons: " + string.Join(", ", list)));
+				else
+					chosen = match;
 			}
 			Record(new HostDialog { Kind = kind, Page = page, Title = title, Message = message, Buttons = list, Answer = chosen });
 			return chosen;
