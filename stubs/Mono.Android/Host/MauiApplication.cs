@@ -11,7 +11,7 @@ using Microsoft.Maui.Hosting;
 
 namespace Microsoft.Maui
 {
-	public abstract class MauiApplication : Android.App.Application, IPlatformApplication
+	public abstract class MauiApplication : global::Android.App.Application, IPlatformApplication
 	{
 		protected MauiApplication()
 		{
@@ -40,6 +40,7 @@ namespace Microsoft.Maui
 
 			HostEssentials.Install(AndroidHost.DataDirectory, AndroidHost.PackageFilesDirectory, AndroidHost.AndroidVersion, GetType().Assembly, looper);
 			DispatcherProvider.SetCurrent(new HeadlessDispatcherProvider(new HeadlessDispatcher(looper)));
+			AndroidHost.OnPlatformReady?.Invoke();
 
 			var mauiApp = CreateMauiApp();
 			Services = new HostServiceProvider(mauiApp.Services);
