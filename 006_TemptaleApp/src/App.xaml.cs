@@ -9,7 +9,6 @@ using System.Dynamic;
 using System.IO;
 using CommunityToolkit.Maui;
 using Rennerex.SerialNumbers;
-using Country.Models;
 using TemptaleApp.Converters;
 using TemptaleApp.Interfaces;
 using TemptaleApp.Helpers;

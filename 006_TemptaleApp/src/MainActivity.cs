@@ -12,8 +12,6 @@ using TemptaleApp.Helpers;
 using TemptaleApp.Interfaces;
 using TemptaleApp.Models.NFC;
 using TemptaleApp.Platforms.Android;
-using TemptaleApp.PopupViews;
-using TemptaleApp.Services.NFC;
 
 namespace TemptaleApp
 {

@@ -2,9 +2,7 @@ namespace TemptaleApp.Controls;
 
 using TemptaleApp.Services;
 using TemptaleApp.ViewModels;
-using TemptaleApp.SharedData;
 using TemptaleApp.Models;
-using TemptaleApp.Sensornet.Models;
 using TemptaleApp.i18n;
 using Microsoft.Maui.Controls.Xaml;
 using Microsoft.Maui.Graphics;
@@ -12,11 +10,6 @@ using Microsoft.Maui.Graphics;
 
 public partial class TagAlertAlarmDetailView : ContentView
 {
-	public TagAlertAlarmDetailView()
-    {
-        InitializeComponent();
-    }
-
     /// <summary>
     /// Builds the whole view in code and sets theControl and theSummaryView before any bindings are
     /// attached.

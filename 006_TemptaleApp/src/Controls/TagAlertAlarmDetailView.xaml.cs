@@ -4,10 +4,7 @@ using TemptaleApp.Helpers;
 using TemptaleApp.Models;
 using TemptaleApp.Services;
 using CommunityToolkit.Mvvm.Input;
-using Rennerex.STLib;
-using Rennerex.STLib.TagAlert.Common.Constants;
 using Device = Microsoft.Maui.Controls.Device;
-using BusyIndicator = TemptaleApp.Helpers.BusyIndicator;
 
 
 namespace TemptaleApp.Controls;

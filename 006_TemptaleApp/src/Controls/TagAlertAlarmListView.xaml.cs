@@ -1,4 +1,3 @@
-using TemptaleApp.Utilities;
 using TemptaleApp.ViewModels;
 
 namespace TemptaleApp.Controls;

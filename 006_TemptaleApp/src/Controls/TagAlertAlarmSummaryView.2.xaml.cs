@@ -1,12 +1,9 @@
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Graphics;
-using TemptaleApp.Resources.ResourceFiles;
 using TemptaleApp.Services;
-using TemptaleApp.Services.Managers;
 
 using CommunityToolkit.Maui.Behaviors;
-using TemptaleApp.ViewModel;
 
 namespace TemptaleApp.Controls;
 

@@ -1,8 +1,4 @@
-using TemptaleApp.Controls.Pages;
-using TemptaleApp.Extensions;
-using TemptaleApp.Model;
 using TemptaleApp.Services;
-using static STMPL_View_8.Controls.Pages.DocumentTabPage;
 
 namespace TemptaleApp.Controls;
 

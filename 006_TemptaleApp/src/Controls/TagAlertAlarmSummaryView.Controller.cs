@@ -1,15 +1,9 @@
 using CommunityToolkit.Maui.Alerts;
-using STMPL_View_8.Classes;
-using STMPL_View_8.Controls;
-using STMPL_View_8.Controls.Pages;
 using System;
 using System.Net.Sockets;
 using System.Reflection.Metadata.Ecma335;
 using System.Threading.Tasks;
 using System.Windows.Input;
-using TemptaleApp.Controls.Pages;
-using TemptaleApp.DataAccess.Entities;
-using TemptaleApp.Model;
 
 namespace TemptaleApp.Controls;
 

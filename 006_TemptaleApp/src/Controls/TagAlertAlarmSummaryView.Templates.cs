@@ -1,11 +1,8 @@
 using CommunityToolkit.Maui.Behaviors;
 using Microsoft.Maui.Controls.Xaml;
-using STMPL_View_8.Controls;
 using Font = Microsoft.Maui.Font;
-using TemptaleApp.Controls.Pages;
 using TemptaleApp.Converters;
 using TemptaleApp.i18n;
-using TemptaleApp.Model;
 
 namespace TemptaleApp.Controls;
   

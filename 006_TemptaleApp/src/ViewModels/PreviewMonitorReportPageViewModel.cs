@@ -14,16 +14,12 @@ using TemptaleApp.Services.Navigation;
 using Color = Microsoft.Maui.Graphics.Color;
 using TemptaleApp.Helpers;
 using Mopups.Services;
-using TemptaleApp.Exceptions;
 using TemptaleApp.Models.TagAlert;
-using TemptaleApp.Services.Reports;
-using TemptaleApp.Attributes;
 using TemptaleApp.Resources.Resx;
 using Path = System.IO.Path;
 using Syncfusion.Pdf.Security;
 using System.Reflection;
 using System.Threading.Tasks;
-using TemptaleApp.Pages.Modals.Alarms.TagPDF;
 
 namespace TemptaleApp.ViewModels;
 

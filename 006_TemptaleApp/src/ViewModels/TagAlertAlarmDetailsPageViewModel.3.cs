@@ -8,7 +8,6 @@ using Microsoft.Maui.Devices;
 using TemptaleApp.Helpers;
 using TemptaleApp.Interfaces.Bluetooth;
 using TemptaleApp.Models;
-using TemptaleApp.Pages.ActionBarPages;
 using TemptaleApp.Resources.Resx;
 using TemptaleApp.ViewModels;
 using CommunityToolkit.Mvvm.Input;
@@ -16,9 +15,7 @@ using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using Mopups.Services;
 using com.zenmera.protobuf.denalinextgen;
-using TemptaleApp.Models.Common;
 using TemptaleApp.Models.Bluetooth;
-using TemptaleApp.Models.Realm;
 
 namespace TemptaleApp.ViewModels
 {

@@ -4,11 +4,8 @@ using com.zenmera.protobuf.sabretooth;
 using TemptaleApp.Models;
 using TemptaleApp.Helpers;
 using TemptaleApp.ViewModels;
-using TemptaleApp.View;
-using TemptaleApp.Stylet;
 using TemptaleApp.Messages;
 using TemptaleApp.Models.Bluetooth;
-using TempTaleBLE.Models;
 
 
 namespace TemptaleApp.ViewModels

@@ -1,6 +1,4 @@
-using TemptaleApp.Core.Exceptions;
 using TemptaleApp.Models;
-using TemptaleApp.Services.Data;
 using TemptaleApp.Services.Navigation;
 using TemptaleApp.Views;
 using System.Collections.ObjectModel;
@@ -21,7 +19,6 @@ using System;
 using System.Threading.Tasks;
 using Microsoft.Maui.Networking;
 using TemptaleApp.Helpers;
-using TemptaleApp.Models.Settings;
 using TemptaleApp.Models.TagAlert;
 using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.Graphics;

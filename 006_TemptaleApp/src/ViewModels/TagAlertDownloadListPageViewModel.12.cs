@@ -4,13 +4,11 @@ using Mopups.Services;
 using Syncfusion.Maui.Data;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
-using TemptaleApp.Behaviors;
 using TemptaleApp.Helpers;
 using TemptaleApp.Models;
 using TemptaleApp.Models.TagAlert;
 using TemptaleApp.Views;
 using TemptaleApp.Views.Poups;
-using TemptaleApp.Views.TagAlert;
 using AppResources = TemptaleApp.Resources.Resx.Resources;
 
 namespace TemptaleApp.ViewModels;

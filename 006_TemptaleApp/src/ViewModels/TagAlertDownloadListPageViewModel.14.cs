@@ -9,20 +9,13 @@ using MPowerKit.VirtualizeListView;
 using Newtonsoft.Json;
 using Realms;
 using Rennerex.SerialNumbers;
-using TALSAVEL;
 using TemptaleApp.Constants;
-using TemptaleApp.DAL;
-using TemptaleApp.Enumerations;
 using TemptaleApp.Helpers;
 using TemptaleApp.Models;
-using TemptaleApp.Models.SqliteModels;
 using TemptaleApp.Models.TagAlert;
 using TemptaleApp.Services;
+using AppResources = TemptaleApp.Resources.Resx.Resources;
 using TemptaleApp.Views;
-using CalibrationResult = TemptaleApp.Models.CalibrationResult;
-using ElectroTempBLE = TemptaleApp.Models.TagAlert.ElectroTempBLE;
-using TagAlert = Rennerex.SerialNumbers.TagAlert;
-using Variables = TemptaleApp.Helpers.Variables;
 
 namespace TemptaleApp.ViewModels;
 

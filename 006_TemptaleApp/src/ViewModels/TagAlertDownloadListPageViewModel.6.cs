@@ -1,18 +1,11 @@
 using System.Collections.ObjectModel;
 using TemptaleApp.Models.TagAlert;
-using TemptaleApp.Views.DownloadFlow;
 using TemptaleApp.Models;
-using TemptaleApp.Repositories;
 using TemptaleApp.Helpers;
-using TemptaleApp.Services.BleService;
-using StTagProtocol;
 using Microsoft.Extensions.DependencyInjection;
 using System.ComponentModel;
-using TemptaleApp.UserControls;
 using com.zenmera.protobuf.sabretooth;
 using TemptaleApp.Models.Bluetooth;
-using TemptaleApp.Views.TagAlert;
-using TemptaleApp.Views.DownloadFlow.Shared;
 using TemptaleApp.Services;
 
 namespace TemptaleApp.ViewModels;

@@ -7,19 +7,12 @@ using Microsoft.Maui.Controls;
 using TemptaleApp.Helpers;
 using TemptaleApp.Models;
 using TemptaleApp.Models.Bluetooth;
-using TemptaleApp.Models.Data;
-using TemptaleApp.Models.DownloadProtocol;
 using TemptaleApp.Models.TagAlert;
-using TemptaleApp.Pages.Dialogs;
 using static TemptaleApp.Models.ResultList;
-using TemptaleApp.Services.BLEConnection;
-using TemptaleApp.Services.RestApi;
-using TemptaleApp.Services.BLEParsing;
 using Syncfusion.Maui.PdfViewer;
 using System.IO;
 using Microsoft.Maui.Storage;
 using Newtonsoft.Json;
-using static rennerex.serialnumbers.v1.SerialNumberService;
 namespace TemptaleApp.ViewModels
 {
     public partial class TagAlertDownloadListPageViewModel : ViewModelBase, IQueryAttributable

@@ -13,19 +13,13 @@ using SkiaSharp;
 using System.Collections.ObjectModel;
 using System.Net.NetworkInformation;
 using System.Runtime.InteropServices;
-using TemptaleApp.Extension;
 using TemptaleApp.Helpers;
 using TemptaleApp.Interfaces;
 using TemptaleApp.Models;
-using TemptaleApp.Models.GTP2Models;
 using TemptaleApp.Models.NFC;
-using TemptaleApp.Models.Requests;
-using TemptaleApp.Models.Responses;
 using TemptaleApp.Resources.Resx;
 using TemptaleApp.Services;
 using TemptaleApp.Services.Navigation;
-using TemptaleApp.Views.CustomViews;
-using TemptaleApp.Views.Multiracks;
 using CommunityToolkit.Maui.Views;
 using static TemptaleApp.Models.TagAlert;
 using Plugin.BLE.Abstractions.Contracts;
@@ -41,7 +35,6 @@ using System.Linq;
 using System.Linq.Expressions;
 using Syncfusion.Maui.Popup;
 using System.ComponentModel;
-using DeviceState = TemptaleApp.Models.Enums.DeviceState;
 using Keyboard = Microsoft.Maui.Controls.Keyboard;
 
 namespace TemptaleApp.ViewModels

@@ -9,7 +9,6 @@ using TemptaleApp.Models.NFC;
 using TemptaleApp.Models.TagAlert;
 using TemptaleApp.Resources.Resx;
 using TemptaleApp.Services;
-using static TemptaleApp.Views.TagAlert.TagAlertDownloadListPage_New;
 
 namespace TemptaleApp.ViewModels
 {

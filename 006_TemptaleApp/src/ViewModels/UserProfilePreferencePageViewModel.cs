@@ -18,7 +18,7 @@ using TemptaleApp.Services.Navigation;
 using TemptaleApp.Helpers;
 using TemptaleApp.i18n;
 using TemptaleApp.Interfaces;
-using Core;
+using TemptaleApp.Core;
 using Microsoft.Maui.Graphics;
 using Task = System.Threading.Tasks.Task;
 

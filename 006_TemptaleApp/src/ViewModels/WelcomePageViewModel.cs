@@ -1,16 +1,12 @@
 using CommunityToolkit.Mvvm.Input;
-using Core;
 using TemptaleApp.Helpers;
 using TemptaleApp.i18n;
 using TemptaleApp.Interfaces.Bluetooth;
 using TemptaleApp.Models.Config;
 using TemptaleApp.Services.Navigation;
-using TemptaleApp.Views.About;
-using TemptaleApp.Views.Welcome;
 using System;
 using System.Threading.Tasks;
 using TemptaleApp.Resources.Resx;
-using TemptaleApp.ViewModels.Login;
 
 namespace TemptaleApp.ViewModels
 {

@@ -1,7 +1,5 @@
-using Rennerex.Widgets.Mobile.Services;
 using TemptaleApp.i18n;
 using TemptaleApp.Models;
-using TemptaleApp.ViewModels.pages;
 
 namespace TemptaleApp.Views
 {

@@ -5,7 +5,6 @@ using Mopups.PreBuilt;
 using Mopups.Services;
 using Syncfusion.Maui.Buttons;
 using TemptaleApp.i18n;
-using TemptaleApp.DataStore;
 using TemptaleApp.Helpers;
 using TemptaleApp.Models;
 using TemptaleApp.ViewModels;

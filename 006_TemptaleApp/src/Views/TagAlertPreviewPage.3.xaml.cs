@@ -3,8 +3,6 @@ using Microsoft.Maui.Controls;
 using TemptaleApp.ViewModels;
 using Syncfusion.Maui.Charts;
 using Syncfusion.Maui.Popup;
-using TemptaleApp.HelperClasses;
-using TemptaleApp.Model;
 using CommunityToolkit.Maui.Views;
 using Mopups.Pages;
 using Microsoft.Maui.Layouts;

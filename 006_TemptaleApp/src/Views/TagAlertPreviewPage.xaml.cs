@@ -4,7 +4,6 @@ using Microsoft.Maui.Storage;
 using SkiaSharp;
 using Syncfusion.Maui.Charts;
 using Syncfusion.Maui.Core;
-using TemptaleApp.Services.Interfaces;
 using TemptaleApp.ViewModels;
 using static SkiaSharp.SKImageFilter;
 

@@ -5,8 +5,6 @@ using System.Collections.Generic;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;
 using TemptaleApp.ViewModels;
-using TemptaleApp.Custom;
-using TemptaleApp.SQLite.clsCommon;
 
 namespace TemptaleApp.Views;
 

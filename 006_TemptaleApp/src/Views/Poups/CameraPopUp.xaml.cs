@@ -6,7 +6,6 @@ using System;
 using System.ComponentModel;
 using TemptaleApp.Messages;
 using TemptaleApp.Services.Navigation;
-using TemptaleApp.ViewModels.Activities;
 namespace TemptaleApp.Views.Poups;
 
 public partial class CameraPopUp : PopupPage, INotifyPropertyChanged
