@@ -1,7 +1,6 @@
 using Camera.MAUI;
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
-using Microsoft.Maui.Text;
 using System.Collections.ObjectModel;
 using Syncfusion.Maui.Data;
 using System.Linq;

@@ -21,8 +21,6 @@ namespace TemptaleApp.ViewModels;
 
 public partial class TagAlertDownloadListPageViewModel : ViewModelBase, INotifyPropertyChanged, IQueryAttributable
 {
-    public delegate void ScrollToTop();
-
     public async Task RetryDownloadDeviceCommand(TagAlertNfcDownloadViewModel _currentVM)
     {
         // A retry is ignored while this device is downloading or while the failed-queue items are

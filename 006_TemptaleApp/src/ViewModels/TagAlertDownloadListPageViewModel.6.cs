@@ -12,10 +12,6 @@ namespace TemptaleApp.ViewModels;
 
 public partial class TagAlertDownloadListPageViewModel : ViewModelBase, INotifyPropertyChanged, IQueryAttributable
 {
-    /// <summary>
-    /// The event handlers locate entries here by Data.UniqueId and take the first match.
-    /// </summary>
-    public ObservableCollection<TagAlertNfcDownloadViewModel> OrgBluetoothDevices { get; set; }
 
     /// <summary>
     /// Applies a finished configuration download to the matching list entry. It fills alarms, ideal

@@ -8,7 +8,6 @@ using TemptaleApp.Helpers;
 using TemptaleApp.Models;
 using TemptaleApp.Models.Bluetooth;
 using TemptaleApp.Models.TagAlert;
-using static TemptaleApp.Models.ResultList;
 using Syncfusion.Maui.PdfViewer;
 using System.IO;
 using Microsoft.Maui.Storage;

@@ -35,7 +35,6 @@ using System.Linq;
 using System.Linq.Expressions;
 using Syncfusion.Maui.Popup;
 using System.ComponentModel;
-using Keyboard = Microsoft.Maui.Controls.Keyboard;
 
 namespace TemptaleApp.ViewModels
 {

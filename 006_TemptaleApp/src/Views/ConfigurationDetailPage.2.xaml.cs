@@ -11,16 +11,6 @@ namespace TemptaleApp.Views
 
         #endregion
 
-        #region Constructors
-
-        public ConfigurationDetailPage()
-        {
-            InitializeComponent();
-            BindingContext = vm = new ConfigurationDetailPageVM();
-        }
-
-        #endregion
-
         #region Templates
 
         private DataTemplate CreateAlarmDetailTemplate()
