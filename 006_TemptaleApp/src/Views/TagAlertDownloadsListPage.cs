@@ -1,0 +1,86 @@
+using Microsoft.Maui.Controls;
+using TemptaleApp.Controls;
+using TemptaleApp.ViewModels;
+using static TemptaleApp.Views.PageParts;
+
+namespace TemptaleApp.Views;
+
+/// <summary>
+/// The download list: two tabs, "My Downloads" (the monitors downloaded, over NFC or Bluetooth)
+/// and "Nearby Monitors" (the Bluetooth loggers in range), each a list of monitor cards, with
+/// the serial number search, the barcode scan and the banners on top. (No XAML: the plainest
+/// view its view model binds.)
+/// </summary>
+public class TagAlertDownloadsListPage : ContentPage
+{
+    private readonly TagAlertDownloadListPageViewModel vm;
+    private readonly CollectionView list;
+
+    public TagAlertDownloadsListPage(TagAlertDownloadListPageViewModel viewModel)
+    {
+        BindingContext = vm = viewModel;
+
+        var myDownloadsTab = new Button { AutomationId = "MyDownloadsTab" };
+        myDownloadsTab.SetBinding(Button.TextProperty, nameof(TagAlertDownloadListPageViewModel.MyDownloadsTitle));
+        myDownloadsTab.Clicked += (sender, e) => ShowTab(false);
+        var nearbyTab = new Button { AutomationId = "NearbyTab" };
+        nearbyTab.SetBinding(Button.TextProperty, nameof(TagAlertDownloadListPageViewModel.NearByBLEMonitorTitle));
+        nearbyTab.Clicked += (sender, e) => ShowTab(true);
+
+        var search = new SearchBar { Placeholder = TemptaleApp.Resources.Resx.Resources.SerialNumberLabel, AutomationId = "SerialSearch" };
+        search.SetBinding(SearchBar.TextProperty, nameof(TagAlertDownloadListPageViewModel.SerialNoSerachForDownloadList), BindingMode.TwoWay);
+
+        list = new CollectionView
+        {
+            ItemTemplate = new DataTemplate(() => new DownloadListView()),
+            SelectionMode = SelectionMode.None,
+        };
+
+        var grid = new Grid
+        {
+            RowDefinitions =
+            {
+                new RowDefinition(GridLength.Auto),
+                new RowDefinition(GridLength.Auto),
+                new RowDefinition(GridLength.Auto),
+                new RowDefinition(GridLength.Star),
+                new RowDefinition(GridLength.Auto),
+            }
+        };
+        grid.Add(new BannerMessageView(), 0, 0);
+        grid.Add(new HorizontalStackLayout { Spacing = 8, Padding = new Thickness(10, 4), Children = { myDownloadsTab, nearbyTab } }, 0, 1);
+        grid.Add(search, 0, 2);
+        grid.Add(list, 0, 3);
+        var activity = new ActivityIndicator { IsRunning = true };
+        activity.SetBinding(IsVisibleProperty, nameof(TagAlertDownloadListPageViewModel.ShowActivityIndicator));
+        grid.Add(activity, 0, 3);
+        grid.Add(CommandButton(TemptaleApp.Resources.Resx.Resources.ScanMonitorBarcodeTitle, nameof(TagAlertDownloadListPageViewModel.BarcodeButtonCommand)), 0, 4);
+        Content = grid;
+
+        vm.ScrollTO_TOP += () => list.ScrollTo(0, position: ScrollToPosition.Start, animate: false);
+        ShowTab(false);
+    }
+
+    /// <summary>
+    /// Shows the nearby Bluetooth monitors or the downloads, and tells the view model which tab
+    /// is up.
+    /// </summary>
+    private void ShowTab(bool nearby)
+    {
+        vm.ShowBluetoothDevices = nearby;
+        vm.SelectedTab = nearby ? "nearby" : "download";
+        list.SetBinding(ItemsView.ItemsSourceProperty, nearby ? nameof(TagAlertDownloadListPageViewModel.OrgBluetoothDevices) : nameof(TagAlertDownloadListPageViewModel.DownloadVMs));
+    }
+
+    protected override void OnAppearing()
+    {
+        base.OnAppearing();
+        vm.OnAppearing();
+    }
+
+    protected override void OnDisappearing()
+    {
+        base.OnDisappearing();
+        vm.Ondisappring();
+    }
+}
