@@ -13,6 +13,15 @@ public partial class CustomPopUpDialog : PopupPage
     }
 
     /// <summary>
+    /// The dialog as the pages open it: its title, texts, buttons and actions come from the
+    /// parameters, through its view model.
+    /// </summary>
+    public CustomPopUpDialog(System.Collections.Generic.IDictionary<string, object> parameters) : this()
+    {
+        BindingContext = new TemptaleApp.ViewModels.CustomPopUpDialogViewModel(parameters);
+    }
+
+    /// <summary>
     /// Both layouts share grid row 0; ShowCancelButton and ShowYesAndNoButton pick which one shows.
     /// </summary>
     private void InitializeComponent()
