@@ -12,14 +12,6 @@ public partial class BarcodeScannerPage : ContentPage
 	private CollectionView collectionview;
 	private Button done;
 
-	public BarcodeScannerPage()
-	{
-		InitializeComponent();
-		// The page creates its own view model from the App services, so whatever binding context
-		// the caller sets is replaced.
-		this.BindingContext = new BarcodeScannerPageViewModel(shipmentService: App.ShipmentService, monitorService: App.MonitorService, attachmentService: App.AttachmentService);
-	}
-
 	/// <summary>
 	/// The page's own resources are checked first, then the application's; the result is null when
 	/// neither has the key.
