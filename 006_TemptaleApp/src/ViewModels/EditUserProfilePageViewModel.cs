@@ -1,0 +1,56 @@
+using TemptaleApp.i18n;
+using TemptaleApp.Interfaces;
+using TemptaleApp.Services.Navigation;
+
+namespace TemptaleApp.ViewModels;
+
+/// <summary>
+/// Editing the user's profile and preferences from the download list: the same fields, checks
+/// and submit as the first-run profile page (UserProfilePreferencePageViewModel), plus what the
+/// edit page shows: whether anything was changed since it opened, the biometric sign-in fields
+/// (only for a signed-in user on a device with a reader), and the content once laid out.
+/// </summary>
+public class EditUserProfilePageViewModel : UserProfilePreferencePageViewModel
+{
+    private bool isUserProfileEdited;
+    private bool isvisibleBiometricFields;
+    private bool isScreenVisible;
+
+    public EditUserProfilePageViewModel(INavigationService navigationService, ILocalize localize, IDataApiService dataApiService)
+        : base(navigationService, localize, dataApiService)
+    {
+    }
+
+    /// <summary>
+    /// True once any field was changed on the page.
+    /// </summary>
+    public bool IsUserProfileEdited
+    {
+        get => isUserProfileEdited;
+        set => SetValue(ref isUserProfileEdited, value);
+    }
+
+    public bool IsvisibleBiometricFields
+    {
+        get => isvisibleBiometricFields;
+        set => SetValue(ref isvisibleBiometricFields, value);
+    }
+
+    public bool IsScreenVisible
+    {
+        get => isScreenVisible;
+        set => SetValue(ref isScreenVisible, value);
+    }
+
+    /// <summary>
+    /// Any property change other than the page's own flags counts as an edit.
+    /// </summary>
+    protected override void OnPropertyChanged(string propertyName = null)
+    {
+        base.OnPropertyChanged(propertyName);
+        if (isScreenVisible && propertyName != nameof(IsUserProfileEdited) && propertyName != nameof(IsScreenVisible) && propertyName != nameof(IsvisibleBiometricFields))
+        {
+            IsUserProfileEdited = true;
+        }
+    }
+}
