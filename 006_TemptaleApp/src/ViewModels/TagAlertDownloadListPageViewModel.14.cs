@@ -9,27 +9,18 @@ using MPowerKit.VirtualizeListView;
 using Newtonsoft.Json;
 using Realms;
 using Rennerex.SerialNumbers;
-using TALSAVEL;
 using TemptaleApp.Constants;
-using TemptaleApp.DAL;
-using TemptaleApp.Enumerations;
 using TemptaleApp.Helpers;
 using TemptaleApp.Models;
-using TemptaleApp.Models.SqliteModels;
 using TemptaleApp.Models.TagAlert;
 using TemptaleApp.Services;
+using AppResources = TemptaleApp.Resources.Resx.Resources;
 using TemptaleApp.Views;
-using CalibrationResult = TemptaleApp.Models.CalibrationResult;
-using ElectroTempBLE = TemptaleApp.Models.TagAlert.ElectroTempBLE;
-using TagAlert = Rennerex.SerialNumbers.TagAlert;
-using Variables = TemptaleApp.Helpers.Variables;
 
 namespace TemptaleApp.ViewModels;
 
 public partial class TagAlertDownloadListPageViewModel : ViewModelBase, INotifyPropertyChanged, IQueryAttributable
 {
-    public delegate void ScrollToTop();
-
     public async Task RetryDownloadDeviceCommand(TagAlertNfcDownloadViewModel _currentVM)
     {
         // A retry is ignored while this device is downloading or while the failed-queue items are

@@ -1,28 +1,17 @@
 using System.Collections.ObjectModel;
 using TemptaleApp.Models.TagAlert;
-using TemptaleApp.Views.DownloadFlow;
 using TemptaleApp.Models;
-using TemptaleApp.Repositories;
 using TemptaleApp.Helpers;
-using TemptaleApp.Services.BleService;
-using StTagProtocol;
 using Microsoft.Extensions.DependencyInjection;
 using System.ComponentModel;
-using TemptaleApp.UserControls;
 using com.zenmera.protobuf.sabretooth;
 using TemptaleApp.Models.Bluetooth;
-using TemptaleApp.Views.TagAlert;
-using TemptaleApp.Views.DownloadFlow.Shared;
 using TemptaleApp.Services;
 
 namespace TemptaleApp.ViewModels;
 
 public partial class TagAlertDownloadListPageViewModel : ViewModelBase, INotifyPropertyChanged, IQueryAttributable
 {
-    /// <summary>
-    /// The event handlers locate entries here by Data.UniqueId and take the first match.
-    /// </summary>
-    public ObservableCollection<TagAlertNfcDownloadViewModel> OrgBluetoothDevices { get; set; }
 
     /// <summary>
     /// Applies a finished configuration download to the matching list entry. It fills alarms, ideal

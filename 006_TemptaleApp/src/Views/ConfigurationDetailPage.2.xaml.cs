@@ -1,7 +1,5 @@
-using Rennerex.Widgets.Mobile.Services;
 using TemptaleApp.i18n;
 using TemptaleApp.Models;
-using TemptaleApp.ViewModels.pages;
 
 namespace TemptaleApp.Views
 {
@@ -10,16 +8,6 @@ namespace TemptaleApp.Views
         #region Private Members
         private readonly RealmService _realmService = new RealmService();
         private readonly ConfigurationDetailPageVM vm;
-
-        #endregion
-
-        #region Constructors
-
-        public ConfigurationDetailPage()
-        {
-            InitializeComponent();
-            BindingContext = vm = new ConfigurationDetailPageVM();
-        }
 
         #endregion
 
