@@ -59,7 +59,7 @@ namespace TemptaleApp
 					fonts.AddFont("OpenSans-Semibold.ttf", "OpenSansSemibold");
 				});
 
-			Core.Init(typeof(TemptaleMainApp).GetTypeInfo().Assembly, "TemptaleApp");
+			Core.Config.Init(typeof(TemptaleMainApp).GetTypeInfo().Assembly, "TemptaleApp");
 
 			RegisterServices(builder);
             RegisterViews(builder);

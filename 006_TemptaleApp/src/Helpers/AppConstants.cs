@@ -1,0 +1,7 @@
+namespace TemptaleApp.Helpers
+{
+	public static class AppConstants
+	{
+		public const int ZeroValue = 0;
+	}
+}
