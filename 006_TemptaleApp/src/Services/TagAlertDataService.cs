@@ -6,7 +6,6 @@ using TemptaleApp.Interfaces;
 using TemptaleApp.Models;
 using TemptaleApp.Models.Bluetooth;
 using Realms;
-using static TemptaleApp.Models.TagAlert;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

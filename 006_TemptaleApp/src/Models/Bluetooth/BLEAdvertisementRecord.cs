@@ -1,4 +1,5 @@
 using System.Runtime.CompilerServices;
+using BLEAdvertisementRecordType = Plugin.BLE.Abstractions.AdvertisementRecordType;
 
 namespace TemptaleApp.Models.Bluetooth;
 
