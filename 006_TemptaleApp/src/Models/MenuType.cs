@@ -24,5 +24,6 @@ public enum MenuType
     None = 12,
     Yes = 13,
     No = 14,
-    Skip = 15
+    Skip = 15,
+    DownloadOnly = 16
 }

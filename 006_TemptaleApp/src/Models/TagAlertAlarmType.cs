@@ -36,5 +36,14 @@ public enum TagAlertAlarmType
     HighHumidityLimitSingle = 20,
     HighHumidityLimitCumulative = 21,
     LowHumidityLimitSingle = 22,
-    LowHumidityLimitCumulative = 23
+    LowHumidityLimitCumulative = 23,
+    // The GEO-X (DenaliNextGen) alarm kinds, numbered after the TagAlert ones.
+    OutOfTemperatureRange = 24,
+    MeanKineticTemperature = 25,
+    KineticTemperature = 26,
+    DailyMKT = 27,
+    AboveHumidity = 28,
+    BelowHumidity = 29,
+    IntoHumidityRange = 30,
+    OutOfHumidityRange = 31
 }

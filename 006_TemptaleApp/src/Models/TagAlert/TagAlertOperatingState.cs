@@ -15,4 +15,10 @@ public enum TagAlertOperatingState
     AlarmStopped = 18,
     Uploaded = 19,
     WaitingToUpload = 20,
+    Alarmed = 21,
+    Delayed = 22,
+    Paused = 23,
+    LogFull = 24,
+    EmbeddedAlarmTripped = 25,
+    EmbeddedAlarmTrippedStopped = 26,
 }
