@@ -143,9 +143,9 @@ namespace TemptaleApp.Helpers
 			{
 				case null:
 				case "":
-					return AppResources.LoginErrorText;
+					return "Login failed. Please try again.";
 				case "invalid_grant":
-					return AppResources.InvalidCredentialsText;
+					return "The user name or password is incorrect.";
 				default:
 					return error;
 			}
@@ -535,7 +535,7 @@ namespace TemptaleApp.Helpers
 			{
 				Alarm = AppResources.Alarm + " " + alarm.AlarmNumber,
 				AlarmSetting = GetConfigString(download, alarm, true),
-				ThresholdType = IsCumulative(alarm.AlarmType) ? AppResources.Cumulative : AppResources.Single,
+				ThresholdType = IsCumulative(alarm.AlarmType) ? "Cumulative" : "Single",
 				TotalTime = GetTimeThresholdForPDF((long)alarm.TotalCount1 * interval, false),
 				NumberOfEvents = alarm.NumberOfEvents1.ToString(culture),
 				Triggered = triggered && alarm.TriggeredTime != DateTime.MinValue ? DateTimeConvertToDisplayInPDF(alarm.TriggeredTime, false, culture) : "--",
@@ -632,7 +632,7 @@ namespace TemptaleApp.Helpers
 			return string.Join(" ", parts);
 		}
 
-		/// <summary>A duration in seconds as the PDF shows it: "hh:mm" (or "d.hh:mm" past a day).</summary>
+		/// <summary>A duration in seconds as the PDF shows it: total hours and minutes, "hh:mm".</summary>
 		public static string GetTimeThresholdForPDF(long seconds, bool showSeconds)
 		{
 			var span = TimeSpan.FromSeconds(Math.Max(0, seconds));
