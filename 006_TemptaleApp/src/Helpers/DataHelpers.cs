@@ -12,6 +12,7 @@ using TemptaleApp.Models.Bluetooth;
 using TemptaleApp.Models.TagAlert;
 using AppResources = TemptaleApp.Resources.Resx.Resources;
 using SensorValue = com.zenmera.protobuf.denalinextgen.SensorValue;
+using DeviceType = TemptaleApp.Models.DeviceType;
 
 namespace TemptaleApp.Helpers
 {
@@ -640,6 +641,21 @@ namespace TemptaleApp.Helpers
 			return showSeconds ? text + ":" + span.Seconds.ToString("00") : text;
 		}
 		#endregion
+
+		/// <summary>A time as the TTV files keep it: "yyyy-MM-ddTHH:mm:ss", invariant.</summary>
+		public static string DateTimeConvertToSaveFormat(this DateTime time)
+		{
+			return time.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture);
+		}
+
+		/// <summary>A date and time written as text (e.g. "04/09/2019 15:05:18") in the TTV form; text that isn't a time is kept as it is.</summary>
+		public static string DateTimeConvertToSaveFormatFromString(this string text)
+		{
+			if (DateTime.TryParse(text, CultureInfo.InvariantCulture, DateTimeStyles.None, out var time)
+				|| DateTime.TryParse(text, CultureInfo.CurrentCulture, DateTimeStyles.None, out time))
+				return time.DateTimeConvertToSaveFormat();
+			return text?.Trim() ?? string.Empty;
+		}
 
 		/// <summary>The manifest name of an image embedded in the app (Resources/Images).</summary>
 		public static string GetFullName(string imageName)
