@@ -9,8 +9,6 @@ using Syncfusion.Pdf;
 using Syncfusion.Pdf.Graphics;
 using Syncfusion.Pdf.Tables;
 using System.Reflection;
-using TemptaleApp.Messaging;
-using BrushConverter = TemptaleApp.Helpers.BrushConverter;
 using static TemptaleApp.Helpers.DataHelpers;
 using PdfColor = Syncfusion.Drawing.Color;
 using Path = System.IO.Path;

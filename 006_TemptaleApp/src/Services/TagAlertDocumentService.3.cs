@@ -15,8 +15,6 @@ using System;
 using SkiaSharp;
 using Microsoft.Maui.Controls;
 using Camera.MAUI;
-using Syncfusion.Pdf.Barcode;
-using TemptaleApp.Constants;
 using TemptaleApp.Resources.Resx;
 using TemptaleApp.Interfaces;
 using TemptaleApp.Models.TagAlert;

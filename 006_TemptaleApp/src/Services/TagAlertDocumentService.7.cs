@@ -1,4 +1,3 @@
-using CommunityToolkit.Maui.Storage;
 using Microsoft.Maui.Layouts;
 using Microsoft.Maui.Media;
 using Microsoft.Maui.Platform;
@@ -16,7 +15,6 @@ using TemptaleApp.Helpers;
 using TemptaleApp.Interfaces;
 using TemptaleApp.Models;
 using TemptaleApp.Models.Bluetooth;
-using static TemptaleApp.Models.StaticData;
 
 namespace TemptaleApp.Services
 {

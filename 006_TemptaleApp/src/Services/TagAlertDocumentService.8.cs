@@ -1,16 +1,12 @@
 using Microsoft.Maui;
 using com.zenmera.protobuf.denalinextgen;
-using RennerexSerialNumbers;
 using Syncfusion.Maui.Charts;
 using TemptaleApp.Helpers;
 using TemptaleApp.Interfaces;
 using TemptaleApp.Models;
 using TemptaleApp.Models.Bluetooth;
 using TemptaleApp.Resources.Resx;
-using Point = TemptaleApp.Models.Bluetooth.Point;
 using DataPoint = TemptaleApp.Models.Bluetooth.DataPoint;
-using MarkedData = TemptaleApp.Models.Bluetooth.MarkedData;
-using ChartPoint = TemptaleApp.Models.Chart.ChartPoint;
 
 namespace TemptaleApp.Services;
 

@@ -275,7 +275,7 @@ public partial class TagAlertDocumentService : ITagAlertDocumentService
     /// when -1); alignment is the values' alignment.
     /// </summary>
     PdfLayoutResult DrawDataTable(PdfDocument document, PdfPage page, float x, float y, string title = null, List<TableEntry> entries = null,
-        int rowPadding = 6, bool spacing = true, bool addingBorder = true, float columnWidth = -1, PdfTextAlignment alignment = PdfTextAlignment.Right)
+        int rowPadding = 6, bool spacing = true, bool addingBorder = true, PdfTextAlignment alignment = PdfTextAlignment.Right, float columnWidth = -1)
     {
         return DrawTable(page, x, y, title, entries, rowPadding, spacing, addingBorder, columnWidth, alignment, 2);
     }

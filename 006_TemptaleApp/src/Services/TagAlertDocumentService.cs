@@ -14,10 +14,8 @@ using System.Xml.Linq;
 using TemptaleApp.Models;
 using TemptaleApp.Interfaces;
 using TemptaleApp.Helpers;
-using CommunityToolkit.Maui.Storage;
 using Syncfusion.Maui.Core;
 using Syncfusion.Maui.Charts;
-using TemptaleApp.Constants;
 
 namespace TemptaleApp.Services
 {
