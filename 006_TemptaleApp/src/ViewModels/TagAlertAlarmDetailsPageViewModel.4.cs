@@ -4,7 +4,6 @@ using com.zenmera.protobuf.sabretooth;
 using TemptaleApp.Models;
 using TemptaleApp.Helpers;
 using TemptaleApp.ViewModels;
-using TemptaleApp.Messages;
 using TemptaleApp.Models.Bluetooth;
 
 

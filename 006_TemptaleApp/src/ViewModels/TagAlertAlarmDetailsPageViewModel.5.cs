@@ -21,7 +21,6 @@ using Colors = Microsoft.Maui.Graphics.Colors;
 using Point = System.Drawing.Point;
 using Threading = System.Threading;
 using Window = Microsoft.Maui.Controls.Window;
-using Mopups.PreBuilt;
 using Mopups;
 using Mopups.Interfaces;
 using Mopups.Services;

@@ -4,8 +4,6 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using CommunityToolkit.Mvvm.Input;
 using Microsoft.Maui.ApplicationModel;
-using Syncfusion.Maui.Data;
-using TemptaleApp.Constants;
 using TemptaleApp.Helpers;
 using TemptaleApp.Models;
 using TemptaleApp.Models.TagAlert;

@@ -1,7 +1,6 @@
 using CommunityToolkit.Mvvm.Input;
 using Microsoft.Maui.Networking;
 using Mopups.Services;
-using Syncfusion.Maui.Data;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using TemptaleApp.Helpers;

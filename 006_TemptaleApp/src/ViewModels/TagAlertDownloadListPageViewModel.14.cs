@@ -9,7 +9,6 @@ using MPowerKit.VirtualizeListView;
 using Newtonsoft.Json;
 using Realms;
 using Rennerex.SerialNumbers;
-using TemptaleApp.Constants;
 using TemptaleApp.Helpers;
 using TemptaleApp.Models;
 using TemptaleApp.Models.TagAlert;

@@ -6,7 +6,6 @@ using Microsoft.Maui.Networking;
 using Microsoft.Maui.Storage;
 using MPowerKit.VirtualizeListView;
 using Newtonsoft.Json;
-using Syncfusion.Maui.Data;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

@@ -6,7 +6,6 @@ using CommunityToolkit.Maui.Core.Extensions;
 using Microsoft.Maui.Controls;
 using System.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
-using CommunityToolkit.Maui.Views;
 using TemptaleApp.Helpers;
 using TemptaleApp.Core;
 using static TemptaleApp.Core.Config;
@@ -25,10 +24,8 @@ using Newtonsoft.Json;
 using RestSharp;
 using TemptaleApp.Resources.Resx;
 using Microsoft.Extensions.DependencyInjection;
-using Syncfusion.Maui.Data;
 using System.Linq;
 using Microsoft.Maui.Platform;
-using banditoth.MAUI.JailbreakDetector;
 using System.Threading.Tasks;
 using System.Threading;
 

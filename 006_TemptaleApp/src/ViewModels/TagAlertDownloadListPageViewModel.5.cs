@@ -1,4 +1,3 @@
-using Syncfusion.Maui.Data;
 using TemptaleApp.Helpers;
 using TemptaleApp.Models;
 using System.Collections.ObjectModel;

@@ -17,7 +17,6 @@ using Mopups.Interfaces;
 using Mopups.Pages;
 using Mopups.Services;
 using Plugin.Fingerprint.Abstractions;
-using Syncfusion.Maui.Data;
 using TemptaleApp.Enums;
 using TemptaleApp.Helpers;
 using TemptaleApp.Interfaces;

@@ -1,5 +1,4 @@
 using System.Collections.ObjectModel;
-using Syncfusion.Maui.Data;
 using TemptaleApp.Enums;
 using TemptaleApp.Helpers;
 using TemptaleApp.Interfaces;

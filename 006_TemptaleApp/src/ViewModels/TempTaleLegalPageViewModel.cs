@@ -4,7 +4,6 @@ using CommunityToolkit.Mvvm.Input;
 using Newtonsoft.Json;
 using TemptaleApp.Helpers;
 using TemptaleApp.Interfaces;
-using TemptaleApp.Utils;
 using TemptaleApp.Services.Navigation;
 using TemptaleApp.Core;
 using TemptaleApp.i18n;

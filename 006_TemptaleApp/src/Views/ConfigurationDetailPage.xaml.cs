@@ -1,7 +1,5 @@
 #pragma warning disable CS0618
-using CommunityToolkit.Maui.Storage;
 using Mopups.Interfaces;
-using Mopups.PreBuilt;
 using Mopups.Services;
 using Syncfusion.Maui.Buttons;
 using TemptaleApp.i18n;
@@ -9,7 +7,6 @@ using TemptaleApp.Helpers;
 using TemptaleApp.Models;
 using TemptaleApp.ViewModels;
 using CommunityToolkit.Mvvm.Messaging;
-using TemptaleApp.Messages;
 using System.Net.Http.Json;
 namespace TemptaleApp.Views;
 #nullable disable

@@ -3,7 +3,6 @@ using Microsoft.Maui.Controls;
 using TemptaleApp.ViewModels;
 using Syncfusion.Maui.Charts;
 using Syncfusion.Maui.Popup;
-using CommunityToolkit.Maui.Views;
 using Mopups.Pages;
 using Microsoft.Maui.Layouts;
 using Microsoft.Maui.Graphics;

@@ -1,10 +1,8 @@
-using CommunityToolkit.Maui.Views;
 using Mopups.Interfaces;
 using Mopups.Pages;
 using Mopups.Services;
 using System;
 using System.ComponentModel;
-using TemptaleApp.Messages;
 using TemptaleApp.Services.Navigation;
 namespace TemptaleApp.Views.Poups;
 
