@@ -33,7 +33,7 @@ partial class TagAlertAlarmSummaryView
             { "cvtCombineBooleanConverter", new CombineBooleanConverter() }
         };
 
-        var frame = new Frame
+        var frame = ViewFrame = new SwipeHideFrame
         {
             BorderColor = Colors.Transparent,
             VerticalOptions = LayoutOptions.FillAndExpand,
@@ -190,7 +190,7 @@ partial class TagAlertAlarmSummaryView
         var summaryItems = new StackLayout();
         summaryItems.SetBinding(BindableLayout.ItemsSourceProperty, "SummaryListData");
         summaryItems.SetBinding(VisualElement.IsVisibleProperty, "IsSelected");
-        BindableLayout.SetItemTemplate(summaryItems, new DataTemplate(LoadDataTemplate));
+        BindableLayout.SetItemTemplate(summaryItems, new DataTemplate(CreateSummaryItemView));
         content.Children.Add(summaryItems);
 
         alarmDetailsLink = new Button
