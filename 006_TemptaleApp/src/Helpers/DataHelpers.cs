@@ -12,7 +12,6 @@ using TemptaleApp.Models.Bluetooth;
 using TemptaleApp.Models.TagAlert;
 using AppResources = TemptaleApp.Resources.Resx.Resources;
 using SensorValue = com.zenmera.protobuf.denalinextgen.SensorValue;
-using DeviceType = TemptaleApp.Models.DeviceType;
 
 namespace TemptaleApp.Helpers
 {

@@ -10,7 +10,6 @@ using TemptaleApp.Helpers;
 using TemptaleApp.Interfaces;
 using TemptaleApp.Models;
 using TemptaleApp.Models.Bluetooth;
-using DeviceType = TemptaleApp.Models.DeviceType;
 
 namespace TemptaleApp.Services;
 

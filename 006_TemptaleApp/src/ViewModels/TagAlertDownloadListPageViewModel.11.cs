@@ -22,7 +22,6 @@ using Syncfusion.Maui.Popup;
 using System.ComponentModel;
 using CommunityToolkit.Mvvm.Messaging;
 using static System.Runtime.InteropServices.JavaScript.JSType;
-using DeviceType = TemptaleApp.Models.DeviceType;
 using TemptaleApp.Platforms;
 using Microsoft.Maui.Platform;
 using System.Timers;

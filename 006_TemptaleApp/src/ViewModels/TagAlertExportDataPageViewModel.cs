@@ -8,7 +8,6 @@ using TemptaleApp.Interfaces;
 using TemptaleApp.Interfaces.Bluetooth;
 using TemptaleApp.Models;
 using TemptaleApp.Services.Navigation;
-using DeviceType = TemptaleApp.Models.DeviceType;
 
 namespace TemptaleApp.ViewModels;
 
