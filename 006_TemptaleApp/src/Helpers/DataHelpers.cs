@@ -327,6 +327,24 @@ namespace TemptaleApp.Helpers
 			download.isDownloadAndUploadMonitorDataEnabled = true;
 			download.isStopAndResetMonitorEnabled = true;
 		}
+
+		/// <summary>
+		/// Sends a changed download to the server in the background; once taken it is marked
+		/// uploaded.
+		/// </summary>
+		public static void SendDataToCloud(TagAlertNfcDownload download)
+		{
+			if (download == null)
+				return;
+			System.Threading.Tasks.Task.Run(async () =>
+			{
+				if (await Services.UploadDeviceDataToSWPService.Instance.UploadDeviceInfoToSWP(download))
+				{
+					download.IsUploadedToCloud = true;
+					download.UploadedTocloudDate = DateTime.Now;
+				}
+			});
+		}
 		#endregion
 
 		#region temperatures

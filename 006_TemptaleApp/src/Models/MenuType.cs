@@ -25,5 +25,7 @@ public enum MenuType
     Yes = 13,
     No = 14,
     Skip = 15,
-    DownloadOnly = 16
+    DownloadOnly = 16,
+    ResetNoStop = 17,
+    ResetDeviceHasShutdown = 18
 }

@@ -141,6 +141,16 @@ namespace TemptaleApp.Interfaces.Bluetooth
         /// Returns one flag for all devices, so a partial failure is indistinguishable.
         /// </summary>
         Task<bool> DisconnectAll();
+
+        /// <summary>
+        /// The download the current command works on.
+        /// </summary>
+        TemptaleApp.Models.TagAlertNfcDownload DownloadRecord { get; set; }
+
+        /// <summary>
+        /// Writes a ready-made command frame to the device and reports whether it answered.
+        /// </summary>
+        Task<bool> SendCommandToPeripheral(Guid uuid, byte[] command, bool forceDisconnect);
     }
 
 }

@@ -63,6 +63,10 @@ public class BLEDevice : IBLEDevice, INotifyPropertyChanged
         }
     }
 
+    /// <summary>The device's id: its uuid.</summary>
+    [Newtonsoft.Json.JsonIgnore]
+    public Guid Id => Uuid;
+
     private string serialNumber;
 
     /// <summary>Gets or sets the serial number.</summary>
