@@ -9,7 +9,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
-using Syncfusion.Maui.Buttons;
 using System.Threading;
 using System.Runtime.CompilerServices;
 using Microsoft.Maui.Controls.Shapes;
@@ -866,12 +865,14 @@ namespace Syncfusion.Maui.PdfViewer
                     // The label font is half the allocated height, so it scales with the button's
                     // size.
                     label.FontSize = height * 0.5;
+#if ANDROID
                     if (label.Handler != null && label.Handler.PlatformView is Android.Widget.TextView lTextView)
                     {
                         // The size is also pushed to the native Android TextView in dip, so it is
                         // applied directly on the platform view as well as through the label.
                         lTextView.SetTextSize(Android.Util.ComplexUnitType.Dip, (float)label.FontSize);
                     }
+#endif
                 }
             }
         }

@@ -51,6 +51,12 @@ namespace Microsoft.Maui.Headless
 		/// <summary>Intents the app started (Context.StartActivity): no activity answers them here.</summary>
 		public static List<Intent> StartedActivities { get; } = new List<Intent>();
 
+		/// <summary>
+		/// Called when the platform services are in place, before the app is built: a run or test
+		/// puts here what an earlier session of the app left (its preferences, its files).
+		/// </summary>
+		public static Action OnPlatformReady { get; set; }
+
 		/// <summary>Told of each exception the app's main-thread work throws.</summary>
 		public static Action<Exception> OnError { get; set; }
 
@@ -252,6 +258,10 @@ namespace Microsoft.Maui.Headless
 			if (context != null)
 				handler.SetMauiContext(context);
 			page.Handler = handler;
+			// What the page was asked to do before it was shown (an alert) runs once it is loaded.
+			var pending = typeof(Page).GetField("_pendingActions", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(page) as IList;
+			if (pending != null && pending.Count > 0)
+				typeof(Page).GetMethod("FlushPendingActions", BindingFlags.NonPublic | BindingFlags.Instance)?.Invoke(page, new object[] { page, EventArgs.Empty });
 		}
 
 		static void Invoke(object target, string method)
