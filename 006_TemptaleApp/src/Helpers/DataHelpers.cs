@@ -355,9 +355,9 @@ namespace TemptaleApp.Helpers
 		static string Unit => IsC() ? "°C" : "°F";
 
 		/// <summary>A Celsius value in the user's unit, as a number.</summary>
-		public static double GetConvertedTemperatureValue(float celsius)
+		public static float GetConvertedTemperatureValue(float celsius)
 		{
-			return Math.Round(IsC() ? celsius : GetCtoF(celsius), Decimals);
+			return (float)Math.Round(IsC() ? celsius : GetCtoF(celsius), Decimals);
 		}
 
 		/// <summary>A Celsius value in the user's unit with its unit, e.g. "4.5°C".</summary>
@@ -377,10 +377,10 @@ namespace TemptaleApp.Helpers
 			return noUnit ? text : text + Unit;
 		}
 
-		/// <summary>A GEO-X limit (tenths of °F) in the user's unit with its unit.</summary>
-		public static string GetConvertedTempGEOX(double tenthsFahrenheit)
+		/// <summary>A GEO-X limit (tenths of °F) in the user's unit.</summary>
+		public static float GetConvertedTempGEOX(double tenthsFahrenheit)
 		{
-			return GetConvertedTemp(GetFtoC((float)(tenthsFahrenheit / 10d)));
+			return GetConvertedTemperatureValue(GetFtoC((float)(tenthsFahrenheit / 10d)));
 		}
 
 		/// <summary>A humidity in tenths of a percent when decimals is 1 ("65.5 %RH"), whole percent otherwise.</summary>

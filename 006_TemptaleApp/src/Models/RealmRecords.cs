@@ -36,7 +36,7 @@ public class TagAlertNfcDownloadRecordV2 : RealmObject
     public int DeviceState { get; set; }
     public int NumberOfCustomerResets { get; set; }
     public DateTimeOffset TimeDownloaded { get; set; }
-    public int AlarmStatusByte { get; set; }
+    public byte AlarmStatusByte { get; set; }
     public int OperatingState { get; set; }
     public int NumberOfDataPoints { get; set; }
     public int DeviceConfigType { get; set; }

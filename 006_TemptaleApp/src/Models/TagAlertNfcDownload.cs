@@ -48,14 +48,14 @@ public class TagAlertNfcDownload
         SerialNumber = Ascii(0x13B, 10);
         TimeConfigured = Time(0x147);
         SamplingInterval = U16(0x14D);
-        StartupDelay = U16(0x14F);
+        StartupDelay = (uint)U16(0x14F);
 
         ProgrammerName = Ascii(0x1CF, 22);
         Sensor1StandardValue = I16(0x1F8) / 100f;
         Sensor1ResultingTolerance = I16(0x1FA) / 100f;
         Sensor1MonitorValue = I16(0x1FC) / 100f;
         Sensor1PublishedTolerance = I16(0x1FE) / 10f;
-        ChamberNumber = Ascii(0x200, 11);
+        ChamberNumber = ChamberNumberOf(Ascii(0x200, 11));
         TestDate = Ascii(0x20C, 10);
         Sensor1PassFail = U8(0x219);
         ThermometerSerialNumber = Ascii(0x21B, 8);
@@ -122,6 +122,12 @@ public class TagAlertNfcDownload
         uint seconds = U32(offset);
         return seconds == 0 ? DateTime.MinValue : TimeUtilities.SecondsToDateTimeLocal(seconds);
     }
+    /// <summary>The number a chamber text ("Chamber# 11") ends with; 0 without one.</summary>
+    static uint ChamberNumberOf(string text)
+    {
+        var digits = new string(text.Reverse().TakeWhile(char.IsDigit).Reverse().ToArray());
+        return uint.TryParse(digits, out var number) ? number : 0;
+    }
     string Ascii(int offset, int length)
     {
         if (offset >= Payload.Length)
@@ -152,7 +158,7 @@ public class TagAlertNfcDownload
     public BLESummaryData BLEData { get; set; }
     public RennerexNFCTagModal TagData { get; set; }
     public ushort NumberOfCustomerResets { get; set; }
-    public string TripNumber { get; set; }
+    public uint TripNumber { get; set; }
 
     /// <summary>Alarmed monitors sort first.</summary>
     [JsonIgnore]
@@ -205,7 +211,7 @@ public class TagAlertNfcDownload
     public float Sensor1Minimum { get; set; }
     public float Sensor1Maximum { get; set; }
     public float FullTripMKT { get; set; }
-    public double MktActivationEnergy { get; set; }
+    public uint MktActivationEnergy { get; set; }
     public bool IdealRangeEnabled { get; set; }
     public float IdealRangeHigh { get; set; }
     public float IdealRangeLow { get; set; }
@@ -229,7 +235,7 @@ public class TagAlertNfcDownload
 
     #region certificate of calibration (NIST)
     public bool CocEnabled { get; set; }
-    public string ChamberNumber { get; set; }
+    public uint ChamberNumber { get; set; }
     public string TestDate { get; set; }
     public string TestTime { get; set; }
     public string TesterName { get; set; }
@@ -243,7 +249,7 @@ public class TagAlertNfcDownload
     public float Sensor1ResultingTolerance { get; set; }
     public float Sensor1PublishedTolerance { get; set; }
 
-    public string Sensor2_ChamberNumber { get; set; }
+    public uint Sensor2_ChamberNumber { get; set; }
     public string Sensor2_TestDate { get; set; }
     public string Sensor2_TestTime { get; set; }
     public string Sensor2_TesterName { get; set; }
@@ -337,10 +343,13 @@ public class TagAlertNfcDownload
 }
 
 /// <summary>
-/// One shipment detail (a name and its value) a GEO-X logger was configured with.
+/// One shipment detail (a label and its value) a logger was configured with.
 /// </summary>
 public class ShipmentTagData
 {
-    public string Name { get; set; }
-    public string Value { get; set; }
+    public string Label { get; set; }
+    public string LabelValue { get; set; }
+    public string TagDefinition { get; set; }
+    public string PossibleValueId { get; set; }
+    public uint FlexTagType { get; set; }
 }

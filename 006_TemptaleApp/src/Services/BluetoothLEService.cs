@@ -8,6 +8,7 @@ using System.Threading.Tasks;
 using com.zenmera.protobuf;
 using com.zenmera.protobuf.denalinextgen;
 using Plugin.BLE;
+using Rennerex.Protobuf;
 using Plugin.BLE.Abstractions;
 using Plugin.BLE.Abstractions.Contracts;
 using Plugin.BLE.Abstractions.EventArgs;

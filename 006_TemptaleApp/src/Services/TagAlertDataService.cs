@@ -1,3 +1,4 @@
+using DeviceType = TemptaleApp.Models.DeviceType;
 namespace TemptaleApp.Services;
 
 using Newtonsoft.Json;
@@ -6,6 +7,7 @@ using TemptaleApp.Interfaces;
 using TemptaleApp.Models;
 using TemptaleApp.Models.Bluetooth;
 using Realms;
+using TemptaleApp.Models.TagAlert;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,3 +1,5 @@
+using PointF = Syncfusion.Drawing.PointF;
+using DeviceType = TemptaleApp.Models.DeviceType;
 using TemptaleApp.Interfaces;
 using TemptaleApp.Models;
 using TemptaleApp.Helpers;

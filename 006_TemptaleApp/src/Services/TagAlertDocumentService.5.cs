@@ -1,3 +1,5 @@
+using PointF = Syncfusion.Drawing.PointF;
+using DeviceType = TemptaleApp.Models.DeviceType;
 using System.Reflection;
 using Syncfusion.Drawing;
 using Syncfusion.Pdf.Graphics;

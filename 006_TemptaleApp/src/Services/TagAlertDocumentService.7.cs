@@ -1,3 +1,4 @@
+using DeviceType = TemptaleApp.Models.DeviceType;
 using Microsoft.Maui.Layouts;
 using Microsoft.Maui.Media;
 using Microsoft.Maui.Platform;

@@ -11,6 +11,7 @@ using TemptaleApp.Interfaces;
 using TemptaleApp.Models;
 using TemptaleApp.Models.Bluetooth;
 using DeviceType = TemptaleApp.Models.DeviceType;
+using PointF = Syncfusion.Drawing.PointF;
 
 namespace TemptaleApp.Services;
 
@@ -237,7 +238,7 @@ public partial class TagAlertDocumentService : ITagAlertDocumentService
             new XElement("MonitorData",
                 new XAttribute("Culture", "en-US"),
                 new XElement("Monitor",
-                    new XAttribute("Trip", download.TripNumber ?? string.Empty),
+                    new XAttribute("Trip", download.TripNumber),
                     new XAttribute("Serial", download.SerialNumber),
                     new XAttribute("ResetCount", download.NumberOfCustomerResets),
                     new XAttribute("Type", "TempTaleGeoX"),

@@ -1,3 +1,4 @@
+using DeviceType = TemptaleApp.Models.DeviceType;
 using Syncfusion.Drawing;
 using Syncfusion.Pdf;
 using Syncfusion.Pdf.Graphics;

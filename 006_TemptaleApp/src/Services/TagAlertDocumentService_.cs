@@ -1,3 +1,4 @@
+using DeviceType = TemptaleApp.Models.DeviceType;
 using Microsoft.Maui.Devices;
 using System.Globalization;
 using Syncfusion.Drawing;

@@ -1,5 +1,6 @@
 using System;
 using com.zenmera.protobuf;
+using Rennerex.Protobuf;
 
 namespace TemptaleApp.Models.Bluetooth;
 

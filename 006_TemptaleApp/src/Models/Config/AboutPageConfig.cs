@@ -17,7 +17,7 @@ namespace TemptaleApp.Models.Config
 					return;
 
 				aboutFile = value;
-				RaisePropertyChanged(new PropertyChangedEventArgs(nameof(AboutFile)));
+				OnPropertyChanged(new PropertyChangedEventArgs(nameof(AboutFile)));
 			}
 		}
 	}
