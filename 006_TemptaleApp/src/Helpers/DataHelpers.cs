@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
+using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Graphics;
 using Microsoft.Maui.Storage;
@@ -60,6 +62,20 @@ namespace TemptaleApp.Helpers
 		/// <summary>The two-letter languages the legal pages and PDFs exist in.</summary>
 		public static List<string> SupportedCultures { get; } = new List<string> { "en", "de", "es", "fr", "it", "pt", "zh", "ja" };
 		#endregion
+
+		/// <summary>
+		/// Shows a message with one button on the page in front, on the main thread; nothing when
+		/// no page is shown.
+		/// </summary>
+		public static Task ShowAlert(string message, string cancel)
+		{
+			return MainThread.InvokeOnMainThreadAsync(async () =>
+			{
+				var page = Application.Current?.Windows.FirstOrDefault()?.Page;
+				if (page != null)
+					await page.DisplayAlert(string.Empty, message, cancel);
+			});
+		}
 
 		#region the NFC prompt
 		public static string GetTitle => "NFC";

@@ -27,5 +27,6 @@ public enum MenuType
     Skip = 15,
     DownloadOnly = 16,
     ResetNoStop = 17,
-    ResetDeviceHasShutdown = 18
+    ResetDeviceHasShutdown = 18,
+    StopDevice = 19
 }
