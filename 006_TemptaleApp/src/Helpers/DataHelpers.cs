@@ -287,7 +287,7 @@ namespace TemptaleApp.Helpers
 		}
 
 		/// <summary>GEO-X loggers speak the DenaliNextGen protocol (2), the others Sabretooth (1).</summary>
-		public static int GetProtocolVersion(string serialNumber)
+		public static int GetProtocolVersion(this string serialNumber)
 		{
 			var type = GetDeviceType(serialNumber);
 			return type == Device_Type.TTGeoX || type == Device_Type.TTGeoXE || type == Device_Type.TTGeoXP || type == Device_Type.TTGeoXEP ? 2 : 1;

@@ -13,5 +13,8 @@ public enum TagAlertAlarmStatus
     OK = 2,
     StoppedOK = 3,
     Alarmed = 4,
-    StoppedAlarmed = 5
+    StoppedAlarmed = 5,
+    // States of a GEO-X alarm before its statistics say more: enabled but not triggered, or off.
+    NotTriggered = 6,
+    NoAlarm = 7
 }

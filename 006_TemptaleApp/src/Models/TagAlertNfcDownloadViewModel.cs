@@ -185,6 +185,22 @@ public class TagAlertNfcDownloadViewModel : INotifyPropertyChanged
         }
     }
 
+    bool _IsMonitorSelected;
+    /// <summary>
+    /// Ticked in the list's multiple selection, so the next queued action includes this monitor.
+    /// </summary>
+    public bool IsMonitorSelected
+    {
+        get => _IsMonitorSelected;
+        set
+        {
+            if (_IsMonitorSelected == value)
+                return;
+            _IsMonitorSelected = value;
+            OnPropertyChanged(nameof(IsMonitorSelected));
+        }
+    }
+
     bool? _isChecked;
     public bool? Checked
     {
