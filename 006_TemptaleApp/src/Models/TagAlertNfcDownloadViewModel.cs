@@ -185,21 +185,11 @@ public class TagAlertNfcDownloadViewModel : INotifyPropertyChanged
         }
     }
 
-    bool _IsMonitorSelected;
     /// <summary>
-    /// Ticked in the list's multiple selection, so the next queued action includes this monitor.
+    /// The monitor's tick in the list's multiple selection (Checked), so a queued action
+    /// includes it.
     /// </summary>
-    public bool IsMonitorSelected
-    {
-        get => _IsMonitorSelected;
-        set
-        {
-            if (_IsMonitorSelected == value)
-                return;
-            _IsMonitorSelected = value;
-            OnPropertyChanged(nameof(IsMonitorSelected));
-        }
-    }
+    public bool? IsMonitorSelected => Checked;
 
     bool? _isChecked;
     public bool? Checked
