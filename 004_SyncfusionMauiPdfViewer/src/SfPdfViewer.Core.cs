@@ -74,6 +74,7 @@ namespace Syncfusion.Maui.PdfViewer
             SetValue(TextSearchSettingsProperty, new TextSearchSettings());
             SetValue(TextSelectionSettingsProperty, new TextSelectionSettings());
             SetValue(PrintSettingsProperty, new PrintSettings());
+            InitializeViews();
         }
 
         #region Properties
@@ -194,6 +195,7 @@ namespace Syncfusion.Maui.PdfViewer
             annotationsLoader?.Unload();
             documentOutline = null;
             SelectedAnnotation = null;
+            OnDocumentViewsUnloaded();
             m_isDocumentLoaded = false;
             PageCount = 0;
             PageNumber = 0;
@@ -223,6 +225,7 @@ namespace Syncfusion.Maui.PdfViewer
             }
             annotationsLoader?.GetLoadedCustomBookmarks();
             UnloadPasswordEventArgs();
+            OnDocumentViewsLoaded();
             GoToPage(e.PageCount > 0 ? 1 : 0);
             DocumentLoaded?.Invoke(this, EventArgs.Empty);
             RefreshPageCommandCanExecutes();
@@ -298,6 +301,8 @@ namespace Syncfusion.Maui.PdfViewer
         {
             HorizontalOffset = Math.Max(0, horizontalOffset);
             VerticalOffset = Math.Max(0, verticalOffset);
+            if (PageLayoutMode == PageLayoutMode.Continuous)
+                ScrollView?.ScrollToOffset(HorizontalOffset ?? 0, VerticalOffset ?? 0);
             m_viewportManager?.UpdateScrollData(HorizontalOffset ?? 0, VerticalOffset ?? 0, Width > 0 ? Width : ExtentWidth, Height > 0 ? Height : 0, false, true);
         }
 
@@ -332,11 +337,13 @@ namespace Syncfusion.Maui.PdfViewer
                     viewer.ScrollToOffset((viewer.HorizontalOffset ?? 0) * ratio, (viewer.VerticalOffset ?? 0) * ratio);
             }
             viewer.annotationsLoader?.RefreshAnnotations();
+            OnZoomChanged(bindable, oldValue, newValue);
         }
 
         static void OnMinZoomFactorChanged(BindableObject bindable, object oldValue, object newValue)
         {
             var viewer = (SfPdfViewer)bindable;
+            OnMinZoomChanged(bindable, oldValue, newValue);
             if (viewer.ZoomFactor < (double)newValue)
                 viewer.ZoomFactor = (double)newValue;
         }
@@ -344,6 +351,7 @@ namespace Syncfusion.Maui.PdfViewer
         static void OnMaxZoomFactorChanged(BindableObject bindable, object oldValue, object newValue)
         {
             var viewer = (SfPdfViewer)bindable;
+            OnMaxZoomChanged(bindable, oldValue, newValue);
             if (viewer.ZoomFactor > (double)newValue)
                 viewer.ZoomFactor = (double)newValue;
         }

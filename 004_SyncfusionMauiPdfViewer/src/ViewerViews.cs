@@ -23,6 +23,9 @@ namespace Syncfusion.Maui.PdfViewer
 
         internal int PageNumber { get; }
 
+        /// <summary>The width the ink eraser removes strokes with on this page.</summary>
+        internal float EraserThickness { get; set; } = 20;
+
         internal IReadOnlyList<Annotation> QueuedAnnotations => queuedAnnotations;
 
         internal IReadOnlyList<Widget> QueuedWidgets => queuedWidgets;

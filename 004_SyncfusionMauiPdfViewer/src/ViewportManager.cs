@@ -23,6 +23,9 @@ namespace Syncfusion.Maui.PdfViewer
 
         internal double PageSizeMultiplier { get; set; } = 1;
 
+        /// <summary>The laid out bounds of each page (zero-based), as the document manager holds them.</summary>
+        internal Dictionary<int, Rect>? PagesBoundsInfo => documentManager.PagesBoundsInfo;
+
         internal double ZoomFactor { get; set; } = 1;
 
         internal double ScrollX { get; private set; }

@@ -79,6 +79,11 @@ namespace Syncfusion.Maui.Toolbar
         }
 
         /// <summary>
+        /// Gets or sets the name the item is found by among a toolbar's items.
+        /// </summary>
+        public string Name { get; set; }
+
+        /// <summary>
         /// Gets or sets the tooltip text; when empty the tooltip shows the item's text.
         /// </summary>
         public string ToolTipText { get; set; }

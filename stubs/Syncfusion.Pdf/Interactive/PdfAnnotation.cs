@@ -521,16 +521,19 @@ namespace Syncfusion.Pdf.Interactive
     }
 
     /// <summary>A link to a web address made by the generation side (none are read back as this type).</summary>
-    public class PdfUriAnnotation : PdfLoadedUriAnnotation
+    public class PdfUriAnnotation : PdfLoadedAnnotation
     {
         internal PdfUriAnnotation(PdfLoadedPage p, Sharp.PdfDictionary d) : base(p, d) { }
+
+        public string Uri => Elements.GetDictionary("/A")?.Elements.GetString("/URI");
     }
 
-    public class PdfLoadedTextWebLinkAnnotation : PdfLoadedUriAnnotation
+    /// <summary>A web link found in the page text (the viewer tests it apart from /Link annotations).</summary>
+    public class PdfLoadedTextWebLinkAnnotation : PdfLoadedAnnotation
     {
         internal PdfLoadedTextWebLinkAnnotation(PdfLoadedPage p, Sharp.PdfDictionary d) : base(p, d) { }
 
-        public string Url => Uri;
+        public string Url => Elements.GetDictionary("/A")?.Elements.GetString("/URI");
     }
 
     public class PdfLoadedWebLinkAnnotation : PdfLoadedUriAnnotation { internal PdfLoadedWebLinkAnnotation(PdfLoadedPage p, Sharp.PdfDictionary d) : base(p, d) { } }
