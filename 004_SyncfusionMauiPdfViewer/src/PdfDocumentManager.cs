@@ -836,6 +836,8 @@ namespace Syncfusion.Maui.PdfViewer
                                 actualHeight /= PageSizeMultiplier;
                                 if (m_screenSpace.HasValue)
                                     MaxPageSizeMultiplier = m_screenSpace.Value / (MaxPageWidth / PageSizeMultiplier);
+                                else
+                                    MaxPageSizeMultiplier = PageSizeMultiplier;
                                 actualWidth *= MaxPageSizeMultiplier;
                                 actualHeight *= MaxPageSizeMultiplier;
                                 MaxPageWidth = actualHeight;
@@ -866,6 +868,8 @@ namespace Syncfusion.Maui.PdfViewer
                                 actualHeight /= PageSizeMultiplier;
                                 if (m_screenSpace.HasValue)
                                     MaxPageSizeMultiplier = m_screenSpace.Value / (MaxPageWidth / PageSizeMultiplier);
+                                else
+                                    MaxPageSizeMultiplier = PageSizeMultiplier;
                                 actualWidth *= MaxPageSizeMultiplier;
                                 actualHeight *= MaxPageSizeMultiplier;
                                 MaxPageWidth = actualWidth;

@@ -57,7 +57,10 @@ namespace Syncfusion.Pdf.Parsing
         public bool IsEncrypted { get; private set; }
 
         /// <summary>True when the form is an XFA form (the AcroForm holds /XFA).</summary>
-        public bool IsXFAForm => Sharp.AcroForm != null && Sharp.AcroForm.Elements.ContainsKey("/XFA");
+        public bool IsXFAForm => AcroForm != null && AcroForm.Elements.ContainsKey("/XFA");
+
+        /// <summary>The catalog's /AcroForm dictionary, or null (PDFsharp's own AcroForm property throws when there is none).</summary>
+        internal PdfSharp.Pdf.PdfDictionary AcroForm => Sharp.Internals.Catalog.Elements.GetDictionary("/AcroForm");
 
         public PdfSecurity Security { get; private set; }
 
@@ -66,7 +69,7 @@ namespace Syncfusion.Pdf.Parsing
         {
             get
             {
-                if (form == null && Sharp.AcroForm != null)
+                if (form == null && AcroForm != null)
                     form = new PdfLoadedForm(this);
                 return form;
             }

@@ -130,7 +130,7 @@ namespace Syncfusion.Pdf.Parsing
 
         IEnumerable<Sharp.PdfDictionary> Terminals()
         {
-            var top = document.Sharp.AcroForm?.Elements.GetArray("/Fields");
+            var top = document.AcroForm?.Elements.GetArray("/Fields");
             if (top == null)
                 yield break;
             var stack = new Stack<Sharp.PdfDictionary>();
@@ -178,7 +178,7 @@ namespace Syncfusion.Pdf.Parsing
 
         void RemoveFromForm(PdfLoadedField field)
         {
-            var top = document.Sharp.AcroForm?.Elements.GetArray("/Fields");
+            var top = document.AcroForm?.Elements.GetArray("/Fields");
             if (top == null)
                 return;
             for (int i = top.Elements.Count - 1; i >= 0; i--)
@@ -381,7 +381,7 @@ namespace Syncfusion.Pdf.Parsing
 
         public PdfColor BackColor { get => MkColor("/BG"); set => SetMkColor("/BG", value); }
 
-        string DefaultAppearanceText => (Inherited("/DA") as Sharp.PdfString)?.Value ?? Document.Sharp.AcroForm?.Elements.GetString("/DA");
+        string DefaultAppearanceText => (Inherited("/DA") as Sharp.PdfString)?.Value ?? Document.AcroForm?.Elements.GetString("/DA");
 
         public PdfColor ForeColor
         {
@@ -427,8 +427,8 @@ namespace Syncfusion.Pdf.Parsing
             set
             {
                 Elements.SetString("/V", value ?? string.Empty);
-                if (Document.Sharp.AcroForm != null)
-                    Document.Sharp.AcroForm.Elements.SetBoolean("/NeedAppearances", true);
+                if (Document.AcroForm != null)
+                    Document.AcroForm.Elements.SetBoolean("/NeedAppearances", true);
             }
         }
 
