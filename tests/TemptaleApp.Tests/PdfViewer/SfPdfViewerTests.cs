@@ -1,0 +1,133 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Microsoft.Maui.Graphics;
+using PdfSharp.Drawing;
+using Syncfusion.Maui.PdfViewer;
+using ToolbarExample;
+using Xunit;
+
+namespace TemptaleApp.Tests.PdfViewer
+{
+    public class SfPdfViewerTests
+    {
+        // A4 portrait then A4 landscape; with a user password when one is given.
+        private static byte[] Pdf(string userPassword = null)
+        {
+            var document = new PdfSharp.Pdf.PdfDocument();
+            foreach (var (width, height) in new[] { (595, 842), (842, 595) })
+            {
+                var page = document.AddPage();
+                page.Width = XUnit.FromPoint(width);
+                page.Height = XUnit.FromPoint(height);
+                using var gfx = XGraphics.FromPdfPage(page);
+                gfx.DrawRectangle(XPens.Black, 36, 36, width - 72, height - 72);
+            }
+
+            if (userPassword != null)
+            {
+                document.SecuritySettings.UserPassword = userPassword;
+                document.SecuritySettings.OwnerPassword = "owner";
+            }
+
+            var stream = new MemoryStream();
+            document.Save(stream);
+            return stream.ToArray();
+        }
+
+        // A viewer laid out 400 wide, as a page would show it.
+        private static SfPdfViewer Viewer()
+        {
+            var viewer = new SfPdfViewer();
+            HeadlessViewHandler.Attach(viewer);
+            viewer.Measure(400, 800);
+            viewer.Arrange(new Rect(0, 0, 400, 800));
+            return viewer;
+        }
+
+        private static readonly Size[] TwoPages = { new Size(595, 842), new Size(842, 595) };
+
+        [Fact]
+        public void LoadGivesThePageCountAndSizes()
+        {
+            var viewer = Viewer();
+            int loaded = 0;
+            viewer.DocumentLoaded += (s, e) => loaded++;
+
+            viewer.LoadDocument(new MemoryStream(Pdf()));
+
+            Assert.Equal(1, loaded);
+            Assert.Equal(2, viewer.PageCount);
+            Assert.Equal(1, viewer.PageNumber);
+            Assert.Equal(TwoPages, viewer.PageSizes);
+        }
+
+        [Fact]
+        public void GoToPageScrollsToThePageTopAndZoomScalesTheOffset()
+        {
+            var viewer = Viewer();
+            viewer.LoadDocument(new MemoryStream(Pdf()));
+
+            viewer.GoToPage(2);
+            double offset = viewer.VerticalOffset.Value;
+            viewer.ZoomFactor = 2;
+
+            Assert.Equal(2, viewer.PageNumber);
+            Assert.True(offset > 0);
+            Assert.Equal(offset * 2, viewer.VerticalOffset.Value, 3);
+        }
+
+        [Fact]
+        public void AWrongPasswordFailsThroughDocumentLoadFailedAndTheRightOneLoads()
+        {
+            var viewer = Viewer();
+            var answers = new Queue<string>(new[] { "wrong", "secret" });
+            var failures = new List<string>();
+            viewer.PasswordRequested += (s, e) =>
+            {
+                e.Password = answers.Dequeue();
+                e.Handled = true;
+            };
+            viewer.DocumentLoadFailed += (s, e) => failures.Add(e.Message);
+            byte[] pdf = Pdf("secret");
+
+            viewer.LoadDocument(new MemoryStream(pdf));
+
+            Assert.Equal(new[] { "Can't open an encrypted document. The password is invalid." }, failures);
+            Assert.False(viewer.IsDocumentLoaded);
+
+            viewer.LoadDocument(new MemoryStream(pdf));
+
+            Assert.Single(failures);
+            Assert.Equal(2, viewer.PageCount);
+        }
+
+        [Fact]
+        public void ATextFileFailsThroughDocumentLoadFailed()
+        {
+            var viewer = Viewer();
+            string message = null;
+            viewer.DocumentLoadFailed += (s, e) => message = e.Message;
+
+            viewer.LoadDocument(new MemoryStream(System.Text.Encoding.ASCII.GetBytes("not a PDF")));
+
+            Assert.Equal("Could not find valid signature (%PDF-).", message);
+            Assert.Equal(0, viewer.PageCount);
+        }
+
+        [Fact]
+        public void ASavedDocumentLoadsAgainWithTheSamePages()
+        {
+            var viewer = Viewer();
+            viewer.LoadDocument(new MemoryStream(Pdf()));
+            var saved = new MemoryStream();
+
+            viewer.SaveDocument(saved);
+            var reloaded = Viewer();
+            reloaded.LoadDocument(new MemoryStream(saved.ToArray()));
+
+            Assert.Equal(2, reloaded.PageCount);
+            Assert.Equal(TwoPages, reloaded.PageSizes);
+        }
+    }
+}
