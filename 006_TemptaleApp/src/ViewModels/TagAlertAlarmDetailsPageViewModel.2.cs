@@ -13,6 +13,7 @@ using Microsoft.Maui.Networking;
 using MenuType = TemptaleApp.Models.MenuType;
 using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.Controls;
+using DeviceType = TemptaleApp.Models.DeviceType;
 
 namespace TemptaleApp.ViewModels;
 

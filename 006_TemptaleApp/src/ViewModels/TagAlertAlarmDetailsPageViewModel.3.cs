@@ -16,6 +16,7 @@ using Microsoft.Maui.Controls;
 using Mopups.Services;
 using com.zenmera.protobuf.denalinextgen;
 using TemptaleApp.Models.Bluetooth;
+using AlarmStats = TemptaleApp.Models.Bluetooth.AlarmStats;
 
 namespace TemptaleApp.ViewModels
 {

@@ -5,6 +5,7 @@ using TemptaleApp.Models;
 using TemptaleApp.Helpers;
 using TemptaleApp.ViewModels;
 using TemptaleApp.Models.Bluetooth;
+using DeviceType = TemptaleApp.Models.DeviceType;
 
 
 namespace TemptaleApp.ViewModels

@@ -28,6 +28,8 @@ using TemptaleApp.Views;
 using Color = System.Drawing.Color;
 using Thread = System.Threading.Thread;
 using ToastDuration = CommunityToolkit.Maui.Core.ToastDuration;
+using DeviceType = TemptaleApp.Models.DeviceType;
+using static TemptaleApp.Models.AuditHelper;
 
 namespace TemptaleApp.ViewModels
 {

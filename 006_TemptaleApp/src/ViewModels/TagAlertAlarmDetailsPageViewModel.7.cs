@@ -22,6 +22,7 @@ using TemptaleApp.Helpers;
 using TemptaleApp.Models.TagAlert;
 using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.Graphics;
+using DeviceType = TemptaleApp.Models.DeviceType;
 
 namespace TemptaleApp.ViewModels
 {

@@ -14,6 +14,7 @@ using Microsoft.Maui.Controls;
 using Microsoft.Maui.Devices;
 using Microsoft.Maui.Networking;
 using CommunityToolkit.Maui.Alerts;
+using DeviceType = TemptaleApp.Models.DeviceType;
 namespace TemptaleApp.ViewModels
 {
     public partial class TagAlertAlarmDetailsPageViewModel : ViewModelBase, INotifyPropertyChanged, IQueryAttributable
@@ -152,6 +153,8 @@ namespace TemptaleApp.ViewModels
                 {
                     if (type != MenuType.None)
                     {
+                        // The menu's device actions (start, stop, reset, update, export, delete).
+                        OnActionMenuItemSelected(sender, type);
                         switch (type)
                         {
                             case MenuType.StopMonitor:
@@ -454,7 +457,8 @@ namespace TemptaleApp.ViewModels
             {
                 SetCurrentViewFromDownloadedMonitors(OrgDownloadVMs);
                 CurrentVM = new TagAlertNfcDownloadViewModel(CurrentVM.Data, false, true);
-                SelectedIndex = 0;
+                // The place of the monitor shown in the list, so the swipe goes on from it.
+                SelectedIndex = Math.Max(0, DownloadVMs.ToList().FindIndex(x => x.Data.SerialNumber == CurrentVM.Data.SerialNumber));
 
             }
             else
