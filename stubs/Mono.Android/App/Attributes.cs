@@ -25,6 +25,13 @@ namespace Android.Content.PM
 		LayoutDirection = 8192
 	}
 
+	public enum ScreenOrientation
+	{
+		Unspecified = -1,
+		Landscape = 0,
+		Portrait = 1
+	}
+
 	public enum LaunchMode
 	{
 		Multiple = 0,

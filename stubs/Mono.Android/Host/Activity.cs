@@ -25,6 +25,9 @@ namespace Android.App
 
 		public Application Application => Android.App.Application.Context as Application;
 
+		/// <summary>The orientation the activity asks the system for.</summary>
+		public Android.Content.PM.ScreenOrientation RequestedOrientation { get; set; }
+
 		protected virtual void OnCreate(Bundle savedInstanceState)
 		{
 		}
