@@ -425,6 +425,9 @@ namespace TemptaleApp.ViewModels
 
         public string DurationString => CurrentVM?.DurationString;
 
+        /// <summary>The card's notes line ("Notes: ...") of the monitor shown.</summary>
+        public string OriginatorNotes => CurrentVM?.OriginatorNotes;
+
         #endregion
 
         #region Originator notes (summary view)
@@ -471,6 +474,7 @@ namespace TemptaleApp.ViewModels
             OnPropertyChanged(nameof(TimeStartedString));
             OnPropertyChanged(nameof(TimeStoppedString));
             OnPropertyChanged(nameof(DurationString));
+            OnPropertyChanged(nameof(OriginatorNotes));
             OnPropertyChanged(nameof(AlarmID));
         }
 
