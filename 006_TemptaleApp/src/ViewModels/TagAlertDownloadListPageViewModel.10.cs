@@ -9,6 +9,8 @@ using TemptaleApp.Models;
 using TemptaleApp.Models.TagAlert;
 using TemptaleApp.Resources.Resx;
 using TemptaleApp.Views.Poups;
+using DeviceType = TemptaleApp.Models.DeviceType;
+using CommunityToolkit.Maui.Core.Extensions;
 
 namespace TemptaleApp.ViewModels;
 
@@ -21,7 +23,7 @@ public partial class TagAlertDownloadListPageViewModel : ViewModelBase
     /// The filter lists are indexed by (int)FilterType throughout, so each list must hold one item
     /// per FilterType in enum order. Reordering either one makes the wrong chip be read or counted.
     /// </summary>
-    private async void ApplyFilter(FilterItemInfo val, bool isFromBLE)
+    private async void ApplyFilter(FilterItemInfo val, bool isFromBLE = false)
     {
         await ShowLoader();
         var _filterItemList = isFromBLE ? NearBLEFilterItemList : MyDownloadFilterItemList;
@@ -150,7 +152,7 @@ public partial class TagAlertDownloadListPageViewModel : ViewModelBase
             MyDownloadFilterItemList.ForEach(item => item.IsSelected = false);
     }
 
-    private void SetDeviceStatusCount(ObservableCollection<FilterItemInfo> _filterItemList, ObservableCollection<TagAlertNfcDownloadViewModel> _orgDevicesList, bool isFilterForBLE)
+    private void SetDeviceStatusCount(ObservableCollection<FilterItemInfo> _filterItemList, ObservableCollection<TagAlertNfcDownloadViewModel> _orgDevicesList, bool isFilterForBLE = false)
     {
         try
         {

@@ -26,6 +26,7 @@ using DeviceType = TemptaleApp.Models.DeviceType;
 using TemptaleApp.Platforms;
 using Microsoft.Maui.Platform;
 using System.Timers;
+using CommunityToolkit.Maui.Core.Extensions;
 
 namespace TemptaleApp.ViewModels;
 #nullable disable
@@ -38,7 +39,7 @@ public partial class TagAlertDownloadListPageViewModel : ViewModelBase, INotifyP
         // With a filter or a serial search active, export draws from the BLE list and allows only
         // the two Ultra BLE types. Otherwise it draws from the download list, which also allows
         // TagAlertNFC.
-        if (GetFilterSelected() != null || !string.IsNullOrEmpty(SerialNoSerachForBLEList))
+        if (GetFilterSelected(true) != null || !string.IsNullOrEmpty(SerialNoSerachForBLEList))
         {
             selectedMonitors = OrgBluetoothDevices.Where(x =>
             {
@@ -585,7 +586,7 @@ public partial class TagAlertDownloadListPageViewModel : ViewModelBase, INotifyP
                     // either, this monitor's download is cancelled.
                     if (DownloadSelectedItem.Data.BLEDevice.RemoteStopEnable && DownloadSelectedItem.Data.isStopAndResetMonitorEnabled)
                     {
-                        var result = await StopDevice(DownloadSelectedItem.Data.UniqueId, DataHelpers.GetProtocolVersion(DownloadSelectedItem.Data.SerialNumber), DownloadSelectedItem.Data.SerialNumber);
+                        var result = await StopDevice(DownloadSelectedItem.Data.UniqueId, DataHelpers.GetProtocolVersion(DownloadSelectedItem.Data.SerialNumber), DownloadSelectedItem.Data.SerialNumber, false);
                         if (result)
                         {
                             

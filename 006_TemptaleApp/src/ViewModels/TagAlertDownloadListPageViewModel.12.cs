@@ -9,6 +9,7 @@ using TemptaleApp.Models.TagAlert;
 using TemptaleApp.Views;
 using TemptaleApp.Views.Poups;
 using AppResources = TemptaleApp.Resources.Resx.Resources;
+using CommunityToolkit.Maui.Core.Extensions;
 
 namespace TemptaleApp.ViewModels;
 

@@ -15,6 +15,7 @@ using TemptaleApp.Models.TagAlert;
 using TemptaleApp.Services;
 using AppResources = TemptaleApp.Resources.Resx.Resources;
 using TemptaleApp.Views;
+using DeviceType = TemptaleApp.Models.DeviceType;
 
 namespace TemptaleApp.ViewModels;
 

@@ -25,6 +25,8 @@ using System.Timers;
 using System.Linq;
 using Microsoft.Maui.Networking;
 using NetworkAccess = Microsoft.Maui.Networking.NetworkAccess;
+using DeviceType = TemptaleApp.Models.DeviceType;
+using TemptaleApp.Core;
 
 
 
@@ -39,7 +41,7 @@ namespace TemptaleApp.ViewModels;
         private ObservableCollection<TagAlertNfcDownloadViewModel> orgdownloads = [];        
         private ObservableCollection<FilterItemInfo> DownloadFilterItems = [];                    
         private ObservableCollection<FilterItemInfo> NearbyBLEFilterItems = [];
-        private List<int> SensorIndexes = [];                            
+        private List<SensorIndex> SensorIndexes = [];                            
         private IDictionary<Guid, bool> IsBLEConnectedListWhileDownload = new Dictionary<Guid, bool>();
         int MonitorsDownloaded = 1;
         bool isFirstTime = true;

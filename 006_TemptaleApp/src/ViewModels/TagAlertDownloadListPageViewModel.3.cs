@@ -23,6 +23,7 @@ using TemptaleApp.Models.NFC;
 using TemptaleApp.Resources.Resx;
 using TemptaleApp.Services.Navigation;
 using TemptaleApp.Views.Poups;
+using CommunityToolkit.Maui.Core.Extensions;
 
 namespace TemptaleApp.ViewModels
 {

@@ -28,6 +28,7 @@ using System.Linq;
 using Microsoft.Maui.Platform;
 using System.Threading.Tasks;
 using System.Threading;
+using DeviceType = TemptaleApp.Models.DeviceType;
 
 
 

@@ -12,6 +12,7 @@ using TemptaleApp.Views.Poups;
 using TemptaleApp.Interfaces.Bluetooth;
 using System;
 using System.Collections.Generic;
+using CommunityToolkit.Maui.Core.Extensions;
 
 namespace TemptaleApp.ViewModels
 {
@@ -47,7 +48,7 @@ namespace TemptaleApp.ViewModels
                 OriginatorNotes = priorDownload != null && priorDownload.Data != null ? priorDownload.Data.OriginatorNotes : string.Empty,
                 IsUploadedToCloud = priorDownload !=null && priorDownload.Data !=null ? priorDownload.Data.IsUploadedToCloud : false,
                 UploadedTocloudDate = (priorDownload != null && priorDownload.Data != null) ? priorDownload.Data.UploadedTocloudDate : DateTime.MinValue,
-                NumberOfCustomerResets = (priorDownload != null && priorDownload.Data != null) ? priorDownload.Data.NumberOfCustomerResets : 0,
+                NumberOfCustomerResets = (priorDownload != null && priorDownload.Data != null) ? priorDownload.Data.NumberOfCustomerResets : (ushort)0,
                 TimeStarted = priorDownload != null && priorDownload.Data != null ? priorDownload.Data.TimeStarted : DateTime.MinValue,
             }, true, priorDownload != null ? true : false);
 
@@ -358,7 +359,7 @@ namespace TemptaleApp.ViewModels
                 var nextIndex = SensorIndexes[0];
                 SensorIndexes.RemoveAt(0);
 
-                bool downloadStatus = await DownloadDenaliNextGenDevice(_currentVM.Data.UniqueId, nextIndex, _currentVM.Data.SerialNumber.GetProtocolVersion());
+                bool downloadStatus = await DownloadDenaliNextGenDevice(_currentVM.Data.UniqueId, (int)nextIndex, _currentVM.Data.SerialNumber.GetProtocolVersion());
 
                 // Failure or cancellation marks the monitor failed and releases its command flag.
                 if (!downloadStatus || IsBLECancledDownload)

@@ -7,6 +7,7 @@ using System.ComponentModel;
 using com.zenmera.protobuf.sabretooth;
 using TemptaleApp.Models.Bluetooth;
 using TemptaleApp.Services;
+using DeviceType = TemptaleApp.Models.DeviceType;
 
 namespace TemptaleApp.ViewModels;
 

@@ -12,6 +12,7 @@ using Syncfusion.Maui.PdfViewer;
 using System.IO;
 using Microsoft.Maui.Storage;
 using Newtonsoft.Json;
+using DeviceType = TemptaleApp.Models.DeviceType;
 namespace TemptaleApp.ViewModels
 {
     public partial class TagAlertDownloadListPageViewModel : ViewModelBase, IQueryAttributable

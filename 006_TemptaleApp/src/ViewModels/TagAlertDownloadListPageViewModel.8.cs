@@ -31,6 +31,10 @@ using System.Linq;
 using System.Linq.Expressions;
 using Syncfusion.Maui.Popup;
 using System.ComponentModel;
+using DeviceType = TemptaleApp.Models.DeviceType;
+using CommunityToolkit.Maui.Core.Extensions;
+using TemptaleApp.Models.TagAlert;
+using static TemptaleApp.Models.AuditHelper;
 
 namespace TemptaleApp.ViewModels
 {

@@ -24,6 +24,7 @@ using TemptaleApp.Models;
 using TemptaleApp.Resources.Resx;
 using TemptaleApp.Services.Navigation;
 using TemptaleApp.Views.Poups;
+using CommunityToolkit.Maui.Core.Extensions;
 
 namespace TemptaleApp.ViewModels {
     public partial class TagAlertDownloadListPageViewModel : ViewModelBase, INotifyPropertyChanged, IQueryAttributable {
@@ -432,7 +433,7 @@ namespace TemptaleApp.ViewModels {
                         device.IsVisible = true;
                     }, isFromBLE: true);
                 }
-                this.SetDeviceStatusCount(NearBLEFilterItemList, OrgBluetoothDevices, isFromBLE: true);
+                this.SetDeviceStatusCount(NearBLEFilterItemList, OrgBluetoothDevices, isFilterForBLE: true);
                 this.HideLoader();
             }
             catch (Exception e)

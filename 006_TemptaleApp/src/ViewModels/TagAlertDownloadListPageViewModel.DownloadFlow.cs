@@ -8,6 +8,8 @@ using TemptaleApp.Models.NFC;
 using TemptaleApp.Models.TagAlert;
 using TemptaleApp.Resources.Resx;
 using TemptaleApp.Services;
+using DeviceType = TemptaleApp.Models.DeviceType;
+using static TemptaleApp.Models.AuditHelper;
 
 namespace TemptaleApp.ViewModels
 {
