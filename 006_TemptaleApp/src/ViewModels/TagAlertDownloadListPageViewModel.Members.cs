@@ -45,8 +45,8 @@ namespace TemptaleApp.ViewModels
             Connectivity.NetworkAccess != NetworkAccess.ConstrainedInternet;
 
         /// <summary>
-        /// Closes the menu shown over the list (the action menu and any popup still open) before
-        /// a bulk action runs.
+        /// Closes the menu shown over the list (the action menu and any popup still open over
+        /// it) before a bulk action runs.
         /// </summary>
         private async void MenuViewCloseCommand(object parameter)
         {
@@ -54,8 +54,6 @@ namespace TemptaleApp.ViewModels
             {
                 await popupNavigation.PopAsync(true);
             }
-            IsVisibleFilterView = false;
-            IsVisibleBLEFilterView = false;
         }
 
         /// <summary>
@@ -141,16 +139,12 @@ namespace TemptaleApp.ViewModels
                     return;
             }
 
+            // The summary is kept by BleService_DeviceShoulderTapComplete when the monitor sent its
+            // alarm statistics.
             var summary = ble.Data.BLEData;
-            if (summary == null)
-            {
-                // No summary came back from the monitor: there is nothing to download against.
-                BleService_DownloadFailed(serialNumber, uniqueId);
-                return;
-            }
 
             // Nothing logged yet: the download completes with the summary and configuration.
-            if (summary.NumberOfDatapoints == 0)
+            if (summary != null && summary.NumberOfDatapoints == 0)
             {
                 SensorIndexes.Clear();
                 BleService_DeviceDownloadComplete(serialNumber, summary);
@@ -160,6 +154,13 @@ namespace TemptaleApp.ViewModels
 
             if (isGeoX)
             {
+                if (summary == null)
+                {
+                    // Without the summary there is no sensor configuration to download against.
+                    BleService_DownloadFailed(serialNumber, uniqueId);
+                    return;
+                }
+
                 var sensorConfiguration = summary.DenaliConfigurations?.Find(x => x.SENSOR_ENABLESpecified);
                 if (sensorConfiguration == null)
                 {
@@ -194,7 +195,7 @@ namespace TemptaleApp.ViewModels
             bool downloadResult;
             var held = DownloadVMs.FirstOrDefault(x => x.Data.SerialNumber == serialNumber && x.Data.NumberOfCustomerResets == ble.Data.NumberOfCustomerResets);
             int heldReadings = held?.Data?.BLEData?.SensorValue?.Count ?? 0;
-            if (DataHelpers.CheckIsReadyToUpdate(ble) && heldReadings > 0 && heldReadings < summary.NumberOfDatapoints)
+            if (DataHelpers.CheckIsReadyToUpdate(ble) && heldReadings > 0 && heldReadings < (summary?.NumberOfDatapoints ?? int.MaxValue))
             {
                 downloadResult = await DownloadDevice(uniqueId, heldReadings, protocolVersion);
             }
@@ -243,10 +244,16 @@ namespace TemptaleApp.ViewModels
             }
 
             var current = OrgBluetoothDevices.FirstOrDefault(x => x.Data.UniqueId == uniqueId);
-            if (IsBLECancledDownload || current == null || !current.IsDownloading || current.IsDownloadFailed)
+            if (IsBLECancledDownload || current == null || (ReferenceEquals(current, vm) && (!vm.IsDownloading || vm.IsDownloadFailed)))
             {
                 vm.IsBLEDownloadInProgress = false;
                 return false;
+            }
+            if (!ReferenceEquals(current, vm))
+            {
+                // A scan put a new entry in place of this monitor's: it shows the download now.
+                current.IsDownloading = true;
+                current.IsBLEDownloadInProgress = true;
             }
             return true;
         }
