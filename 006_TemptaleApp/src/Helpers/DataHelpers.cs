@@ -309,17 +309,17 @@ namespace TemptaleApp.Helpers
 		#endregion
 
 		#region permissions
-		public static void UpdateMonitorPermissions(TagAlertNfcDownload download, PemissionsModel permissions)
+		public static void UpdateMonitorPermissions(TagAlertNfcDownload download, PemissionsModel permissions, bool allWhenNone = false)
 		{
 			if (download == null)
 				return;
-			download.IsPermissionsPresent = permissions != null;
-			download.isDisplayAlarmStatusEnabled = permissions?.isDisplayAlarmStatusEnabled ?? false;
-			download.isDownloadAndUploadMonitorDataEnabled = permissions?.isDownloadAndUploadMonitorDataEnabled ?? false;
-			download.isExportPdfAndTtvEnabled = permissions?.isExportPdfAndTtvEnabled ?? false;
-			download.isStartMonitorEnabled = permissions?.isStartMonitorEnabled ?? false;
-			download.isStopAndResetMonitorEnabled = permissions?.isStopAndResetMonitorEnabled ?? false;
-			download.isViewDetailsAndSensorGraphEnabled = permissions?.isViewDetailsAndSensorGraphEnabled ?? false;
+			download.IsPermissionsPresent = permissions != null || allWhenNone;
+			download.isDisplayAlarmStatusEnabled = permissions?.isDisplayAlarmStatusEnabled ?? allWhenNone;
+			download.isDownloadAndUploadMonitorDataEnabled = permissions?.isDownloadAndUploadMonitorDataEnabled ?? allWhenNone;
+			download.isExportPdfAndTtvEnabled = permissions?.isExportPdfAndTtvEnabled ?? allWhenNone;
+			download.isStartMonitorEnabled = permissions?.isStartMonitorEnabled ?? allWhenNone;
+			download.isStopAndResetMonitorEnabled = permissions?.isStopAndResetMonitorEnabled ?? allWhenNone;
+			download.isViewDetailsAndSensorGraphEnabled = permissions?.isViewDetailsAndSensorGraphEnabled ?? allWhenNone;
 		}
 
 		/// <summary>Applies the permissions already fetched for this serial number, if any.</summary>
