@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
+using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Graphics;
 using Microsoft.Maui.Storage;
@@ -12,6 +14,7 @@ using TemptaleApp.Models.Bluetooth;
 using TemptaleApp.Models.TagAlert;
 using AppResources = TemptaleApp.Resources.Resx.Resources;
 using SensorValue = com.zenmera.protobuf.denalinextgen.SensorValue;
+using DeviceType = TemptaleApp.Models.DeviceType;
 
 namespace TemptaleApp.Helpers
 {
@@ -59,6 +62,20 @@ namespace TemptaleApp.Helpers
 		/// <summary>The two-letter languages the legal pages and PDFs exist in.</summary>
 		public static List<string> SupportedCultures { get; } = new List<string> { "en", "de", "es", "fr", "it", "pt", "zh", "ja" };
 		#endregion
+
+		/// <summary>
+		/// Shows a message with one button on the page in front, on the main thread; nothing when
+		/// no page is shown.
+		/// </summary>
+		public static Task ShowAlert(string message, string cancel)
+		{
+			return MainThread.InvokeOnMainThreadAsync(async () =>
+			{
+				var page = Application.Current?.Windows.FirstOrDefault()?.Page;
+				if (page != null)
+					await page.DisplayAlert(string.Empty, message, cancel);
+			});
+		}
 
 		#region the NFC prompt
 		public static string GetTitle => "NFC";
@@ -270,7 +287,7 @@ namespace TemptaleApp.Helpers
 		}
 
 		/// <summary>GEO-X loggers speak the DenaliNextGen protocol (2), the others Sabretooth (1).</summary>
-		public static int GetProtocolVersion(string serialNumber)
+		public static int GetProtocolVersion(this string serialNumber)
 		{
 			var type = GetDeviceType(serialNumber);
 			return type == Device_Type.TTGeoX || type == Device_Type.TTGeoXE || type == Device_Type.TTGeoXP || type == Device_Type.TTGeoXEP ? 2 : 1;
@@ -292,17 +309,17 @@ namespace TemptaleApp.Helpers
 		#endregion
 
 		#region permissions
-		public static void UpdateMonitorPermissions(TagAlertNfcDownload download, PemissionsModel permissions)
+		public static void UpdateMonitorPermissions(TagAlertNfcDownload download, PemissionsModel permissions, bool allWhenNone = false)
 		{
 			if (download == null)
 				return;
-			download.IsPermissionsPresent = permissions != null;
-			download.isDisplayAlarmStatusEnabled = permissions?.isDisplayAlarmStatusEnabled ?? false;
-			download.isDownloadAndUploadMonitorDataEnabled = permissions?.isDownloadAndUploadMonitorDataEnabled ?? false;
-			download.isExportPdfAndTtvEnabled = permissions?.isExportPdfAndTtvEnabled ?? false;
-			download.isStartMonitorEnabled = permissions?.isStartMonitorEnabled ?? false;
-			download.isStopAndResetMonitorEnabled = permissions?.isStopAndResetMonitorEnabled ?? false;
-			download.isViewDetailsAndSensorGraphEnabled = permissions?.isViewDetailsAndSensorGraphEnabled ?? false;
+			download.IsPermissionsPresent = permissions != null || allWhenNone;
+			download.isDisplayAlarmStatusEnabled = permissions?.isDisplayAlarmStatusEnabled ?? allWhenNone;
+			download.isDownloadAndUploadMonitorDataEnabled = permissions?.isDownloadAndUploadMonitorDataEnabled ?? allWhenNone;
+			download.isExportPdfAndTtvEnabled = permissions?.isExportPdfAndTtvEnabled ?? allWhenNone;
+			download.isStartMonitorEnabled = permissions?.isStartMonitorEnabled ?? allWhenNone;
+			download.isStopAndResetMonitorEnabled = permissions?.isStopAndResetMonitorEnabled ?? allWhenNone;
+			download.isViewDetailsAndSensorGraphEnabled = permissions?.isViewDetailsAndSensorGraphEnabled ?? allWhenNone;
 		}
 
 		/// <summary>Applies the permissions already fetched for this serial number, if any.</summary>
@@ -326,6 +343,24 @@ namespace TemptaleApp.Helpers
 			download.isDownloadAndUploadMonitorDataEnabled = true;
 			download.isStopAndResetMonitorEnabled = true;
 		}
+
+		/// <summary>
+		/// Sends a changed download to the server in the background; once taken it is marked
+		/// uploaded.
+		/// </summary>
+		public static void SendDataToCloud(TagAlertNfcDownload download)
+		{
+			if (download == null)
+				return;
+			System.Threading.Tasks.Task.Run(async () =>
+			{
+				if (await Services.UploadDeviceDataToSWPService.Instance.UploadDeviceInfoToSWP(download))
+				{
+					download.IsUploadedToCloud = true;
+					download.UploadedTocloudDate = DateTime.Now;
+				}
+			});
+		}
 		#endregion
 
 		#region temperatures
@@ -336,9 +371,9 @@ namespace TemptaleApp.Helpers
 		static string Unit => IsC() ? "°C" : "°F";
 
 		/// <summary>A Celsius value in the user's unit, as a number.</summary>
-		public static double GetConvertedTemperatureValue(float celsius)
+		public static float GetConvertedTemperatureValue(float celsius)
 		{
-			return Math.Round(IsC() ? celsius : GetCtoF(celsius), Decimals);
+			return (float)Math.Round(IsC() ? celsius : GetCtoF(celsius), Decimals);
 		}
 
 		/// <summary>A Celsius value in the user's unit with its unit, e.g. "4.5°C".</summary>
@@ -358,10 +393,10 @@ namespace TemptaleApp.Helpers
 			return noUnit ? text : text + Unit;
 		}
 
-		/// <summary>A GEO-X limit (tenths of °F) in the user's unit with its unit.</summary>
-		public static string GetConvertedTempGEOX(double tenthsFahrenheit)
+		/// <summary>A GEO-X limit (tenths of °F) in the user's unit.</summary>
+		public static float GetConvertedTempGEOX(double tenthsFahrenheit)
 		{
-			return GetConvertedTemp(GetFtoC((float)(tenthsFahrenheit / 10d)));
+			return GetConvertedTemperatureValue(GetFtoC((float)(tenthsFahrenheit / 10d)));
 		}
 
 		/// <summary>A humidity in tenths of a percent when decimals is 1 ("65.5 %RH"), whole percent otherwise.</summary>

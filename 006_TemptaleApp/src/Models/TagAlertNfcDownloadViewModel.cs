@@ -185,6 +185,12 @@ public class TagAlertNfcDownloadViewModel : INotifyPropertyChanged
         }
     }
 
+    /// <summary>
+    /// The monitor's tick in the list's multiple selection (Checked), so a queued action
+    /// includes it.
+    /// </summary>
+    public bool? IsMonitorSelected => Checked;
+
     bool? _isChecked;
     public bool? Checked
     {
