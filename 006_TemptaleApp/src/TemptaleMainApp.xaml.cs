@@ -207,11 +207,11 @@ namespace TemptaleApp
                 IsRequested = true;
                 var request = new AuthenticationRequestConfiguration
                 (
-                    title: DeviceInfo.Current.Platform == DevicePlatform.iOS ? " " : Resources.Resx.Resources.BiometricAllowText, // Use a space instead of null or empty string, because this parameter is required. It'll be not used anyway on iOS and MacOS.
-                    description: DeviceInfo.Current.Platform == DevicePlatform.iOS ? " " : Resources.Resx.Resources.BiometricAllowDescriptionText // Use a space instead of null or empty string, because this parameter is required. It'll be not used anyway on iOS and MacOS.
+                    title: DeviceInfo.Current.Platform == DevicePlatform.iOS ? " " : TemptaleApp.Resources.Resx.Resources.BiometricAllowText, // Use a space instead of null or empty string, because this parameter is required. It'll be not used anyway on iOS and MacOS.
+                    description: DeviceInfo.Current.Platform == DevicePlatform.iOS ? " " : TemptaleApp.Resources.Resx.Resources.BiometricAllowDescriptionText // Use a space instead of null or empty string, because this parameter is required. It'll be not used anyway on iOS and MacOS.
                 )
                 {
-                    FallbackTitle = Resources.Resx.Resources.UsePinText,
+                    FallbackTitle = TemptaleApp.Resources.Resx.Resources.UsePinText,
                     AllowAlternativeAuthentication = true,
                 };
 

@@ -2,6 +2,7 @@ using System;
 using System.Globalization;
 using Microsoft.Maui.Controls;
 using TemptaleApp.Models;
+using DeviceType = TemptaleApp.Models.DeviceType;
 
 namespace TemptaleApp.Converters;
 

@@ -74,7 +74,7 @@ public class ConfigurationDetailViewModel : ViewModelBase
             this.monitor = monitor;
         }
 
-        public string TripNumber => monitor.Data.TripNumber;
+        public string TripNumber => monitor.Data.TripNumber.ToString();
 
         public string OriginatorNotes => monitor.Data.OriginatorNotes?.Replace("\0", "").Trim();
 

@@ -20,6 +20,8 @@ using Path = System.IO.Path;
 using Syncfusion.Pdf.Security;
 using System.Reflection;
 using System.Threading.Tasks;
+using PointF = Syncfusion.Drawing.PointF;
+using SizeF = Syncfusion.Drawing.SizeF;
 
 namespace TemptaleApp.ViewModels;
 

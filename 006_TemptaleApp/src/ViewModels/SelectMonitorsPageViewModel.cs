@@ -12,6 +12,7 @@ using Application = Microsoft.Maui.Controls.Application;
 using Mopups.Interfaces;
 using TemptaleApp.Interfaces;
 using TemptaleApp.Interfaces.Bluetooth;
+using DeviceType = TemptaleApp.Models.DeviceType;
 
 namespace TemptaleApp.ViewModels;
 

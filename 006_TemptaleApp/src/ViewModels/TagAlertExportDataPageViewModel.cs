@@ -9,6 +9,7 @@ using TemptaleApp.Interfaces.Bluetooth;
 using TemptaleApp.Models;
 using TemptaleApp.Services.Navigation;
 using DeviceType = TemptaleApp.Models.DeviceType;
+using static TemptaleApp.Models.AuditHelper;
 
 namespace TemptaleApp.ViewModels;
 

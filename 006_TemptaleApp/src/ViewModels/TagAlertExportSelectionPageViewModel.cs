@@ -11,6 +11,7 @@ using TemptaleApp.Resources.Resx;
 using TemptaleApp.Services.Navigation;
 using static TemptaleApp.Resources.Resx.Resources;
 using System.Linq;
+using DeviceType = TemptaleApp.Models.DeviceType;
 
 namespace TemptaleApp.ViewModels
 {

@@ -13,6 +13,7 @@ using TemptaleApp.Services.Navigation;
 using Syncfusion.Maui.Charts;
 using static TemptaleApp.Resources.Resx.Resources;
 using static TemptaleApp.Models.AuditHelper;
+using DeviceType = TemptaleApp.Models.DeviceType;
 
 namespace TemptaleApp.ViewModels
 {
