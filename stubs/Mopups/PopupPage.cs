@@ -16,10 +16,23 @@ namespace Mopups.Pages
 			set => SetValue(CloseWhenBackgroundIsClickedProperty, value);
 		}
 
+		public static readonly BindableProperty BackgroundClickedCommandProperty =
+			BindableProperty.Create(nameof(BackgroundClickedCommand), typeof(System.Windows.Input.ICommand), typeof(PopupPage));
+
+		/// <summary>Run (if it can run) on every click of the background, before any closing.</summary>
+		public System.Windows.Input.ICommand BackgroundClickedCommand
+		{
+			get => (System.Windows.Input.ICommand)GetValue(BackgroundClickedCommandProperty);
+			set => SetValue(BackgroundClickedCommandProperty, value);
+		}
+
 		/// <summary>What the host does when the dimmed background around the popup is clicked:
-		/// the popup closes if CloseWhenBackgroundIsClicked says so. Returns whether it closed.</summary>
+		/// BackgroundClickedCommand runs, then the popup closes if CloseWhenBackgroundIsClicked says
+		/// so. Returns whether it closed.</summary>
 		public bool SendBackgroundClick()
 		{
+			if (BackgroundClickedCommand?.CanExecute(null) == true)
+				BackgroundClickedCommand.Execute(null);
 			if (!CloseWhenBackgroundIsClicked || !System.Linq.Enumerable.Contains(MopupService.Current.PopupStack, this))
 				return false;
 			MopupService.Current.RemovePageAsync(this).GetAwaiter().GetResult();
