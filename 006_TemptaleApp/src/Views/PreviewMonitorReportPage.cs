@@ -43,7 +43,7 @@ public class PreviewMonitorReportPage : ContentPage
 
         MessagingCenter.Subscribe<object, Stream>(this, "LoadPdfDocument", async (sender, source) =>
         {
-            await pdfViewerControl.LoadDocumentAsync(stream: source);
+            await pdfViewerControl.LoadDocumentAsync(source);
         });
     }
 

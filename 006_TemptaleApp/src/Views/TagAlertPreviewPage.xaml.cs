@@ -22,7 +22,7 @@ public partial class TagAlertPreviewPage : ContentPage
 
         MessagingCenter.Subscribe<object, Stream>(this, "LoadPdfDocumentFromStream", async (sender, source) =>
         {
-            await pdfViewerControl.LoadDocumentAsync(stream: source);
+            await pdfViewerControl.LoadDocumentAsync(source);
 
         });
 
@@ -84,7 +84,7 @@ public partial class TagAlertPreviewPage : ContentPage
             if (skBitmap == null) return null;
 
             // Resize the image
-            var resizedBitmap = skBitmap.Resize(new SKImageInfo(newWidth, newHeight), SKFilterQuality.High);
+            var resizedBitmap = skBitmap.Resize(new SKImageInfo(newWidth, newHeight), new SKSamplingOptions(SKCubicResampler.Mitchell));
             if (resizedBitmap == null) return null;
 
             using (var image = SKImage.FromBitmap(resizedBitmap))
