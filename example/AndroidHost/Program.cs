@@ -61,7 +61,6 @@ static class Program
             Directory.Delete(AndroidHost.DataDirectory, recursive: true);
 
         var errors = new List<Exception>();
-        AndroidHost.OnError = errors.Add;
         AndroidHost.OverlayPages = () => MopupService.Instance.PopupStack;
         AndroidHost.BackHandlers.Add(ClosePopup);
 
@@ -77,9 +76,14 @@ static class Program
                     Preferences.Set(key, value);
             }
         };
+        // The app's own messages for going to and coming back from the background.
+        var messages = new List<string>();
+        foreach (var name in new[] { "AppMinimised", "AppResumed" })
+            MessagingCenter.Subscribe<object>(messages, name, _ => messages.Add(name));
+        AndroidHost.OnError = e => errors.Add(e);
         AndroidHost.StartApplication<MainApplication>();
         AndroidHost.StartActivity<MainActivity>();
-        Print("start", errors);
+        Print("start", errors, messages);
 
         if (script == null)
             return 0;
@@ -100,7 +104,7 @@ static class Program
                 Console.WriteLine("  failed (line " + number + "): " + e.Message);
                 return 1;
             }
-            Print(line, errors);
+            Print(line, errors, messages);
         }
         return 0;
     }
@@ -180,7 +184,7 @@ static class Program
 
     static string Unquote(string text) => text.Length >= 2 && text.StartsWith("\"") && text.EndsWith("\"") ? text.Substring(1, text.Length - 2) : text;
 
-    static void Print(string what, List<Exception> errors)
+    static void Print(string what, List<Exception> errors, List<string> messages)
     {
         Console.WriteLine("> " + what);
         Console.WriteLine("  route: " + (AndroidHost.CurrentRoute ?? "(no shell)"));
@@ -199,8 +203,11 @@ static class Program
         foreach (var record in records.Skip(recordsSeen))
             Console.WriteLine("  " + record);
         recordsSeen = records.Count;
+        foreach (var message in messages)
+            Console.WriteLine("  message: " + message);
+        messages.Clear();
         foreach (var error in errors.Skip(errorsSeen))
-            Console.WriteLine("  error: " + error.GetType().Name + ": " + error.Message);
+            Console.WriteLine("  error: " + (Environment.GetEnvironmentVariable("ANDROIDHOST_TRACE") == null ? error.GetType().Name + ": " + error.Message : error.ToString()));
         errorsSeen = errors.Count;
     }
 }

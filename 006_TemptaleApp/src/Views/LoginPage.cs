@@ -22,7 +22,6 @@ public class LoginPage : ContentPage
         error.TextColor = Colors.Red;
         error.SetBinding(IsVisibleProperty, nameof(LoginPageViewModel.HasError));
         var login = CommandButton(TemptaleApp.Resources.Resx.Resources.LoginLabel, nameof(LoginPageViewModel.LoginCommand), nameof(LoginPageViewModel.LoginText));
-        login.AutomationId = "Login";
         login.SetBinding(IsEnabledProperty, nameof(LoginPageViewModel.IsEnableLogin));
         var biometric = CommandButton("Biometric", nameof(LoginPageViewModel.BiometricCommand));
         biometric.SetBinding(IsVisibleProperty, nameof(LoginPageViewModel.IsVisibleFingerPrint));
