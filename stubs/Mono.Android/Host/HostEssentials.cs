@@ -70,6 +70,9 @@ namespace Microsoft.Maui.Headless
 			Set(essentials, "Microsoft.Maui.ApplicationModel.Communication.Email", "SetDefault", new HostEmail());
 			Set(essentials, "Microsoft.Maui.Devices.Vibration", "SetDefault", new HostVibration());
 
+			HostPermissions.Reset();
+			HostPermissions.Install();
+
 			// MainThread keeps its implementation in a private static field: the host's main thread.
 			var mainThread = typeof(MainThread);
 			var implType = mainThread.GetNestedType("MainThreadImplementation", BindingFlags.NonPublic);
