@@ -21,8 +21,7 @@ public class LoginPage : ContentPage
         var error = BoundLabel(nameof(LoginPageViewModel.ErrorText));
         error.TextColor = Colors.Red;
         error.SetBinding(IsVisibleProperty, nameof(LoginPageViewModel.HasError));
-        var login = CommandButton(TemptaleApp.Resources.Resx.Resources.LoginLabel, nameof(LoginPageViewModel.LoginCommand), nameof(LoginPageViewModel.LoginText));
-        login.AutomationId = "Login";
+        var login = CommandButton(TemptaleApp.Resources.Resx.Resources.LoginLabel, nameof(LoginPageViewModel.LoginCommand), nameof(LoginPageViewModel.LoginText), "Login");
         login.SetBinding(IsEnabledProperty, nameof(LoginPageViewModel.IsEnableLogin));
         var biometric = CommandButton("Biometric", nameof(LoginPageViewModel.BiometricCommand));
         biometric.SetBinding(IsVisibleProperty, nameof(LoginPageViewModel.IsVisibleFingerPrint));

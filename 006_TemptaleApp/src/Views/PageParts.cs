@@ -20,9 +20,10 @@ internal static class PageParts
         return new Label { Text = text, FontSize = fontSize, FontAttributes = attributes };
     }
 
-    public static Button CommandButton(string text, string commandPath, string textPath = null)
+    public static Button CommandButton(string text, string commandPath, string textPath = null, string automationId = null)
     {
-        var button = new Button { Text = text, AutomationId = text };
+        // AutomationId can be set once only: the text names the button unless the page gives a name.
+        var button = new Button { Text = text, AutomationId = automationId ?? text };
         button.SetBinding(Button.CommandProperty, commandPath);
         if (textPath != null)
         {
