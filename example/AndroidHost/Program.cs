@@ -146,8 +146,11 @@ static class Program
                 AndroidHost.Looper.RunUntil(() => DateTime.UtcNow >= until, until - DateTime.UtcNow + TimeSpan.FromSeconds(1));
                 AndroidHost.Settle();
                 break;
-            case "nfc":
             case "ble":
+                // The loggers in range and the adapter's state, from a logger file (format at the top of stubs/Plugin.BLE/CrossBluetoothLE.cs).
+                AndroidHost.Run(() => Plugin.BLE.CrossBluetoothLE.LoadLoggers(Path.GetFullPath(Unquote(rest))));
+                break;
+            case "nfc":
             case "camera":
                 if (!deviceEvents.TryGetValue(verb, out var deliver))
                     throw new NotSupportedException("the " + verb + " device stand-in is not wired into this host yet");

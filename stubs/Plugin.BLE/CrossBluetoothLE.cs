@@ -1,17 +1,21 @@
 // Stand-in for Plugin.BLE.CrossBluetoothLE and the adapter behind it (Plugin.BLE package).
 // There is no radio here: the adapter's state and the loggers in range come from a logger file
 // that the run names (CrossBluetoothLE.LoadLoggers), never from code:
+// The adapter is the phone's Android one (Android.Bluetooth.BluetoothAdapter of the Mono.Android
+// stand-in), as Plugin.BLE's is on Android: On, Off and Unavailable (no adapter) are its states,
+// and the app's own Android code (BluetoothPopUp) sees the same adapter.
 // {
 //   "state": "On",                                 (a BluetoothState; a file without it leaves the state as it was)
 //   "loggers": [ {
 //     "name": "TTUltraBLE", "id": "<guid>", "rssi": -60,
 //     "advertisement": [ { "type": 255, "data": "<hex>" } ],
 //     "service": "<guid>", "write": "<guid>", "notify": "<guid>",
-//     "replies": [ { "command": "<hex prefix of the bytes written; empty for any>", "reply": [ "<hex>", "base64:<...>" ] } ]
+//     "replies": [ { "command": "<hex prefix of the bytes written; empty for any>", "contains": "<hex found in them; optional>", "reply": [ "<hex>", "base64:<...>" ] } ]
 //   } ]
 // }
 // Writing the "write" characteristic of a connected logger makes its "notify" characteristic raise
-// ValueUpdated once per reply chunk of the first reply whose command starts the bytes written;
+// ValueUpdated once per reply chunk of the first reply whose command starts the bytes written (and
+// whose "contains", if any, is found in them);
 // a write that no reply names is met with silence, as from a logger that never answers.
 using System;
 using System.Collections.Generic;
@@ -49,6 +53,15 @@ namespace Plugin.BLE
 		public BluetoothLE()
 		{
 			adapter = new Adapter(this);
+			Android.Bluetooth.BluetoothAdapter.StateChanged += (s, e) => Follow();
+			Follow();
+		}
+
+		/// <summary>Takes the state of the phone's Android adapter.</summary>
+		void Follow()
+		{
+			var android = Android.Bluetooth.BluetoothAdapter.DefaultAdapter;
+			Change(android == null ? BluetoothState.Unavailable : android.IsEnabled ? BluetoothState.On : BluetoothState.Off);
 		}
 
 		public event EventHandler<BluetoothStateChangedArgs> StateChanged;
@@ -62,6 +75,17 @@ namespace Plugin.BLE
 		public IAdapter Adapter => adapter;
 
 		internal void SetState(BluetoothState newState)
+		{
+			// On, Off and Unavailable are the Android adapter's; Change follows it from there.
+			if (newState == BluetoothState.On || newState == BluetoothState.Off)
+				Android.Bluetooth.BluetoothAdapter.SetState(true, newState == BluetoothState.On);
+			else if (newState == BluetoothState.Unavailable)
+				Android.Bluetooth.BluetoothAdapter.SetState(false, false);
+			else
+				Change(newState);
+		}
+
+		void Change(BluetoothState newState)
 		{
 			var old = state;
 			if (old == newState)

@@ -16,7 +16,7 @@ namespace Plugin.BLE
 	{
 		readonly Adapter adapter;
 		Service service;
-		List<(byte[] Command, List<byte[]> Reply)> replies = new List<(byte[], List<byte[]>)>();
+		List<(byte[] Command, byte[] Contains, List<byte[]> Reply)> replies = new List<(byte[], byte[], List<byte[]>)>();
 
 		internal Device(Adapter adapter)
 		{
@@ -64,8 +64,9 @@ namespace Plugin.BLE
 				foreach (var reply in replies.EnumerateArray())
 				{
 					var command = reply.TryGetProperty("command", out var c) ? BluetoothLE.ParseBytes(c.GetString()) : Array.Empty<byte>();
+					var contains = reply.TryGetProperty("contains", out var part) ? BluetoothLE.ParseBytes(part.GetString()) : Array.Empty<byte>();
 					var chunks = reply.GetProperty("reply").EnumerateArray().Select(r => BluetoothLE.ParseBytes(r.GetString())).ToList();
-					device.replies.Add((command, chunks));
+					device.replies.Add((command, contains, chunks));
 				}
 			}
 			return device;
@@ -114,7 +115,8 @@ namespace Plugin.BLE
 		{
 			lock (Received)
 				Received.Add(written);
-			var reply = replies.FirstOrDefault(r => written.Length >= r.Command.Length && written.Take(r.Command.Length).SequenceEqual(r.Command));
+			var reply = replies.FirstOrDefault(r => written.Length >= r.Command.Length && written.Take(r.Command.Length).SequenceEqual(r.Command)
+				&& written.AsSpan().IndexOf(r.Contains) >= 0);
 			if (reply.Reply == null)
 				return;
 			var notify = service?.Notify;

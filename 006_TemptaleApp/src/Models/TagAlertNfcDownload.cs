@@ -218,7 +218,11 @@ public class TagAlertNfcDownload
     #endregion
 
     #region alarms
-    public List<TagAlertAlarmData> Alarms { get; set; } = new List<TagAlertAlarmData>();
+    /// <summary>
+    /// Null until the monitor's alarms are read (a Bluetooth monitor found nearby has none yet;
+    /// its list entry computes no statistics until its configuration arrives).
+    /// </summary>
+    public List<TagAlertAlarmData> Alarms { get; set; }
 
     /// <summary>The alarms that are switched on.</summary>
     [JsonIgnore]

@@ -39,6 +39,9 @@ public class BluetoothLEService : IBluetoothLEService
     readonly IAdapter adapter;
     readonly HashSet<Guid> seenInScan = new HashSet<Guid>();
     readonly ConcurrentDictionary<Guid, (ICharacteristic write, ICharacteristic notify)> links = new ConcurrentDictionary<Guid, (ICharacteristic, ICharacteristic)>();
+    // What each logger sent since its last shoulder tap: the tap, the configuration and the
+    // downloads that follow it are put together into one summary.
+    readonly ConcurrentDictionary<Guid, BLESummaryData> summaries = new ConcurrentDictionary<Guid, BLESummaryData>();
 
     public event EventHandler<BLEAdapterStatus> AdapterStatusChanged;
     public event EventHandler<IBLEDevice> DeviceFound;
@@ -232,6 +235,7 @@ public class BluetoothLEService : IBluetoothLEService
     public void ResetBluetoothProperties()
     {
         links.Clear();
+        summaries.Clear();
         Devices.Clear();
         lock (seenInScan)
             seenInScan.Clear();
@@ -240,22 +244,52 @@ public class BluetoothLEService : IBluetoothLEService
     #endregion
 
     #region commands
-    /// <summary>A (Sabretooth) KeyValue command wrapped in a ProtobufMessage of protocol 1.</summary>
+    /// <summary>
+    /// A (Sabretooth) KeyValue command wrapped in a ProtobufMessage of protocol 1: the command's
+    /// argument (field 1 its name, field 2 its value, as ViewModelBase writes them) is the body.
+    /// </summary>
     public ProtobufMessage GenerateMessage(SabretoothKeyValue command)
     {
-        return new ProtobufMessage { version = 1, message = new ProductMessage() };
+        return new ProtobufMessage { version = 1, message = CopyFields<ProductMessage>(command) };
+    }
+
+    /// <summary>The fields of a command (a KeyValue, whose fields are all extension fields) as a T.</summary>
+    static T CopyFields<T>(global::ProtoBuf.IExtensible command) where T : global::ProtoBuf.IExtensible, new()
+    {
+        if (command == null)
+            return new T();
+        using var stream = new System.IO.MemoryStream();
+        global::ProtoBuf.Serializer.NonGeneric.Serialize(stream, command);
+        stream.Position = 0;
+        return global::ProtoBuf.Serializer.Deserialize<T>(stream);
+    }
+
+    /// <summary>The name (field 1) and value (field 2) of a KeyValue command's argument; null name when it has none.</summary>
+    public static (string key, object value) ReadArgument(global::ProtoBuf.IExtensible command)
+    {
+        if (command == null || !global::ProtoBuf.Extensible.TryGetValue(command, 1, out string key))
+            return (null, null);
+        try
+        {
+            if (global::ProtoBuf.Extensible.TryGetValue(command, 2, out int number))
+                return (key, number);
+        }
+        catch (Exception)
+        {
+        }
+        return global::ProtoBuf.Extensible.TryGetValue(command, 2, out string text) ? (key, text) : (key, null);
     }
 
     public Task<bool> SendCommandMessage(SabretoothKeyValue command, Guid uuid, BLECommandType bleCommandType, int ProtocolVersion, bool IsActionQueue = false, bool forceDisconnect = false)
     {
         var message = GenerateMessage(command);
         message.version = ProtocolVersion;
-        return Send(message, uuid, bleCommandType, forceDisconnect);
+        return Send(message, uuid, bleCommandType, forceDisconnect, ReadArgument(command));
     }
 
     public Task<bool> SendCommandMessage(ProtobufMessage protobufMessage, Guid uuid, BLECommandType bleCommandType)
     {
-        return Send(protobufMessage, uuid, bleCommandType, false);
+        return Send(protobufMessage, uuid, bleCommandType, false, (null, null));
     }
 
     /// <summary>
@@ -278,11 +312,11 @@ public class BluetoothLEService : IBluetoothLEService
                         message_type = ToMessageType(bleCommandType),
                         timestamp = (int)TimeUtilities.DateTimeToSeconds(DateTime.UtcNow),
                     },
-                    server = new ServerMessage(),
+                    server = CopyFields<ServerMessage>(command),
                 },
             },
         };
-        return Send(message, uuid, bleCommandType, forceDisconnect);
+        return Send(message, uuid, bleCommandType, forceDisconnect, ReadArgument(command));
     }
 
     static Header.MessageType ToMessageType(BLECommandType type) => type switch
@@ -306,17 +340,37 @@ public class BluetoothLEService : IBluetoothLEService
         return replies != null && replies.Count > 0;
     }
 
-    async Task<bool> Send(ProtobufMessage message, Guid uuid, BLECommandType type, bool forceDisconnect)
+    /// <summary>
+    /// Sends one command and raises what its answer completes. A shoulder tap starts a new
+    /// summary of the logger; the configuration and downloads after it add to that summary. A
+    /// download without a start_index fetches every reading again, so the readings held are
+    /// dropped first; with one (or a sensor_index) the new readings are added to them.
+    /// </summary>
+    async Task<bool> Send(ProtobufMessage message, Guid uuid, BLECommandType type, bool forceDisconnect, (string key, object value) argument)
     {
         var body = ProtobufUtil.SerializeToBytes(message) ?? Array.Empty<byte>();
         var frame = new byte[body.Length + 1];
         frame[0] = (byte)type;
         body.CopyTo(frame, 1);
 
-        var summary = new BLESummaryData(uuid);
+        BLESummaryData summary;
+        if (type == BLECommandType.ShoulderTap || type == BLECommandType.ShoulderTapDownload)
+            summaries[uuid] = summary = new BLESummaryData(uuid);
+        else
+            summary = summaries.GetOrAdd(uuid, id => new BLESummaryData(id));
+        lock (summary)
+        {
+            if (type == BLECommandType.GetConfiguration)
+            {
+                summary.Configurations.Clear();
+                summary.DenaliConfigurations.Clear();
+            }
+            if (type == BLECommandType.Download && argument.key == null)
+                ClearReadings(summary);
+        }
         var replies = await Exchange(uuid, frame, chunk =>
         {
-            if (AddReply(summary, chunk) && (type == BLECommandType.Download || type == BLECommandType.ShoulderTapDownload))
+            if (AddReply(summary, chunk) && type == BLECommandType.Download)
                 UpdateDownloadProgressBar?.Invoke(this, summary);
         });
         if (forceDisconnect)
@@ -331,13 +385,15 @@ public class BluetoothLEService : IBluetoothLEService
         switch (type)
         {
             case BLECommandType.Download:
-            case BLECommandType.ShoulderTapDownload:
                 DeviceDownloadComplete?.Invoke(this, summary);
                 break;
             case BLECommandType.GetConfiguration:
                 ConfigurationDownloadComplete?.Invoke(this, summary);
                 break;
+            // The tap that opens a download is answered like any tap: the pages then ask for the
+            // configuration and the readings, and DeviceDownloadComplete ends the download.
             case BLECommandType.ShoulderTap:
+            case BLECommandType.ShoulderTapDownload:
                 DeviceShoulderTapComplete?.Invoke(this, summary);
                 break;
             case BLECommandType.Stop:
@@ -435,15 +491,22 @@ public class BluetoothLEService : IBluetoothLEService
             if (device?.device_information != null)
             {
                 var info = device.device_information;
+                // A later reply without the alarm statistics keeps those of an earlier one.
+                if (info.alarm_stats == null)
+                    info.alarm_stats = summary.DenaliDeviceInformation?.alarm_stats;
                 summary.DenaliDeviceInformation = info;
                 summary.DeviceInformation = new com.zenmera.protobuf.sabretooth.DeviceInformation
                 {
                     configuration_timestamp = info.configuration_timestamp,
                     measurement_interval = info.measurement_interval,
                     current_state = info.current_state,
+                    alarm_stats = ToSabretooth(info.alarm_stats),
                 };
                 if (info.start_timestampSpecified)
                     summary.StartTime = TimeUtilities.SecondsToDateTimeLocal(info.start_timestamp);
+                // The logger numbers its readings from 0: the next number is how many it holds.
+                if (info.sequence_numberSpecified)
+                    summary.NumberOfDatapoints = Math.Max(summary.NumberOfDatapoints, (int)info.sequence_number);
             }
 
             foreach (var sensor in device?.sensor ?? new List<Sensor>())
@@ -456,6 +519,9 @@ public class BluetoothLEService : IBluetoothLEService
                 }
                 foreach (var value in sensor.sensor_value)
                 {
+                    // A reading sent again (in a tap and in the download after it) counts once.
+                    if (known.sensor_value.Exists(v => v.sequence_number == value.sequence_number && v.timestamp == value.timestamp))
+                        continue;
                     known.sensor_value.Add(value);
                     AddReading(summary, sensor.index, value);
                 }
@@ -466,6 +532,29 @@ public class BluetoothLEService : IBluetoothLEService
             summary.NumberOfDatapoints = Math.Max(summary.NumberOfDatapoints, summary.GraphDataPoint.Count + summary.ProbeGraphDataPoint.Count);
         }
         return true;
+    }
+
+    static com.zenmera.protobuf.sabretooth.AlarmStats ToSabretooth(com.zenmera.protobuf.denalinextgen.AlarmStats stats)
+    {
+        if (stats == null)
+            return null;
+        var copy = new com.zenmera.protobuf.sabretooth.AlarmStats { mkt = stats.mkt, max = stats.max, min = stats.min, average = stats.average };
+        foreach (var alarm in stats.alarms)
+            copy.alarms.Add(new com.zenmera.protobuf.sabretooth.Alarms { index = alarm.index, number_of_events = alarm.number_of_events, total_time_alarmed = alarm.total_time_alarmed, triggered = alarm.triggered, triggered_timestamp = alarm.triggered_timestamp });
+        return copy;
+    }
+
+    /// <summary>Drops the readings a summary holds (before a download that fetches them all again).</summary>
+    static void ClearReadings(BLESummaryData summary)
+    {
+        summary.DenaliSensor.Clear();
+        summary.SensorValue.Clear();
+        summary.MarkEvents.Clear();
+        summary.GraphDataPoint.Clear();
+        summary.ProbeGraphDataPoint.Clear();
+        summary.HumidityGraphDataPoint.Clear();
+        summary.MarkedDataPoint.Clear();
+        summary.NumberOfDatapointsDownloaded = 0;
     }
 
     static void AddReading(BLESummaryData summary, int sensorIndex, com.zenmera.protobuf.denalinextgen.SensorValue value)
