@@ -9,14 +9,10 @@ namespace CommunityToolkit.Maui
 	public static class AppBuilderExtensions
 	{
 		/// <summary>The toolkit registers its platform handlers here; its stand-in's behaviors and alerts
-		/// need none, so the builder is only marked as having the toolkit.</summary>
+		/// need none, so the builder is handed back as it is.</summary>
 		public static MauiAppBuilder UseMauiCommunityToolkit(this MauiAppBuilder builder)
 		{
-			IsConfigured = true;
 			return builder;
 		}
-
-		/// <summary>Whether UseMauiCommunityToolkit has run (the toolkit refuses to work without it).</summary>
-		public static bool IsConfigured { get; private set; }
 	}
 }

@@ -9,16 +9,12 @@ namespace Syncfusion.Maui.Core.Hosting
         /// <summary>
         /// Syncfusion registers the platform handlers of its controls here; the stand-in controls
         /// are plain MAUI views whose handlers MAUI (or the headless host) gives, so the builder is
-        /// only marked as configured.
+        /// handed back as it is.
         /// </summary>
         public static MauiAppBuilder ConfigureSyncfusionCore(this MauiAppBuilder builder)
         {
-            IsConfigured = true;
             return builder;
         }
-
-        /// <summary>Whether ConfigureSyncfusionCore has run.</summary>
-        public static bool IsConfigured { get; private set; }
     }
 }
 
