@@ -6,7 +6,7 @@
 //
 // Script lines: tap <text or AutomationId> | type <AutomationId or Placeholder> <text> |
 // answer <button> (for the next alert) | back | sleep | resume | wait <seconds> |
-// nfc <tag file> | ble <logger file> | camera <image file>. Quote an argument that has spaces
+// nfc <tag file> | list (the rows of the page's list) | ble <logger file> | camera <image file>. Quote an argument that has spaces
 // ("type \"Email address\" me@example.com"). Lines starting with # are comments.
 using System;
 using System.Collections.Generic;
@@ -77,6 +77,7 @@ static class Program
                     Preferences.Set(key, value);
             }
         };
+        Android.Nfc.NfcAdapter.SetState(true, true); // the phone has an NFC reader, switched on
         AndroidHost.StartApplication<MainApplication>();
         AndroidHost.StartActivity<MainActivity>();
         Print("start", errors);
@@ -143,6 +144,11 @@ static class Program
                 AndroidHost.Settle();
                 break;
             case "nfc":
+                DeliverNfcTag(Path.GetFullPath(Unquote(rest)));
+                break;
+            case "list":
+                PrintList();
+                break;
             case "ble":
             case "camera":
                 if (!deviceEvents.TryGetValue(verb, out var deliver))
@@ -151,6 +157,42 @@ static class Program
                 break;
             default:
                 throw new NotSupportedException("unknown host event \"" + verb + "\"");
+        }
+    }
+
+    // nfc <tag file>: the tag comes into the phone's field (file format in stubs/Mono.Android/App/Nfc.cs).
+    // The file's "reader" ("on", "off" or "absent") first sets the phone's NFC reader; a file with
+    // no "id" only does that. Android sends the discovery intent to the activity holding the
+    // foreground dispatch, and to no one while the reader is off or no activity listens.
+    static void DeliverNfcTag(string file)
+    {
+        using (var document = System.Text.Json.JsonDocument.Parse(File.ReadAllText(file)))
+        {
+            if (document.RootElement.TryGetProperty("reader", out var reader))
+                Android.Nfc.NfcAdapter.SetState(reader.GetString() != "absent", reader.GetString() == "on");
+            if (!document.RootElement.TryGetProperty("id", out _))
+                return;
+        }
+        var adapter = Android.Nfc.NfcAdapter.GetDefaultAdapter(AndroidHost.Activity);
+        var intent = adapter?.CreateDiscoveryIntent(Android.Nfc.Tag.Load(file));
+        if (intent == null || adapter.ForegroundActivity == null)
+            Console.WriteLine("  (the tag is not read: " + (intent == null ? "the NFC reader is off" : "no activity listens") + ")");
+        else
+            AndroidHost.DeliverIntent(intent);
+    }
+
+    // list: the rows the page's list shows now, each as the texts of its labels (its item
+    // template filled with the item).
+    static void PrintList()
+    {
+        var list = AndroidHost.CurrentPage == null ? null : AndroidHost.Descendants(AndroidHost.CurrentPage).OfType<ItemsView>().FirstOrDefault();
+        var items = list?.ItemsSource?.Cast<object>().ToList();
+        HostEssentials.Record("list", items == null ? "(none on this page)" : items.Count + " rows");
+        foreach (var item in items ?? new List<object>())
+        {
+            var row = list.ItemTemplate.CreateContent() as Element;
+            row.BindingContext = item;
+            HostEssentials.Record("row", string.Join(" | ", AndroidHost.Descendants(row).OfType<Label>().Where(l => l.IsVisible && !string.IsNullOrWhiteSpace(l.Text)).Select(l => l.Text.Trim())));
         }
     }
 

@@ -1,8 +1,10 @@
 // Stands in for Android.App.AlertDialog (with its Builder) and Android.Widget.Toast (Mono.Android).
-// There is no screen: a dialog shown waits in AlertDialog.Showing until the run presses one of its
-// buttons (AlertDialog.Current.Click), and a toast shown is recorded in Toast.Shown.
+// There is no screen: a dialog shown is answered as the host's other dialogs are (HostDialogs: the
+// run's queued answer, else its first button), and a toast shown is recorded in Toast.Shown and in
+// the host's records.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Android.Content;
 
 namespace Android.Content
@@ -147,6 +149,11 @@ namespace Android.App
 						showing.Add(dialog);
 				}
 				Shown?.Invoke(dialog, EventArgs.Empty);
+				// The person at the phone answers it as the run's other dialogs (HostDialogs): a
+				// queued answer, or else the first button; a dialog already closed is left alone.
+				var chosen = Microsoft.Maui.Headless.HostDialogs.Choose("android dialog", Context.GetType().Name, dialog.Title, dialog.Message, dialog.ButtonTexts, dialog.ButtonTexts.FirstOrDefault());
+				if (Showing.Contains(dialog) && chosen != null)
+					dialog.Click(chosen);
 				return dialog;
 			}
 
@@ -197,6 +204,7 @@ namespace Android.Widget
 		{
 			lock (shown)
 				shown.Add(this);
+			Microsoft.Maui.Headless.HostEssentials.Record("toast", Text);
 		}
 
 		public override string ToString() => Text;
