@@ -180,7 +180,7 @@ static class Program
         var adapter = Android.Nfc.NfcAdapter.GetDefaultAdapter(AndroidHost.Activity);
         var intent = adapter?.CreateDiscoveryIntent(Android.Nfc.Tag.Load(file));
         if (intent == null || adapter.ForegroundActivity == null)
-            Console.WriteLine("  (the tag is not read: " + (intent == null ? "the NFC reader is off" : "no activity listens") + ")");
+            HostEssentials.Record("nfc", "the tag is not read: " + (adapter == null ? "the phone has no NFC reader" : intent == null ? "the NFC reader is off" : "no activity listens"));
         else
             AndroidHost.DeliverIntent(intent);
     }

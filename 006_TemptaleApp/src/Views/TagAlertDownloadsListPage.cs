@@ -54,7 +54,19 @@ public class TagAlertDownloadsListPage : ContentPage
         var activity = new ActivityIndicator { IsRunning = true };
         activity.SetBinding(IsVisibleProperty, nameof(TagAlertDownloadListPageViewModel.ShowActivityIndicator));
         grid.Add(activity, 0, 3);
-        grid.Add(CommandButton(TemptaleApp.Resources.Resx.Resources.ScanMonitorBarcodeTitle, nameof(TagAlertDownloadListPageViewModel.BarcodeButtonCommand)), 0, 4);
+        // The NFC scan (checks the phone's reader, then listens), the barcode scan and the delete
+        // selection.
+        grid.Add(new HorizontalStackLayout
+        {
+            Spacing = 8,
+            Padding = new Thickness(10, 4),
+            Children =
+            {
+                CommandButton(TemptaleApp.Resources.Resx.Resources.NFCConfirmationTitle, nameof(TagAlertDownloadListPageViewModel.ScanButtonCommand)),
+                CommandButton(TemptaleApp.Resources.Resx.Resources.ScanMonitorBarcodeTitle, nameof(TagAlertDownloadListPageViewModel.BarcodeButtonCommand)),
+                CommandButton(TemptaleApp.Resources.Resx.Resources.Delete, nameof(TagAlertDownloadListPageViewModel.DeleteItemCommand)),
+            }
+        }, 0, 4);
         Content = grid;
 
         vm.ScrollTO_TOP += () => list.ScrollTo(0, position: ScrollToPosition.Start, animate: false);

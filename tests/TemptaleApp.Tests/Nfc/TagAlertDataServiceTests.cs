@@ -1,0 +1,65 @@
+using System;
+using System.IO;
+using System.Linq;
+using Microsoft.Maui.Headless;
+using TemptaleApp.Models;
+using TemptaleApp.Services;
+using Xunit;
+
+namespace TemptaleApp.Tests.Nfc;
+
+/// <summary>
+/// Downloads stored through TagAlertDataService (the Realm stand-in, in the app's data folder)
+/// and read back by the service of the next start.
+/// </summary>
+[Collection("Android host")]
+public class TagAlertDataServiceTests : IDisposable
+{
+    readonly string data = Path.Combine(Path.GetTempPath(), "temptale-nfc-" + Guid.NewGuid().ToString("N"));
+
+    public TagAlertDataServiceTests()
+    {
+        AndroidHost.DataDirectory = data;
+        AndroidHost.StartApplication<MainApplication>();
+    }
+
+    public void Dispose()
+    {
+        if (Directory.Exists(data))
+            Directory.Delete(data, recursive: true);
+    }
+
+    [Fact]
+    public void StoredDownloadComesBackWithItsValuesAfterARestart()
+    {
+        var service = new TagAlertDataService();
+        var download = service.GenerateTestData("TagAlert NFC");
+
+        service.AddDownload(download);
+        var reloaded = Assert.Single(new TagAlertDataService().Downloads);
+
+        Assert.Equal(download.MonitorId, reloaded.MonitorId);
+        Assert.Equal("EFFN300Q01", reloaded.SerialNumber);
+        Assert.Equal(DeviceType.TagAlertNFC, reloaded.DeviceConfig.DeviceType);
+        Assert.Equal(download.NumberOfDataPoints, reloaded.NumberOfDataPoints);
+        Assert.Equal(download.Sensor1Maximum, reloaded.Sensor1Maximum);
+        Assert.Equal(download.AlarmStatusByte, reloaded.AlarmStatusByte);
+        Assert.Equal(download.Alarms.Select(a => a.TriggeredTemp), reloaded.Alarms.Select(a => a.TriggeredTemp));
+    }
+
+    [Fact]
+    public void DeletingOneKeepsTheOtherAndClearingLeavesNoneAfterARestart()
+    {
+        var service = new TagAlertDataService();
+        var first = service.GenerateTestData("TagAlert NFC");
+        var second = service.GenerateTestData("TagAlert NFC");
+        service.AddDownload(first);
+        service.AddDownload(second);
+
+        service.DeleteDownloadForSerialNumber(first.SerialNumber);
+        Assert.Equal(new[] { second.SerialNumber }, new TagAlertDataService().Downloads.Select(d => d.SerialNumber));
+
+        service.ClearDownloads();
+        Assert.Empty(new TagAlertDataService().Downloads);
+    }
+}
