@@ -390,8 +390,13 @@ namespace Microsoft.Maui.Headless
 			Run(() =>
 			{
 				for (var e = target; e != null; e = e.Parent)
+				{
+					// A list row with a clear, textless button laid over it: the finger lands on that button.
+					if (e.Parent is ItemsView && e is Layout row && row.Children.OfType<Button>().FirstOrDefault(b => b.Opacity < 0.1 && string.IsNullOrEmpty(b.Text)) is Button overlay && overlay != target && Activate(overlay))
+						return;
 					if (Activate(e))
 						return;
+				}
 				throw new InvalidOperationException("\"" + textOrId + "\" is shown but nothing there answers a tap.");
 			});
 			return target;
