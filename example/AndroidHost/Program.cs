@@ -24,7 +24,7 @@ static class Program
 {
     // The device events: each arrives with the issue that brings its device stand-in (NFC tag,
     // BLE logger, camera). Until then the line is reported and skipped.
-    static readonly Dictionary<string, Action<string>> deviceEvents = new Dictionary<string, Action<string>>();
+    static readonly Dictionary<string, Action<string>> deviceEvents = new Dictionary<string, Action<string>> { ["camera"] = ShowToCamera };
 
     static int dialogsSeen, recordsSeen, errorsSeen;
 
@@ -163,6 +163,21 @@ static class Program
         if (!top.SendBackButtonPressed())
             MopupService.Instance.PopAsync();
         return true;
+    }
+
+    // camera <image file>: the phone's camera sees the image; the camera view of the page shown
+    // decodes it with the page's barcode options while its camera runs.
+    static void ShowToCamera(string file)
+    {
+        var view = AndroidHost.CurrentPage == null ? null : AndroidHost.Descendants(AndroidHost.CurrentPage).OfType<Camera.MAUI.CameraView>().FirstOrDefault();
+        if (view == null || !view.IsStarted)
+        {
+            HostEssentials.Record("camera", "the image is not seen: " + (view == null ? "no camera view is shown" : "the camera is off"));
+            return;
+        }
+        ZXing.Result[] read = null;
+        AndroidHost.Run(() => read = view.DeliverImageFile(file));
+        HostEssentials.Record("camera", (read == null ? "no barcode read" : "read " + string.Join(", ", read.Select(r => r.BarcodeFormat + " \"" + r.Text + "\""))));
     }
 
     static (string first, string rest) Split(string text)

@@ -124,6 +124,29 @@ namespace Camera.MAUI
 		/// <summary>Whether the camera is streaming.</summary>
 		public bool IsStarted { get; private set; }
 
+		Page shownOn;
+
+		/// <summary>A host that puts no handler on the views of a page finds the cameras when the
+		/// page holding the view appears, as the platform view is made then.</summary>
+		protected override void OnParentSet()
+		{
+			base.OnParentSet();
+			if (shownOn != null)
+				shownOn.Appearing -= PageAppearing;
+			Element element = this;
+			while (element != null && element is not Page)
+				element = element.Parent;
+			shownOn = element as Page;
+			if (shownOn != null)
+				shownOn.Appearing += PageAppearing;
+		}
+
+		void PageAppearing(object sender, EventArgs e)
+		{
+			if (Handler == null)
+				LoadCameras();
+		}
+
 		protected override void OnHandlerChanged()
 		{
 			base.OnHandlerChanged();

@@ -16,12 +16,11 @@ namespace TemptaleApp.ViewModels;
 /// scan was asked from, and goes back; cancel and back go back without searching. The torch
 /// button flips the flash through TorchHandler.
 /// </summary>
-public class BarcodeScannerPageViewModel : ViewModelBase, IQueryAttributable
+public class BarcodeScannerPageViewModel : ViewModelBase
 {
     private readonly INavigationService navigation;
     private ObservableCollection<BarCodeScanMonitorModel> scannedMonitorList = new ObservableCollection<BarCodeScanMonitorModel>();
     private bool isFlashOn;
-    private bool isFromBLE;
 
     public BarcodeScannerPageViewModel(INavigationService navigationService) : base(navigationService)
     {
@@ -89,22 +88,14 @@ public class BarcodeScannerPageViewModel : ViewModelBase, IQueryAttributable
         await navigation.GoBack();
         if (serialNumbers.Count > 0)
         {
+            // The download list puts them into the search of the tab asked from and searches.
             MessagingCenter.Send<object, List<string>>(this, "BarcodeScanSearchTrigger", serialNumbers);
-            MessagingCenter.Send<object, bool>(this, "SearchTrigger", isFromBLE);
         }
     });
 
     public AsyncRelayCommand CancelButtonCommand => new AsyncRelayCommand(() => navigation.GoBack());
 
     public AsyncRelayCommand BackButtonCommand => new AsyncRelayCommand(() => navigation.GoBack());
-
-    public void ApplyQueryAttributes(IDictionary<string, object> query)
-    {
-        if (query != null && query.TryGetValue("isFromBLE", out object value) && value is bool fromBle)
-        {
-            isFromBLE = fromBle;
-        }
-    }
 
     /// <summary>
     /// Adds the last read serial number (trimmed) to the top of the list, unless it is empty or

@@ -73,7 +73,7 @@ public partial class BarcodeScannerPage : ContentPage
 			BackgroundColor = Colors.Transparent,
 			WidthRequest = 50,
 			Text = "\uF053",
-			FontFamily = (string)FindResource("FontAwesomeProRegular"),
+			FontFamily = FindResource("FontAwesomeProRegular") is OnPlatform<string> fontFamily ? fontFamily : (string)FindResource("FontAwesomeProRegular"),
 			FontSize = 30,
 			VerticalOptions = LayoutOptions.Center,
 			HorizontalOptions = LayoutOptions.Start

@@ -15,6 +15,7 @@ public class TagAlertDownloadsListPage : ContentPage
 {
     private readonly TagAlertDownloadListPageViewModel vm;
     private readonly CollectionView list;
+    private readonly Button searchScan;
 
     public TagAlertDownloadsListPage(TagAlertDownloadListPageViewModel viewModel)
     {
@@ -29,6 +30,8 @@ public class TagAlertDownloadsListPage : ContentPage
 
         var search = new SearchBar { Placeholder = TemptaleApp.Resources.Resx.Resources.SerialNumberLabel, AutomationId = "SerialSearch" };
         search.SetBinding(SearchBar.TextProperty, nameof(TagAlertDownloadListPageViewModel.SerialNoSerachForDownloadList), BindingMode.TwoWay);
+        // The barcode icon beside the search: scans monitor labels into the search of the tab shown.
+        searchScan = new Button { Text = "\uF02A", FontFamily = "FontAwesomeProRegular", AutomationId = "SearchScan" };
 
         list = new CollectionView
         {
@@ -49,7 +52,10 @@ public class TagAlertDownloadsListPage : ContentPage
         };
         grid.Add(new BannerMessageView(), 0, 0);
         grid.Add(new HorizontalStackLayout { Spacing = 8, Padding = new Thickness(10, 4), Children = { myDownloadsTab, nearbyTab } }, 0, 1);
-        grid.Add(search, 0, 2);
+        var searchRow = new Grid { ColumnDefinitions = { new ColumnDefinition(GridLength.Star), new ColumnDefinition(GridLength.Auto) } };
+        searchRow.Add(search, 0, 0);
+        searchRow.Add(searchScan, 1, 0);
+        grid.Add(searchRow, 0, 2);
         grid.Add(list, 0, 3);
         var activity = new ActivityIndicator { IsRunning = true };
         activity.SetBinding(IsVisibleProperty, nameof(TagAlertDownloadListPageViewModel.ShowActivityIndicator));
@@ -70,6 +76,7 @@ public class TagAlertDownloadsListPage : ContentPage
         vm.ShowBluetoothDevices = nearby;
         vm.SelectedTab = nearby ? "nearby" : "download";
         list.SetBinding(ItemsView.ItemsSourceProperty, nearby ? nameof(TagAlertDownloadListPageViewModel.OrgBluetoothDevices) : nameof(TagAlertDownloadListPageViewModel.DownloadVMs));
+        searchScan.SetBinding(Button.CommandProperty, nearby ? nameof(TagAlertDownloadListPageViewModel.NearByBLESearchScanCommand) : nameof(TagAlertDownloadListPageViewModel.MyDownloadSearchScanCommand));
     }
 
     protected override void OnAppearing()

@@ -69,6 +69,7 @@ namespace Microsoft.Maui.Headless
 			Set(essentials, "Microsoft.Maui.ApplicationModel.Browser", "SetDefault", new HostBrowser());
 			Set(essentials, "Microsoft.Maui.ApplicationModel.Communication.Email", "SetDefault", new HostEmail());
 			Set(essentials, "Microsoft.Maui.Devices.Vibration", "SetDefault", new HostVibration());
+			HostPermissions.Install(dataDirectory);
 
 			// MainThread keeps its implementation in a private static field: the host's main thread.
 			var mainThread = typeof(MainThread);
