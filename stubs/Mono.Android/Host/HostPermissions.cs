@@ -1,14 +1,11 @@
-// Stand-in for Android's runtime permissions as MAUI Essentials' Permissions sees them. On plain
-// net10.0 MAUI's platform permissions throw and have no setter, so their CheckStatusAsync and
-// RequestAsync are patched (Harmony) to answer as Android does: a permission not yet granted is
-// Denied; a request shows the system permission dialog (answered like any host dialog, the
-// script's `answer <button>`: "While using the app", "Only this time" or "Don't allow"); a grant
-// is kept in the app data folder ("Only this time" lasts until the process ends); after two
-// refusals Android shows no dialog any more and the request is Denied.
+// Stand-in for Android's runtime permissions as MAUI Essentials' Permissions asks them (on plain
+// net10.0 its platform part throws, and it has no setter: its checks are answered here through a
+// runtime patch). A permission Android grants at install (network state, vibrate, ...) is granted;
+// any other is denied until requested, and a request shows Android's permission dialog, answered
+// like any dialog of the run ("Allow" / "Don't allow"; with no answer queued, its first button).
 using System;
 using System.Collections.Generic;
-using System.IO;
-using System.Text.Json;
+using System.Reflection;
 using System.Threading.Tasks;
 using HarmonyLib;
 using Microsoft.Maui.ApplicationModel;
@@ -17,86 +14,85 @@ namespace Microsoft.Maui.Headless
 {
 	public static class HostPermissions
 	{
-		const string Allow = "While using the app", OnlyThisTime = "Only this time", DontAllow = "Don't allow";
+		const string Allow = "Allow";
+		const string DontAllow = "Don't allow";
 
-		// What the system dialog says the app wants, per MAUI permission.
-		static readonly Dictionary<string, string> purposes = new Dictionary<string, string>
-		{
-			["Camera"] = "take pictures and record video",
-			["LocationWhenInUse"] = "access this device's location",
-			["LocationAlways"] = "access this device's location",
-		};
-
-		static readonly object gate = new object();
-		static readonly HashSet<string> grantedThisRun = new HashSet<string>();
-		static string file;
+		static readonly HashSet<string> grantedAtInstall = new HashSet<string> { "NetworkState", "Vibrate", "Flashlight", "Battery", "LaunchApp" };
+		static readonly Dictionary<string, PermissionStatus> status = new Dictionary<string, PermissionStatus>();
 		static bool patched;
 
-		/// <summary>Stored state per permission: "Granted" or the number of refusals.</summary>
-		static Dictionary<string, string> states = new Dictionary<string, string>();
-
-		internal static void Install(string dataDirectory)
+		/// <summary>Sets a permission's state, as the user would in the phone's settings (permission class name, e.g. "Camera").</summary>
+		public static void Set(string permission, PermissionStatus value)
 		{
-			lock (gate)
+			lock (status)
+				status[permission] = value;
+		}
+
+		public static PermissionStatus Get(string permission)
+		{
+			lock (status)
 			{
-				file = Path.Combine(dataDirectory, "permissions.json");
-				states = File.Exists(file) ? JsonSerializer.Deserialize<Dictionary<string, string>>(File.ReadAllText(file)) : new Dictionary<string, string>();
-				grantedThisRun.Clear();
-				if (patched)
-					return;
-				var harmony = new Harmony("Microsoft.Maui.Headless.HostPermissions");
-				var type = typeof(Permissions.BasePlatformPermission);
-				harmony.Patch(AccessTools.Method(type, nameof(Permissions.BasePlatformPermission.CheckStatusAsync)), prefix: new HarmonyMethod(typeof(HostPermissions), nameof(CheckPrefix)));
-				harmony.Patch(AccessTools.Method(type, nameof(Permissions.BasePlatformPermission.RequestAsync)), prefix: new HarmonyMethod(typeof(HostPermissions), nameof(RequestPrefix)));
-				patched = true;
+				if (status.TryGetValue(permission, out var value))
+					return value;
 			}
+			return grantedAtInstall.Contains(permission) ? PermissionStatus.Granted : PermissionStatus.Denied;
 		}
 
-		/// <summary>What Android answers now for the permission (e.g. "Camera").</summary>
-		public static PermissionStatus Status(string permission)
+		internal static void Reset()
 		{
-			lock (gate)
-				return grantedThisRun.Contains(permission) || (states.TryGetValue(permission, out var state) && state == "Granted")
-					? PermissionStatus.Granted
-					: PermissionStatus.Denied;
+			lock (status)
+				status.Clear();
 		}
 
-		static bool CheckPrefix(Permissions.BasePermission __instance, ref Task<PermissionStatus> __result)
+		internal static void Install()
 		{
-			__result = Task.FromResult(Status(__instance.GetType().Name));
+			if (patched)
+				return;
+			patched = true;
+			var harmony = new Harmony("Microsoft.Maui.Headless.HostPermissions");
+			var type = typeof(Permissions.BasePlatformPermission);
+			Patch(harmony, type.GetMethod(nameof(Permissions.BasePlatformPermission.CheckStatusAsync)), nameof(CheckStatusPrefix));
+			Patch(harmony, type.GetMethod(nameof(Permissions.BasePlatformPermission.RequestAsync)), nameof(RequestPrefix));
+			Patch(harmony, type.GetMethod(nameof(Permissions.BasePlatformPermission.ShouldShowRationale)), nameof(ShouldShowRationalePrefix));
+			Patch(harmony, type.GetMethod(nameof(Permissions.BasePlatformPermission.EnsureDeclared)), nameof(EnsureDeclaredPrefix));
+		}
+
+		static void Patch(Harmony harmony, MethodInfo target, string prefix)
+		{
+			if (target == null)
+				throw new MissingMethodException(typeof(Permissions.BasePlatformPermission).FullName, prefix.Replace("Prefix", ""));
+			harmony.Patch(target, prefix: new HarmonyMethod(typeof(HostPermissions).GetMethod(prefix, BindingFlags.NonPublic | BindingFlags.Static)));
+		}
+
+		static bool CheckStatusPrefix(object __instance, ref Task<PermissionStatus> __result)
+		{
+			__result = Task.FromResult(Get(__instance.GetType().Name));
 			return false;
 		}
 
-		static bool RequestPrefix(Permissions.BasePermission __instance, ref Task<PermissionStatus> __result)
+		static bool RequestPrefix(object __instance, ref Task<PermissionStatus> __result)
 		{
-			__result = Task.FromResult(Request(__instance.GetType().Name));
+			var name = __instance.GetType().Name;
+			var current = Get(name);
+			if (current != PermissionStatus.Granted)
+			{
+				var chosen = HostDialogs.Choose("permission", null, "Allow the app to use " + name + "?", null, new[] { Allow, DontAllow }, Allow);
+				current = chosen == Allow ? PermissionStatus.Granted : PermissionStatus.Denied;
+				Set(name, current);
+			}
+			__result = Task.FromResult(current);
 			return false;
 		}
 
-		static PermissionStatus Request(string permission)
+		static bool ShouldShowRationalePrefix(ref bool __result)
 		{
-			if (Status(permission) == PermissionStatus.Granted)
-				return PermissionStatus.Granted;
-			int refusals;
-			lock (gate)
-				refusals = states.TryGetValue(permission, out var state) && int.TryParse(state, out var n) ? n : 0;
-			if (refusals >= 2)
-				return PermissionStatus.Denied;
-			var purpose = purposes.TryGetValue(permission, out var text) ? text : "use " + permission;
-			var title = "Allow " + AppInfo.Current.Name + " to " + purpose + "?";
-			var chosen = HostDialogs.Choose("permission", AndroidHost.CurrentPage?.GetType().Name, title, null, new[] { Allow, OnlyThisTime, DontAllow }, Allow);
-			lock (gate)
-			{
-				if (chosen == OnlyThisTime)
-				{
-					grantedThisRun.Add(permission);
-					return PermissionStatus.Granted;
-				}
-				states[permission] = chosen == Allow ? "Granted" : (refusals + 1).ToString();
-				Directory.CreateDirectory(Path.GetDirectoryName(file));
-				File.WriteAllText(file, JsonSerializer.Serialize(states));
-			}
-			return chosen == Allow ? PermissionStatus.Granted : PermissionStatus.Denied;
+			__result = false;
+			return false;
+		}
+
+		static bool EnsureDeclaredPrefix()
+		{
+			return false;
 		}
 	}
 }
