@@ -163,6 +163,8 @@ namespace TemptaleApp.Helpers
 					return "Login failed. Please try again.";
 				case "invalid_grant":
 					return "The user name or password is incorrect.";
+				case "invalid_request":
+					return AppResources.FieldCannotBeEmpty;
 				default:
 					return error;
 			}

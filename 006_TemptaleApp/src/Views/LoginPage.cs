@@ -1,3 +1,4 @@
+using System;
 using Microsoft.Maui.Controls;
 using TemptaleApp.ViewModels;
 using static TemptaleApp.Views.PageParts;
@@ -14,15 +15,24 @@ public class LoginPage : ContentPage
     public LoginPage(LoginPageViewModel viewModel)
     {
         BindingContext = viewModel;
+        viewModel.page = this;
         Shell.SetNavBarIsVisible(this, false);
 
+        var userName = BoundEntry("Email", nameof(LoginPageViewModel.UserName));
         var password = BoundEntry("Password", nameof(LoginPageViewModel.Password), isPassword: true);
+        // Log In stays disabled until something is typed; an attempt in progress keeps it off.
+        EventHandler<TextChangedEventArgs> typed = (s, e) =>
+        {
+            if (viewModel.LoginText == TemptaleApp.Resources.Resx.Resources.LoginLabel)
+                viewModel.IsEnableLogin = !string.IsNullOrEmpty(viewModel.UserName) || !string.IsNullOrEmpty(viewModel.Password);
+        };
+        userName.TextChanged += typed;
+        password.TextChanged += typed;
         password.SetBinding(Entry.IsPasswordProperty, nameof(LoginPageViewModel.IsPassword));
         var error = BoundLabel(nameof(LoginPageViewModel.ErrorText));
         error.TextColor = Colors.Red;
         error.SetBinding(IsVisibleProperty, nameof(LoginPageViewModel.HasError));
         var login = CommandButton(TemptaleApp.Resources.Resx.Resources.LoginLabel, nameof(LoginPageViewModel.LoginCommand), nameof(LoginPageViewModel.LoginText));
-        login.AutomationId = "Login";
         login.SetBinding(IsEnabledProperty, nameof(LoginPageViewModel.IsEnableLogin));
         var biometric = CommandButton("Biometric", nameof(LoginPageViewModel.BiometricCommand));
         biometric.SetBinding(IsVisibleProperty, nameof(LoginPageViewModel.IsVisibleFingerPrint));
@@ -30,7 +40,7 @@ public class LoginPage : ContentPage
         Content = new ScrollView
         {
             Content = Column(
-                BoundEntry("Email", nameof(LoginPageViewModel.UserName)),
+                userName,
                 password,
                 error,
                 login,
