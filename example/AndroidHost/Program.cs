@@ -5,7 +5,7 @@
 //   dotnet run --project example/AndroidHost -- [--data DIR] [--fresh] [--pref KEY=VALUE]... [SCRIPT]
 //
 // Script lines: tap <text or AutomationId> | type <AutomationId or Placeholder> <text> |
-// answer <button> (for the next alert) | back | sleep | resume | wait <seconds> |
+// answer <button> (for the next alert) | expect <text> | back | sleep | resume | wait <seconds> |
 // nfc <tag file> | ble <logger file> | camera <image file>. Quote an argument that has spaces
 // ("type \"Email address\" me@example.com"). Lines starting with # are comments.
 using System;
@@ -122,7 +122,7 @@ static class Program
                 break;
             case "type":
                 var (target, text) = Split(rest);
-                AndroidHost.Type(target, text);
+                AndroidHost.Type(target, Unquote(text));
                 break;
             case "answer":
                 AndroidHost.Answer(Unquote(rest));
@@ -142,6 +142,9 @@ static class Program
                 AndroidHost.Looper.RunUntil(() => DateTime.UtcNow >= until, until - DateTime.UtcNow + TimeSpan.FromSeconds(1));
                 AndroidHost.Settle();
                 break;
+            case "expect":
+                Expect(Unquote(rest));
+                break;
             case "nfc":
             case "ble":
             case "camera":
@@ -152,6 +155,18 @@ static class Program
             default:
                 throw new NotSupportedException("unknown host event \"" + verb + "\"");
         }
+    }
+
+    // expect <text>: the text is shown on the page or a popup (a label, a button, a field's error
+    // or helper text), else the script stops there.
+    static void Expect(string text)
+    {
+        var shown = AndroidHost.Overlays.Cast<Element>().Append(AndroidHost.CurrentPage).Where(root => root != null)
+            .SelectMany(AndroidHost.Descendants)
+            .Where(e => !(e is VisualElement v) || v.IsVisible)
+            .SelectMany(e => new[] { "Text", "AssistiveText" }.Select(name => e.GetType().GetProperty(name)?.GetValue(e) as string));
+        if (!shown.Any(t => string.Equals(t?.Trim(), text, StringComparison.OrdinalIgnoreCase)))
+            throw new InvalidOperationException("\"" + text + "\" is not shown");
     }
 
     // Mopups on Android: back goes to the top popup first, and closes it unless it handles back.

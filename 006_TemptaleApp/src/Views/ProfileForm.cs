@@ -18,12 +18,15 @@ internal sealed class ProfileForm
         FullName = FormEntry("Full name", "FullName", "FullNameError", null, out FullNameLayout);
         Email = FormEntry("Email", "EmailAddress", "EmailError", "HasEmailError", out EmailLayout);
         Email.Keyboard = Keyboard.Email;
+        // The address is checked when the field is left (typing clears the error again).
+        Email.Unfocused += (s, e) => (Email.BindingContext as ViewModels.UserProfilePreferencePageViewModel)?.VerifyEmailCommand.Execute(null);
         var facility = FormEntry("Facility location", "FacilityLocation", null, null, out var facilityLayout);
         var column = PageParts.Column(FullNameLayout, EmailLayout);
         if (withConfirmEmail)
         {
             ConfirmEmail = FormEntry("Confirm email", "ConfirmEmailAddress", "ConfirmEmailError", "HasConfirmError", out ConfirmEmailLayout);
             ConfirmEmail.Keyboard = Keyboard.Email;
+            ConfirmEmail.Unfocused += (s, e) => (ConfirmEmail.BindingContext as ViewModels.UserProfilePreferencePageViewModel)?.VerifyConfirmEmailCommand.Execute(null);
             column.Children.Add(ConfirmEmailLayout);
         }
         column.Children.Add(facilityLayout);

@@ -523,7 +523,11 @@ namespace Microsoft.Maui.Headless
 				throw new InvalidOperationException("No entry shown has the AutomationId or placeholder \"" + idOrPlaceholder + "\" (page " + CurrentPage?.GetType().Name + ").");
 			Run(() =>
 			{
-				input.Focus();
+				// The touch moves the focus: the entry that had it loses it (its Unfocused runs).
+				foreach (var other in Roots().SelectMany(Descendants).OfType<InputView>().Where(e => e != input && e.IsFocused).ToList())
+					((Microsoft.Maui.IView)other).IsFocused = false;
+				if (!input.Focus())
+					((Microsoft.Maui.IView)input).IsFocused = true;
 				input.Text = text;
 			});
 			return input;
