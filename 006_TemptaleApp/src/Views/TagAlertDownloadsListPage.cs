@@ -57,6 +57,10 @@ public class TagAlertDownloadsListPage : ContentPage
         grid.Add(CommandButton(TemptaleApp.Resources.Resx.Resources.ScanMonitorBarcodeTitle, nameof(TagAlertDownloadListPageViewModel.BarcodeButtonCommand)), 0, 4);
         Content = grid;
 
+        // The menu's log out: back to the login page (and the session ended on the server).
+        var logout = new ToolbarItem { Text = "Log Out", AutomationId = "Logout" };
+        logout.SetBinding(MenuItem.CommandProperty, nameof(TagAlertDownloadListPageViewModel.LogoutButtonCommand));
+        ToolbarItems.Add(logout);
         vm.ScrollTO_TOP += () => list.ScrollTo(0, position: ScrollToPosition.Start, animate: false);
         ShowTab(false);
     }
