@@ -5,9 +5,9 @@
 //   dotnet run --project example/AndroidHost -- [--data DIR] [--fresh] [--pref KEY=VALUE]... [SCRIPT]
 //
 // Script lines: tap <text or AutomationId> | type <AutomationId or Placeholder> <text> |
-// answer <button> (for the next alert) | back | sleep | resume | wait <seconds> |
-// nfc <tag file> | ble <logger file> | camera <image file>. Quote an argument that has spaces
-// ("type \"Email address\" me@example.com"). Lines starting with # are comments.
+// answer <button> (for the next alert) | expect <text> | back | sleep | resume | wait <seconds> |
+// nfc <tag file> | list (the rows of the page's list) | ble <logger file> | camera <image file>.
+// Quote an argument that has spaces ("type \"Email address\" me@example.com"). Lines starting with # are comments.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -24,7 +24,7 @@ static class Program
 {
     // The device events: each arrives with the issue that brings its device stand-in (NFC tag,
     // BLE logger, camera). Until then the line is reported and skipped.
-    static readonly Dictionary<string, Action<string>> deviceEvents = new Dictionary<string, Action<string>>();
+    static readonly Dictionary<string, Action<string>> deviceEvents = new Dictionary<string, Action<string>> { ["camera"] = ShowToCamera };
 
     static int dialogsSeen, recordsSeen, errorsSeen;
 
@@ -81,6 +81,7 @@ static class Program
         foreach (var name in new[] { "AppMinimised", "AppResumed" })
             MessagingCenter.Subscribe<object>(messages, name, _ => messages.Add(name));
         AndroidHost.OnError = e => errors.Add(e);
+        Android.Nfc.NfcAdapter.SetState(true, true); // the phone has an NFC reader, switched on
         AndroidHost.StartApplication<MainApplication>();
         AndroidHost.StartActivity<MainActivity>();
         Print("start", errors, messages);
@@ -126,7 +127,7 @@ static class Program
                 break;
             case "type":
                 var (target, text) = Split(rest);
-                AndroidHost.Type(target, text);
+                AndroidHost.Type(target, Unquote(text));
                 break;
             case "answer":
                 AndroidHost.Answer(Unquote(rest));
@@ -146,11 +147,19 @@ static class Program
                 AndroidHost.Looper.RunUntil(() => DateTime.UtcNow >= until, until - DateTime.UtcNow + TimeSpan.FromSeconds(1));
                 AndroidHost.Settle();
                 break;
+            case "expect":
+                Expect(Unquote(rest));
+                break;
+            case "nfc":
+                DeliverNfcTag(Path.GetFullPath(Unquote(rest)));
+                break;
+            case "list":
+                PrintList();
+                break;
             case "ble":
                 // The loggers in range and the adapter's state, from a logger file (format at the top of stubs/Plugin.BLE/CrossBluetoothLE.cs).
                 AndroidHost.Run(() => Plugin.BLE.CrossBluetoothLE.LoadLoggers(Path.GetFullPath(Unquote(rest))));
                 break;
-            case "nfc":
             case "camera":
                 if (!deviceEvents.TryGetValue(verb, out var deliver))
                     throw new NotSupportedException("the " + verb + " device stand-in is not wired into this host yet");
@@ -159,6 +168,54 @@ static class Program
             default:
                 throw new NotSupportedException("unknown host event \"" + verb + "\"");
         }
+    }
+
+    // nfc <tag file>: the tag comes into the phone's field (file format in stubs/Mono.Android/App/Nfc.cs).
+    // The file's "reader" ("on", "off" or "absent") first sets the phone's NFC reader; a file with
+    // no "id" only does that. Android sends the discovery intent to the activity holding the
+    // foreground dispatch, and to no one while the reader is off or no activity listens.
+    static void DeliverNfcTag(string file)
+    {
+        using (var document = System.Text.Json.JsonDocument.Parse(File.ReadAllText(file)))
+        {
+            if (document.RootElement.TryGetProperty("reader", out var reader))
+                Android.Nfc.NfcAdapter.SetState(reader.GetString() != "absent", reader.GetString() == "on");
+            if (!document.RootElement.TryGetProperty("id", out _))
+                return;
+        }
+        var adapter = Android.Nfc.NfcAdapter.GetDefaultAdapter(AndroidHost.Activity);
+        var intent = adapter?.CreateDiscoveryIntent(Android.Nfc.Tag.Load(file));
+        if (intent == null || adapter.ForegroundActivity == null)
+            HostEssentials.Record("nfc", "the tag is not read: " + (adapter == null ? "the phone has no NFC reader" : intent == null ? "the NFC reader is off" : "no activity listens"));
+        else
+            AndroidHost.DeliverIntent(intent);
+    }
+
+    // list: the rows the page's list shows now, each as the texts of its labels (its item
+    // template filled with the item).
+    static void PrintList()
+    {
+        var list = AndroidHost.CurrentPage == null ? null : AndroidHost.Descendants(AndroidHost.CurrentPage).OfType<ItemsView>().FirstOrDefault();
+        var items = list?.ItemsSource?.Cast<object>().ToList();
+        HostEssentials.Record("list", items == null ? "(none on this page)" : items.Count + " rows");
+        foreach (var item in items ?? new List<object>())
+        {
+            var row = list.ItemTemplate.CreateContent() as Element;
+            row.BindingContext = item;
+            HostEssentials.Record("row", string.Join(" | ", AndroidHost.Descendants(row).OfType<Label>().Where(l => l.IsVisible && !string.IsNullOrWhiteSpace(l.Text)).Select(l => l.Text.Trim())));
+        }
+    }
+
+    // expect <text>: the text is shown on the page or a popup (a label, a button, a field's error
+    // or helper text), else the script stops there.
+    static void Expect(string text)
+    {
+        var shown = AndroidHost.Overlays.Cast<Element>().Append(AndroidHost.CurrentPage).Where(root => root != null)
+            .SelectMany(AndroidHost.Descendants)
+            .Where(e => !(e is VisualElement v) || v.IsVisible)
+            .SelectMany(e => new[] { "Text", "AssistiveText" }.Select(name => e.GetType().GetProperty(name)?.GetValue(e) as string));
+        if (!shown.Any(t => string.Equals(t?.Trim(), text, StringComparison.OrdinalIgnoreCase)))
+            throw new InvalidOperationException("\"" + text + "\" is not shown");
     }
 
     // Mopups on Android: back goes to the top popup first, and closes it unless it handles back.
@@ -170,6 +227,21 @@ static class Program
         if (!top.SendBackButtonPressed())
             MopupService.Instance.PopAsync();
         return true;
+    }
+
+    // camera <image file>: the phone's camera sees the image; the camera view of the page shown
+    // decodes it with the page's barcode options while its camera runs.
+    static void ShowToCamera(string file)
+    {
+        var view = AndroidHost.CurrentPage == null ? null : AndroidHost.Descendants(AndroidHost.CurrentPage).OfType<Camera.MAUI.CameraView>().FirstOrDefault();
+        if (view == null || !view.IsStarted)
+        {
+            HostEssentials.Record("camera", "the image is not seen: " + (view == null ? "no camera view is shown" : "the camera is off"));
+            return;
+        }
+        ZXing.Result[] read = null;
+        AndroidHost.Run(() => read = view.DeliverImageFile(file));
+        HostEssentials.Record("camera", (read == null ? "no barcode read" : "read " + string.Join(", ", read.Select(r => r.BarcodeFormat + " \"" + r.Text + "\""))));
     }
 
     static (string first, string rest) Split(string text)

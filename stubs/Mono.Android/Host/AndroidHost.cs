@@ -390,8 +390,13 @@ namespace Microsoft.Maui.Headless
 			Run(() =>
 			{
 				for (var e = target; e != null; e = e.Parent)
+				{
+					// A list row with a clear, textless button laid over it: the finger lands on that button.
+					if (e.Parent is ItemsView && e is Layout row && row.Children.OfType<Button>().FirstOrDefault(b => b.Opacity < 0.1 && string.IsNullOrEmpty(b.Text)) is Button overlay && overlay != target && Activate(overlay))
+						return;
 					if (Activate(e))
 						return;
+				}
 				throw new InvalidOperationException("\"" + textOrId + "\" is shown but nothing there answers a tap.");
 			});
 			return target;
@@ -523,7 +528,11 @@ namespace Microsoft.Maui.Headless
 				throw new InvalidOperationException("No entry shown has the AutomationId or placeholder \"" + idOrPlaceholder + "\" (page " + CurrentPage?.GetType().Name + ").");
 			Run(() =>
 			{
-				input.Focus();
+				// The touch moves the focus: the entry that had it loses it (its Unfocused runs).
+				foreach (var other in Roots().SelectMany(Descendants).OfType<InputView>().Where(e => e != input && e.IsFocused).ToList())
+					((Microsoft.Maui.IView)other).IsFocused = false;
+				if (!input.Focus())
+					((Microsoft.Maui.IView)input).IsFocused = true;
 				input.Text = text;
 			});
 			return input;
