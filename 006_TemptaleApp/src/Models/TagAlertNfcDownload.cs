@@ -153,7 +153,27 @@ public class TagAlertNfcDownload
     public bool DeviceStateChanged { get; set; }
     public byte AlarmStatusByte { get; set; }
     public string AlarmImage { get; set; }
-    public ActionBarType ActionBarState { get; set; }
+    /// <summary>
+    /// What the card's action does, from the monitor's state: a monitor not downloaded yet is
+    /// downloaded (one not started yet is opened to be started; an unconfigured one has no
+    /// action); a downloaded one still logging is opened to be stopped, or to be updated when its
+    /// state changed since; any other downloaded one is opened to be exported.
+    /// </summary>
+    [JsonIgnore]
+    public ActionBarType ActionBarState
+    {
+        get
+        {
+            bool logging = OperatingState == TagAlertOperatingState.Running || OperatingState == TagAlertOperatingState.AlarmRunning || OperatingState == TagAlertOperatingState.StartupDelay;
+            if (OperatingState == TagAlertOperatingState.NotStarted)
+                return ActionBarType.Start;
+            if (!IsDownload)
+                return OperatingState == TagAlertOperatingState.Unconfigured || OperatingState == TagAlertOperatingState.Unknown ? ActionBarType.None : ActionBarType.Download;
+            if (logging)
+                return DeviceStateChanged ? ActionBarType.Update : ActionBarType.Stop;
+            return ActionBarType.Export;
+        }
+    }
     public BLEDevice BLEDevice { get; set; } = new BLEDevice();
     public BLESummaryData BLEData { get; set; }
     public RennerexNFCTagModal TagData { get; set; }

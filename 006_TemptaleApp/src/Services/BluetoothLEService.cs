@@ -284,12 +284,12 @@ public class BluetoothLEService : IBluetoothLEService
     {
         var message = GenerateMessage(command);
         message.version = ProtocolVersion;
-        return Send(message, uuid, bleCommandType, forceDisconnect, ReadArgument(command));
+        return Send(message, uuid, bleCommandType, forceDisconnect, ReadArgument(command), IsActionQueue);
     }
 
     public Task<bool> SendCommandMessage(ProtobufMessage protobufMessage, Guid uuid, BLECommandType bleCommandType)
     {
-        return Send(protobufMessage, uuid, bleCommandType, false, (null, null));
+        return Send(protobufMessage, uuid, bleCommandType, false, (null, null), false);
     }
 
     /// <summary>
@@ -316,7 +316,7 @@ public class BluetoothLEService : IBluetoothLEService
                 },
             },
         };
-        return Send(message, uuid, bleCommandType, forceDisconnect, ReadArgument(command));
+        return Send(message, uuid, bleCommandType, forceDisconnect, ReadArgument(command), false);
     }
 
     static Header.MessageType ToMessageType(BLECommandType type) => type switch
@@ -344,9 +344,12 @@ public class BluetoothLEService : IBluetoothLEService
     /// Sends one command and raises what its answer completes. A shoulder tap starts a new
     /// summary of the logger; the configuration and downloads after it add to that summary. A
     /// download without a start_index fetches every reading again, so the readings held are
-    /// dropped first; with one (or a sensor_index) the new readings are added to them.
+    /// dropped first; with one (or a sensor_index) the new readings are added to them. A stop
+    /// raises StopComplete only when the caller leaves what follows it to that event (its
+    /// IsActionQueue: a plain stop, after which the pages download the monitor); a stop whose
+    /// caller goes on itself (stop and reset, stop then download) raises nothing.
     /// </summary>
-    async Task<bool> Send(ProtobufMessage message, Guid uuid, BLECommandType type, bool forceDisconnect, (string key, object value) argument)
+    async Task<bool> Send(ProtobufMessage message, Guid uuid, BLECommandType type, bool forceDisconnect, (string key, object value) argument, bool announceStop)
     {
         var body = ProtobufUtil.SerializeToBytes(message) ?? Array.Empty<byte>();
         var frame = new byte[body.Length + 1];
@@ -396,7 +399,7 @@ public class BluetoothLEService : IBluetoothLEService
             case BLECommandType.ShoulderTapDownload:
                 DeviceShoulderTapComplete?.Invoke(this, summary);
                 break;
-            case BLECommandType.Stop:
+            case BLECommandType.Stop when announceStop:
                 StopComplete?.Invoke(this, uuid);
                 break;
         }

@@ -513,6 +513,8 @@ namespace TemptaleApp.ViewModels
                         break;
 
                     default:
+                        // The answers to the list's own dialogs (Yes, No, closed) go by the dialog's ScreenName.
+                        mSetdownloadStatus(sender, type);
                         break;
                 }
             });

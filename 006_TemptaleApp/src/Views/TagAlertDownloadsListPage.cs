@@ -35,7 +35,20 @@ public class TagAlertDownloadsListPage : ContentPage
 
         list = new CollectionView
         {
-            ItemTemplate = new DataTemplate(() => new DownloadListView()),
+            ItemTemplate = new DataTemplate(() =>
+            {
+                // A tap on a card: a nearby monitor is downloaded (or opened, as its state allows),
+                // a download opens its detail page.
+                var card = new DownloadListView();
+                var tap = new TapGestureRecognizer
+                {
+                    Command = new Command<TemptaleApp.Models.TagAlertNfcDownloadViewModel>(item =>
+                        (vm.ShowBluetoothDevices ? (System.Windows.Input.ICommand)vm.DownloadBLETappedCommand : vm.AlarmTappedCommand).Execute(item)),
+                };
+                tap.SetBinding(TapGestureRecognizer.CommandParameterProperty, ".");
+                card.GestureRecognizers.Add(tap);
+                return card;
+            }),
             SelectionMode = SelectionMode.None,
         };
 

@@ -72,6 +72,8 @@ namespace Microsoft.Maui.Headless
 
 			HostPermissions.Reset();
 			HostPermissions.Install();
+			// Device.GetNamedSize (NamedSize font sizes) asks the platform's named sizes.
+			Microsoft.Maui.Controls.DependencyService.RegisterSingleton<Microsoft.Maui.Controls.Internals.IFontNamedSizeService>(new HostFontNamedSizeService());
 
 			// MainThread keeps its implementation in a private static field: the host's main thread.
 			var mainThread = typeof(MainThread);
@@ -315,6 +317,24 @@ namespace Microsoft.Maui.Headless
 	}
 
 	/// <summary>An Android phone, as far as the app asks: the values come from this machine where it has them.</summary>
+	/// <summary>Android's named font sizes, in sp (as MAUI's Android FontNamedSizeService gives them).</summary>
+	public sealed class HostFontNamedSizeService : Microsoft.Maui.Controls.Internals.IFontNamedSizeService
+	{
+		public double GetNamedSize(Microsoft.Maui.Controls.NamedSize size, Type targetElementType, bool useOldSizes) => size switch
+		{
+			Microsoft.Maui.Controls.NamedSize.Micro => 10,
+			Microsoft.Maui.Controls.NamedSize.Small => 14,
+			Microsoft.Maui.Controls.NamedSize.Medium => 17,
+			Microsoft.Maui.Controls.NamedSize.Large => 22,
+			Microsoft.Maui.Controls.NamedSize.Body => 16,
+			Microsoft.Maui.Controls.NamedSize.Caption => 12,
+			Microsoft.Maui.Controls.NamedSize.Header => 96,
+			Microsoft.Maui.Controls.NamedSize.Subtitle => 16,
+			Microsoft.Maui.Controls.NamedSize.Title => 24,
+			_ => 14,
+		};
+	}
+
 	public sealed class HostDeviceInfo : IDeviceInfo
 	{
 		readonly Version version;

@@ -77,7 +77,7 @@ public partial class CustomPopUpDialog : PopupPage
             VerticalOptions = LayoutOptions.Center,
             HorizontalTextAlignment = TextAlignment.Center,
             HorizontalOptions = LayoutOptions.CenterAndExpand,
-            FontFamily = (string)FindResource("FontAwesomeSolid")
+            FontFamily = FindResource("FontAwesomeSolid") is OnPlatform<string> fontFamily ? fontFamily : (string)FindResource("FontAwesomeSolid")
         };
         titleLabel.SetBinding(Label.TextProperty, "TitleName");
         headerLayout.Children.Add(titleLabel);
