@@ -484,7 +484,8 @@ public class BluetoothLEService : IBluetoothLEService
             summary.ProtobufMessages.Add(ProtobufUtil.Serialize(message));
             var denali = message.message?.denalinextgen;
             var configuration = denali?.configure?.configuration;
-            if (configuration != null)
+            // A configuration sent again (with the readings of a download) counts once.
+            if (configuration != null && !summary.DenaliConfigurations.Exists(c => ProtobufUtil.SerializeToBytes(c).AsSpan().SequenceEqual(ProtobufUtil.SerializeToBytes(configuration))))
             {
                 summary.DenaliConfigurations.Add(configuration);
                 summary.StartupDelay = (int)configuration.STARTUP_DELAY_S;
@@ -507,9 +508,6 @@ public class BluetoothLEService : IBluetoothLEService
                 };
                 if (info.start_timestampSpecified)
                     summary.StartTime = TimeUtilities.SecondsToDateTimeLocal(info.start_timestamp);
-                // The logger numbers its readings from 0: the next number is how many it holds.
-                if (info.sequence_numberSpecified)
-                    summary.NumberOfDatapoints = Math.Max(summary.NumberOfDatapoints, (int)info.sequence_number);
             }
 
             foreach (var sensor in device?.sensor ?? new List<Sensor>())
