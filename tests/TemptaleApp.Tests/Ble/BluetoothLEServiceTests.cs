@@ -66,6 +66,7 @@ public class BluetoothLEServiceTests : IDisposable
                 },
             },
         }));
+        await CrossBluetoothLE.Current.Adapter.StopScanningForDevicesAsync();
         var service = new BluetoothLEService();
         Assert.True(await service.StartScanning());
         Assert.Equal("KN1BJ00014", Assert.Single(service.Devices).SerialNumber);
