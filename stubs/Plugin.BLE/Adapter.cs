@@ -68,6 +68,8 @@ namespace Plugin.BLE
 			IsScanning = true;
 			try
 			{
+				// As on a phone, what the scan hears arrives after the call that started it has returned.
+				await Task.Yield();
 				foreach (var device in InRange())
 					Advertise(device);
 				await Task.Delay(ScanTimeout, scanCancel.Token);
