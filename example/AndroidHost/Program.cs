@@ -6,12 +6,13 @@
 //
 // Script lines: tap <text or AutomationId> | type <AutomationId or Placeholder> <text> |
 // answer <button> (for the next alert) | back | sleep | resume | wait <seconds> |
-// nfc <tag file> | ble <logger file> | camera <image file>. Quote an argument that has spaces
-// ("type \"Email address\" me@example.com"). Lines starting with # are comments.
+// download <sample type> | nfc <tag file> | ble <logger file> | camera <image file>. Quote an
+// argument that has spaces ("type \"Email address\" me@example.com"). Lines starting with # are comments.
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Headless;
 using Microsoft.Maui.Storage;
@@ -141,6 +142,16 @@ static class Program
                 var until = DateTime.UtcNow.AddSeconds(double.Parse(rest, System.Globalization.CultureInfo.InvariantCulture));
                 AndroidHost.Looper.RunUntil(() => DateTime.UtcNow >= until, until - DateTime.UtcNow + TimeSpan.FromSeconds(1));
                 AndroidHost.Settle();
+                break;
+            case "download":
+                // A sample download as TagAlertDataService.GenerateTestData makes it ("TagAlert NFC",
+                // "TempTale GEO Ultra", ...), stored and shown as the list's own refresh does.
+                AndroidHost.Run(() =>
+                {
+                    var store = AndroidHost.Application.Services.GetRequiredService<TemptaleApp.Interfaces.ITagAlertDataService>();
+                    store.AddDownload(store.GenerateTestData(Unquote(rest)));
+                    MessagingCenter.Send<object>(AndroidHost.Application, "RefreshPriorDownloadFlags");
+                });
                 break;
             case "nfc":
             case "ble":

@@ -91,6 +91,8 @@ namespace Microsoft.Maui.Headless
 			shownPage = null;
 			Activity = null;
 			Directory.CreateDirectory(DataDirectory);
+			// Android's MyDocuments is the app's files folder (Environment reads XDG_DOCUMENTS_DIR here).
+			Environment.SetEnvironmentVariable("XDG_DOCUMENTS_DIR", Directory.CreateDirectory(Path.Combine(DataDirectory, "files")).FullName);
 			var type = typeof(TApplication);
 			var runtimeConstructor = type.GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IntPtr), typeof(JniHandleOwnership) }, null);
 			var app = runtimeConstructor != null
