@@ -145,11 +145,14 @@ static class Program
                 break;
             case "download":
                 // A sample download as TagAlertDataService.GenerateTestData makes it ("TagAlert NFC",
-                // "TempTale GEO Ultra", ...), stored and shown as the list's own refresh does.
+                // "TempTale GEO Ultra", ...), stored, and the list refreshed as the app does.
                 AndroidHost.Run(() =>
                 {
                     var store = AndroidHost.Application.Services.GetRequiredService<TemptaleApp.Interfaces.ITagAlertDataService>();
-                    store.AddDownload(store.GenerateTestData(Unquote(rest)));
+                    var sample = store.GenerateTestData(Unquote(rest));
+                    // As a tag read over NFC is stored: every permission on until the server's arrive.
+                    TemptaleApp.Helpers.DataHelpers.UpdateMonitorPermissions(sample, null, true);
+                    store.AddDownload(sample);
                     MessagingCenter.Send<object>(AndroidHost.Application, "RefreshPriorDownloadFlags");
                 });
                 break;

@@ -32,7 +32,15 @@ public class TagAlertDownloadsListPage : ContentPage
 
         list = new CollectionView
         {
-            ItemTemplate = new DataTemplate(() => new DownloadListView()),
+            ItemTemplate = new DataTemplate(() =>
+            {
+                // A tap on a card opens its detail page.
+                var card = new DownloadListView();
+                var tap = new TapGestureRecognizer { Command = viewModel.AlarmTappedCommand };
+                tap.SetBinding(TapGestureRecognizer.CommandParameterProperty, ".");
+                card.GestureRecognizers.Add(tap);
+                return card;
+            }),
             SelectionMode = SelectionMode.None,
         };
 
