@@ -6,8 +6,9 @@ namespace TemptaleApp.Controls;
 /// <summary>
 /// The footer toolbar of the alarm details page (TagAlertAlarmDetailsPage.xaml names it): home,
 /// NFC scan, graph, export and the action menu of the monitor shown, each a button bound to the
-/// page view model's command. While a BLE download runs (ActionBarPanelIsEnabled false) only home
-/// and the menu stay usable, as the view model's own checks expect.
+/// page view model's command. Scan waits for ActionBarPanelIsEnabled (a live BLE monitor, no
+/// download running); graph and export read the stored download only, so they stay usable for
+/// every monitor (NFC ones never enable the panel) and their commands check the permissions.
 /// </summary>
 public class TempTaleBLEToolbarView : ContentView
 {
@@ -16,8 +17,8 @@ public class TempTaleBLEToolbarView : ContentView
         var bar = new Grid { ColumnSpacing = 0, HeightRequest = 56 };
         AddButton(bar, 0, "Home", "tt_home", "HomeButtonCommand", false);
         AddButton(bar, 1, "Scan", "tt_nfc", "ScanButtonCommand", true);
-        AddButton(bar, 2, "Graph", "tt_graph", "GraphButtonCommand", true);
-        AddButton(bar, 3, TemptaleApp.Resources.Resx.Resources.Export, "tt_share", "ExportButtonCommand", true);
+        AddButton(bar, 2, "Graph", "tt_graph", "GraphButtonCommand", false);
+        AddButton(bar, 3, TemptaleApp.Resources.Resx.Resources.Export, "tt_share", "ExportButtonCommand", false);
         AddButton(bar, 4, "More", "tt_more", "ShowActionMenuCommand", false);
         Content = bar;
     }

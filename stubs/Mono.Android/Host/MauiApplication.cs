@@ -3,7 +3,9 @@
 // services and the dispatcher, builds the MauiApp through CreateMauiApp, creates the app's
 // IApplication and gives it an application handler holding a MauiContext.
 using System;
+using System.Linq;
 using Android.Runtime;
+using Microsoft.Maui.Controls;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Dispatching;
 using Microsoft.Maui.Headless;
@@ -47,11 +49,27 @@ namespace Microsoft.Maui
 			ApplicationContext = new MauiContext(Services);
 
 			Application = Services.GetRequiredService<IApplication>();
+			if (Application is Controls.Application app)
+				ResolveOnPlatform(app.Resources);
 			var handler = new HeadlessElementHandler<IApplication>();
 			handler.SetMauiContext(ApplicationContext);
 			Application.Handler = handler;
 
 			base.OnCreate();
+		}
+
+		// XamlC turns an OnPlatform resource into its Android value when the app is built; the XAML
+		// read at run time here keeps the OnPlatform object, so it is turned into its value here.
+		static void ResolveOnPlatform(ResourceDictionary resources)
+		{
+			foreach (var key in resources.Keys.ToList())
+			{
+				var type = resources[key]?.GetType();
+				if (type != null && type.IsGenericType && type.GetGenericTypeDefinition() == typeof(OnPlatform<>))
+					resources[key] = type.GetMethods().First(m => m.Name == "op_Implicit" && m.ReturnType == type.GetGenericArguments()[0]).Invoke(null, new[] { resources[key] });
+			}
+			foreach (var merged in resources.MergedDictionaries)
+				ResolveOnPlatform(merged);
 		}
 	}
 }
