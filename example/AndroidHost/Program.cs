@@ -6,7 +6,7 @@
 //
 // Script lines: tap <text or AutomationId> | type <AutomationId or Placeholder> <text> |
 // answer <button> (for the next alert) | back | sleep | resume | wait <seconds> |
-// download <sample type> | nfc <tag file> | ble <logger file> | camera <image file>. Quote an
+// download <sample type> | segment <text> | nfc <tag file> | ble <logger file> | camera <image file>. Quote an
 // argument that has spaces ("type \"Email address\" me@example.com"). Lines starting with # are comments.
 using System;
 using System.Collections.Generic;
@@ -144,17 +144,8 @@ static class Program
                 AndroidHost.Settle();
                 break;
             case "download":
-                // A sample download as TagAlertDataService.GenerateTestData makes it ("TagAlert NFC",
-                // "TempTale GEO Ultra", ...), stored, and the list refreshed as the app does.
-                AndroidHost.Run(() =>
-                {
-                    var store = AndroidHost.Application.Services.GetRequiredService<TemptaleApp.Interfaces.ITagAlertDataService>();
-                    var sample = store.GenerateTestData(Unquote(rest));
-                    // As a tag read over NFC is stored: every permission on until the server's arrive.
-                    TemptaleApp.Helpers.DataHelpers.UpdateMonitorPermissions(sample, null, true);
-                    store.AddDownload(sample);
-                    MessagingCenter.Send<object>(AndroidHost.Application, "RefreshPriorDownloadFlags");
-                });
+            case "segment":
+                Reports(verb, Unquote(rest));
                 break;
             case "nfc":
             case "ble":
@@ -166,6 +157,29 @@ static class Program
             default:
                 throw new NotSupportedException("unknown host event \"" + verb + "\"");
         }
+    }
+
+    // The reports' events: "download <sample type>" stores a sample download as
+    // TagAlertDataService.GenerateTestData makes it ("TagAlert NFC", "TempTale GEO Ultra", ...), with
+    // every permission as a tag read over NFC has, and refreshes the list as the app does;
+    // "segment <text>" taps that segment of the segmented control shown (an export's file type).
+    static void Reports(string verb, string text)
+    {
+        AndroidHost.Run(() =>
+        {
+            if (verb == "download")
+            {
+                var store = AndroidHost.Application.Services.GetRequiredService<TemptaleApp.Interfaces.ITagAlertDataService>();
+                var sample = store.GenerateTestData(text);
+                TemptaleApp.Helpers.DataHelpers.UpdateMonitorPermissions(sample, null, true);
+                store.AddDownload(sample);
+                MessagingCenter.Send<object>(AndroidHost.Application, "RefreshPriorDownloadFlags");
+                return;
+            }
+            var control = AndroidHost.Descendants(AndroidHost.CurrentPage).OfType<Syncfusion.Maui.Buttons.SfSegmentedControl>().First(c => c.IsVisible);
+            var index = control.SegmentItems.ToList().FindIndex(item => string.Equals(item.Text, text, StringComparison.OrdinalIgnoreCase));
+            control.TapSegment(index);
+        });
     }
 
     // Mopups on Android: back goes to the top popup first, and closes it unless it handles back.
