@@ -20,13 +20,19 @@ public class TagAlertExportSelectionPage : ContentPage
             ItemTemplate = new DataTemplate(() =>
             {
                 var check = new CheckBox();
-                check.SetBinding(CheckBox.IsCheckedProperty, nameof(TagAlertNfcDownloadViewModel.IsSelected), BindingMode.TwoWay);
+                check.SetBinding(CheckBox.IsCheckedProperty, nameof(TagAlertNfcDownloadViewModel.Checked), BindingMode.TwoWay);
+                check.SetBinding(IsEnabledProperty, nameof(TagAlertNfcDownloadViewModel.IsEnabled));
                 check.CheckedChanged += (sender, e) => viewModel.UpdateSelectedmonitors();
                 var serial = BoundLabel("Data.SerialNumber", 16, FontAttributes.Bold);
                 serial.VerticalOptions = LayoutOptions.Center;
                 var status = BoundLabel(nameof(TagAlertNfcDownloadViewModel.DownloadStatus), 12);
                 status.VerticalOptions = LayoutOptions.Center;
-                return new HorizontalStackLayout { Spacing = 8, Padding = new Thickness(10, 4), Children = { check, serial, status } };
+                // A tap on the row ticks or unticks it, as the view model's AlarmTapped does.
+                var row = new HorizontalStackLayout { Spacing = 8, Padding = new Thickness(10, 4), Children = { check, serial, status } };
+                var tap = new TapGestureRecognizer { Command = viewModel.AlarmTappedCommand };
+                tap.SetBinding(TapGestureRecognizer.CommandParameterProperty, ".");
+                row.GestureRecognizers.Add(tap);
+                return row;
             })
         };
         list.SetBinding(ItemsView.ItemsSourceProperty, nameof(TagAlertExportSelectionPageViewModel.DownloadVMs));
