@@ -114,7 +114,10 @@ public partial class TagAlertDocumentService : ITagAlertDocumentService
     public List<TagAlertCsvModel> GetCsvModels(TagAlertNfcDownloadViewModel download)
     {
         var data = download.Data;
-        var culture = CultureInfo ?? CultureInfo.CurrentCulture;
+        // The user's PDF language, as the PDF has it (not whatever culture the thread has until a PDF is made).
+        if (CultureInfo == null)
+            SetCultureInfo();
+        var culture = CultureInfo;
         string Time(DateTime time) => time == DateTime.MinValue ? "--" : DataHelpers.DateTimeConvertToDisplayInPDF(time, false, culture);
         string Span(long seconds) => DataHelpers.GetTimeThresholdString(seconds, true);
 

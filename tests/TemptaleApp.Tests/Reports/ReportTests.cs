@@ -1,0 +1,187 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Headless;
+using Microsoft.Maui.Storage;
+using TemptaleApp;
+using TemptaleApp.Helpers;
+using TemptaleApp.Interfaces;
+using TemptaleApp.Models;
+using TemptaleApp.ViewModels;
+using UglyToad.PdfPig;
+using Xunit;
+using TagAlertOperatingState = TemptaleApp.Models.TagAlert.TagAlertOperatingState;
+
+namespace TemptaleApp.Tests.Reports;
+
+/// <summary>
+/// A monitor's figures and alarms, and its export files (CSV, PDF), from the sample TagAlert
+/// downloads of TagAlertDataService, through the app started on the Android host stand-in as a
+/// guest who has accepted the EULA.
+/// </summary>
+[Collection("Android host")]
+public class ReportTests : IDisposable
+{
+    readonly string data = Path.Combine(Path.GetTempPath(), "temptale-reports-" + Guid.NewGuid().ToString("N"));
+
+    public ReportTests()
+    {
+        AndroidHost.DataDirectory = data;
+        AndroidHost.OnPlatformReady = () =>
+        {
+            Preferences.Set("getStarted", true);
+            Preferences.Set("LoggedInUser", "False");
+            Preferences.Set("AcceptedEula", true);
+            Preferences.Set("Email", "guest@example.com");
+        };
+        AndroidHost.StartApplication<MainApplication>();
+        AndroidHost.StartActivity<MainActivity>();
+        DataHelpers.IsDisplay2Decimal = false;
+    }
+
+    public void Dispose()
+    {
+        AndroidHost.OnPlatformReady = null;
+        if (Directory.Exists(data))
+            Directory.Delete(data, recursive: true);
+    }
+
+    static T Service<T>() => AndroidHost.Application.Services.GetRequiredService<T>();
+
+    // The first call gives monitor EFFN300Q01, the second GDA3300CZ1 (the two sample payloads).
+    static TagAlertNfcDownloadViewModel Sample() =>
+        new TagAlertNfcDownloadViewModel(Service<ITagAlertDataService>().GenerateTestData("TagAlert NFC"), true, true);
+
+    // The sample stored as a tag read is, then its card tapped in the download list.
+    static TagAlertAlarmDetailsPageViewModel OpenDetails()
+    {
+        AndroidHost.Run(() =>
+        {
+            var store = Service<ITagAlertDataService>();
+            var download = store.GenerateTestData("TagAlert NFC");
+            DataHelpers.UpdateMonitorPermissions(download, null, true);
+            store.AddDownload(download);
+            MessagingCenter.Send<object>(AndroidHost.Application, "RefreshPriorDownloadFlags");
+        });
+        AndroidHost.Tap("EFFN300Q01");
+        Assert.Equal("TagAlertAlarmDetailsPage", AndroidHost.CurrentPage.GetType().Name);
+        return (TagAlertAlarmDetailsPageViewModel)AndroidHost.CurrentPage.BindingContext;
+    }
+
+    [Fact]
+    public void DetailsShowTheFiguresAndAlarmsOfTheReadings()
+    {
+        var vm = OpenDetails();
+
+        Assert.Equal("EFFN300Q01", vm.CurrentVM.Data.SerialNumber);
+        Assert.Equal("21.2°C", vm.Sensor1MinimumString);
+        Assert.Equal("27.6°C", vm.Sensor1MaximumString);
+        Assert.Equal("26.8°C", vm.Sensor1AverageString);
+        Assert.Equal("22.8°C", vm.FullTripMKTString);
+        Assert.Equal(6, vm.FormattedAlarms.Count);
+        var first = vm.FormattedAlarms[0];
+        Assert.Equal("› 10.0°C 0m", first.Data1);
+        Assert.Equal("26.2°C @ 04/24/2019 11:16:28", first.Data2);
+        Assert.Equal(new[] { "5 Days 5 Minutes", "5 Days 8 Minutes", "5" }, new[] { first.Data3, first.Data4, first.Data5 });
+        // A low limit counts the time below it.
+        Assert.Contains("Below", vm.FormattedAlarms[2].Title3);
+    }
+
+    [Fact]
+    public void StatisticsShowOnlyWhileRunningOrStoppedAndAStoppedMonitorShowsItsLastPoint()
+    {
+        var vm = OpenDetails();
+
+        vm.Data.OperatingState = TagAlertOperatingState.Stopped;
+        vm.Data.Sensor1LastDataPointTaken = 2350;
+        vm.UpdateTemps();
+        Assert.Equal("23.5°C", vm.Sensor1CurrentReadingString);
+        Assert.Equal("22.8°C", vm.FullTripMKTString);
+
+        vm.Data.OperatingState = TagAlertOperatingState.StartupDelay;
+        vm.UpdateTemps();
+        Assert.Equal("26.8°C", vm.Sensor1CurrentReadingString);
+        Assert.Equal(new[] { "--", "--", "--", "--" }, new[] { vm.Sensor1MinimumString, vm.Sensor1MaximumString, vm.Sensor1AverageString, vm.FullTripMKTString });
+    }
+
+    [Fact]
+    public void MeanKineticTemperatureOfKnownReadings()
+    {
+        // MKT weighs the warm readings above the mean: 20 and 30 °C give 26.26 °C, not 25.
+        Assert.Equal(26.2599, DataHelpers.MeanKineticTemperature(new[] { 20d, 30d }), 4);
+        Assert.Equal(6.8593, DataHelpers.MeanKineticTemperature(new[] { 2d, 8d, 8d, 8d }), 4);
+        Assert.Equal(25, DataHelpers.MeanKineticTemperature(new[] { 25d, 25d, 25d }), 9);
+    }
+
+    [Fact]
+    public void CsvHasARowPerAlarmWithTheTripFigures()
+    {
+        var docs = Service<ITagAlertDocumentService>();
+        var download = Sample();
+
+        var rows = docs.GetCsvModels(download);
+
+        Assert.Equal(new[] { "1", "2", "3", "4", "5", "6" }, rows.Select(r => r.AlarmNumber));
+        Assert.All(rows, r => Assert.Equal(("21.2°C", "27.6°C", "26.8°C", "22.8°C"), (r.MinimumTemp, r.MaximumTemp, r.AverageTemp, r.MKT)));
+        // A high limit counts time above it, a low limit time below it; the other side is "--".
+        Assert.Equal(("> 10.0°C 0m", "Alarm", "5d 5m", "5", "--"), (rows[0].LimitsThresholds, rows[0].AlarmStatus, rows[0].TotalTimeAbove, rows[0].NumberEventsAbove, rows[0].TotalTimeBelow));
+        Assert.Equal(("< 90.0°C 0m", "--", "5d 5m", "1"), (rows[2].LimitsThresholds, rows[2].TotalTimeAbove, rows[2].TotalTimeBelow, rows[2].NumberEventsBelow));
+
+        var lines = File.ReadAllLines(docs.CreateCsvFile(download));
+        Assert.Equal(7, lines.Length);
+        Assert.StartsWith("AlarmNumber,LimitsThresholds,", lines[0].TrimStart('\uFEFF'));
+        Assert.StartsWith("1,> 10.0°C 0m,Alarm,", lines[1]);
+    }
+
+    [Fact]
+    public void CsvOfAMonitorWithoutAlarmsHasOneTripRow()
+    {
+        var download = Sample();
+        download.Data.Alarms = new List<TagAlertAlarmData>();
+
+        var row = Assert.Single(Service<ITagAlertDocumentService>().GetCsvModels(download));
+
+        Assert.Null(row.AlarmNumber);
+        Assert.Equal("22.8°C", row.MKT);
+    }
+
+    [Fact]
+    public void PdfOfTwoMonitorsHasAPageEachWithTheirReadings()
+    {
+        var docs = Service<ITagAlertDocumentService>();
+        var first = Sample();
+        var second = Sample();
+
+        var path = docs.CreatePdfFiles(new List<TagAlertNfcDownloadViewModel> { first, second });
+
+        Assert.Equal(first.Data.PdfFileName, Path.GetFileName(path));
+        using var pdf = PdfDocument.Open(path);
+        Assert.Equal(2, pdf.NumberOfPages);
+        var one = pdf.GetPage(1).Text;
+        var two = pdf.GetPage(2).Text;
+        Assert.Contains("Serial: EFFN300Q01", one);
+        Assert.Contains("Mean Kinetic Temp22.8°C", one);
+        Assert.Contains("Serial: GDA3300CZ1", two);
+        Assert.Contains("Minimum Temperature19.6°C", two);
+        Assert.Contains("Maximum Temperature29.6°C", two);
+    }
+
+    [Fact]
+    public void ExportWithNothingSelectedShowsTheNoSelectionAlert()
+    {
+        var vm = ActivatorUtilities.CreateInstance<TagAlertExportSelectionPageViewModel>(AndroidHost.Application.Services);
+        AndroidHost.Run(() => vm.ApplyQueryAttributes(new Dictionary<string, object>
+        {
+            ["supportedTypes"] = new List<DeviceType> { DeviceType.TagAlertNFC },
+        }));
+
+        AndroidHost.Run(() => vm.ExportButtonCommand.Execute(null));
+
+        var alert = HostDialogs.Shown.Last().ToString();
+        Assert.Contains("No Selection", alert);
+        Assert.Contains("Select at least one monitor.", alert);
+    }
+}
