@@ -6,8 +6,9 @@
 //
 // Script lines: tap <text or AutomationId> | type <AutomationId or Placeholder> <text> |
 // answer <button> (for the next alert) | back | sleep | resume | wait <seconds> |
-// download <sample type> | segment <text> | nfc <tag file> | ble <logger file> | camera <image file>. Quote an
-// argument that has spaces ("type \"Email address\" me@example.com"). Lines starting with # are comments.
+// download <sample type> | segment <text> | nfc <tag file> | list (the rows of the page's list) |
+// ble <logger file> | camera <image file>. Quote an argument that has spaces
+// ("type \"Email address\" me@example.com"). Lines starting with # are comments.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -25,7 +26,7 @@ static class Program
 {
     // The device events: each arrives with the issue that brings its device stand-in (NFC tag,
     // BLE logger, camera). Until then the line is reported and skipped.
-    static readonly Dictionary<string, Action<string>> deviceEvents = new Dictionary<string, Action<string>>();
+    static readonly Dictionary<string, Action<string>> deviceEvents = new Dictionary<string, Action<string>> { ["camera"] = ShowToCamera };
 
     static int dialogsSeen, recordsSeen, errorsSeen;
 
@@ -62,7 +63,6 @@ static class Program
             Directory.Delete(AndroidHost.DataDirectory, recursive: true);
 
         var errors = new List<Exception>();
-        AndroidHost.OnError = errors.Add;
         AndroidHost.OverlayPages = () => MopupService.Instance.PopupStack;
         AndroidHost.BackHandlers.Add(ClosePopup);
 
@@ -78,9 +78,15 @@ static class Program
                     Preferences.Set(key, value);
             }
         };
+        // The app's own messages for going to and coming back from the background.
+        var messages = new List<string>();
+        foreach (var name in new[] { "AppMinimised", "AppResumed" })
+            MessagingCenter.Subscribe<object>(messages, name, _ => messages.Add(name));
+        AndroidHost.OnError = e => errors.Add(e);
+        Android.Nfc.NfcAdapter.SetState(true, true); // the phone has an NFC reader, switched on
         AndroidHost.StartApplication<MainApplication>();
         AndroidHost.StartActivity<MainActivity>();
-        Print("start", errors);
+        Print("start", errors, messages);
 
         if (script == null)
             return 0;
@@ -101,7 +107,7 @@ static class Program
                 Console.WriteLine("  failed (line " + number + "): " + e.Message);
                 return 1;
             }
-            Print(line, errors);
+            Print(line, errors, messages);
         }
         return 0;
     }
@@ -148,6 +154,11 @@ static class Program
                 Reports(verb, Unquote(rest));
                 break;
             case "nfc":
+                DeliverNfcTag(Path.GetFullPath(Unquote(rest)));
+                break;
+            case "list":
+                PrintList();
+                break;
             case "ble":
             case "camera":
                 if (!deviceEvents.TryGetValue(verb, out var deliver))
@@ -182,6 +193,42 @@ static class Program
         });
     }
 
+    // nfc <tag file>: the tag comes into the phone's field (file format in stubs/Mono.Android/App/Nfc.cs).
+    // The file's "reader" ("on", "off" or "absent") first sets the phone's NFC reader; a file with
+    // no "id" only does that. Android sends the discovery intent to the activity holding the
+    // foreground dispatch, and to no one while the reader is off or no activity listens.
+    static void DeliverNfcTag(string file)
+    {
+        using (var document = System.Text.Json.JsonDocument.Parse(File.ReadAllText(file)))
+        {
+            if (document.RootElement.TryGetProperty("reader", out var reader))
+                Android.Nfc.NfcAdapter.SetState(reader.GetString() != "absent", reader.GetString() == "on");
+            if (!document.RootElement.TryGetProperty("id", out _))
+                return;
+        }
+        var adapter = Android.Nfc.NfcAdapter.GetDefaultAdapter(AndroidHost.Activity);
+        var intent = adapter?.CreateDiscoveryIntent(Android.Nfc.Tag.Load(file));
+        if (intent == null || adapter.ForegroundActivity == null)
+            HostEssentials.Record("nfc", "the tag is not read: " + (adapter == null ? "the phone has no NFC reader" : intent == null ? "the NFC reader is off" : "no activity listens"));
+        else
+            AndroidHost.DeliverIntent(intent);
+    }
+
+    // list: the rows the page's list shows now, each as the texts of its labels (its item
+    // template filled with the item).
+    static void PrintList()
+    {
+        var list = AndroidHost.CurrentPage == null ? null : AndroidHost.Descendants(AndroidHost.CurrentPage).OfType<ItemsView>().FirstOrDefault();
+        var items = list?.ItemsSource?.Cast<object>().ToList();
+        HostEssentials.Record("list", items == null ? "(none on this page)" : items.Count + " rows");
+        foreach (var item in items ?? new List<object>())
+        {
+            var row = list.ItemTemplate.CreateContent() as Element;
+            row.BindingContext = item;
+            HostEssentials.Record("row", string.Join(" | ", AndroidHost.Descendants(row).OfType<Label>().Where(l => l.IsVisible && !string.IsNullOrWhiteSpace(l.Text)).Select(l => l.Text.Trim())));
+        }
+    }
+
     // Mopups on Android: back goes to the top popup first, and closes it unless it handles back.
     static bool ClosePopup()
     {
@@ -191,6 +238,21 @@ static class Program
         if (!top.SendBackButtonPressed())
             MopupService.Instance.PopAsync();
         return true;
+    }
+
+    // camera <image file>: the phone's camera sees the image; the camera view of the page shown
+    // decodes it with the page's barcode options while its camera runs.
+    static void ShowToCamera(string file)
+    {
+        var view = AndroidHost.CurrentPage == null ? null : AndroidHost.Descendants(AndroidHost.CurrentPage).OfType<Camera.MAUI.CameraView>().FirstOrDefault();
+        if (view == null || !view.IsStarted)
+        {
+            HostEssentials.Record("camera", "the image is not seen: " + (view == null ? "no camera view is shown" : "the camera is off"));
+            return;
+        }
+        ZXing.Result[] read = null;
+        AndroidHost.Run(() => read = view.DeliverImageFile(file));
+        HostEssentials.Record("camera", (read == null ? "no barcode read" : "read " + string.Join(", ", read.Select(r => r.BarcodeFormat + " \"" + r.Text + "\""))));
     }
 
     static (string first, string rest) Split(string text)
@@ -208,7 +270,7 @@ static class Program
 
     static string Unquote(string text) => text.Length >= 2 && text.StartsWith("\"") && text.EndsWith("\"") ? text.Substring(1, text.Length - 2) : text;
 
-    static void Print(string what, List<Exception> errors)
+    static void Print(string what, List<Exception> errors, List<string> messages)
     {
         Console.WriteLine("> " + what);
         Console.WriteLine("  route: " + (AndroidHost.CurrentRoute ?? "(no shell)"));
@@ -227,8 +289,11 @@ static class Program
         foreach (var record in records.Skip(recordsSeen))
             Console.WriteLine("  " + record);
         recordsSeen = records.Count;
+        foreach (var message in messages)
+            Console.WriteLine("  message: " + message);
+        messages.Clear();
         foreach (var error in errors.Skip(errorsSeen))
-            Console.WriteLine("  error: " + error.GetType().Name + ": " + error.Message);
+            Console.WriteLine("  error: " + (Environment.GetEnvironmentVariable("ANDROIDHOST_TRACE") == null ? error.GetType().Name + ": " + error.Message : error.ToString()));
         errorsSeen = errors.Count;
     }
 }
