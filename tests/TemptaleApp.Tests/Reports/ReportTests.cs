@@ -169,6 +169,56 @@ public class ReportTests : IDisposable
         Assert.Contains("Maximum Temperature29.6°C", two);
     }
 
+    static void GoTo(string route, Dictionary<string, object> parameters)
+    {
+        AndroidHost.Run(() => Shell.Current.GoToAsync(route, parameters));
+    }
+
+    // Work the page does off the main thread (writing a PDF, sharing it).
+    static void RunUntil(Func<bool> done)
+    {
+        AndroidHost.Looper.RunUntil(done, TimeSpan.FromSeconds(10));
+        AndroidHost.Settle();
+    }
+
+    [Fact]
+    public void ReportOfSeveralMonitorsIsPreviewedThenSharedProtected()
+    {
+        GoTo("previewmonitorreportpage", new Dictionary<string, object> { ["selectedItems"] = new List<TagAlertNfcDownloadViewModel> { Sample(), Sample() } });
+        var viewer = AndroidHost.Descendants(AndroidHost.CurrentPage).OfType<Syncfusion.Maui.PdfViewer.SfPdfViewer>().Single();
+        RunUntil(() => viewer.PageCount > 0);
+        Assert.Equal(1, viewer.PageCount);
+
+        AndroidHost.Tap("Export");
+        RunUntil(() => HostEssentials.Records.Any(r => r.ToString().StartsWith("share:")));
+
+        var shared = HostEssentials.Records.Last(r => r.ToString().StartsWith("share:")).ToString();
+        var path = shared.Substring(shared.IndexOf('/'), shared.IndexOf(".pdf") + 4 - shared.IndexOf('/'));
+        Assert.StartsWith("TempTaleMonitorList_", Path.GetFileName(path));
+        // Protected with an owner password only: it opens, lists both monitors, and only printing is allowed.
+        using var pdf = PdfDocument.Open(path);
+        Assert.True(pdf.IsEncrypted);
+        var text = pdf.GetPage(1).Text;
+        Assert.Contains("EFFN300Q01", text);
+        Assert.Contains("GDA3300CZ1", text);
+    }
+
+    [Fact]
+    public void SelectingAllForExportStopsAtTheExportLimit()
+    {
+        var monitors = new System.Collections.ObjectModel.ObservableCollection<TagAlertNfcDownloadViewModel>(Enumerable.Range(0, Core.Config.ExportLimit + 1).Select(i => Sample()));
+        GoTo("selectmonitorspage", new Dictionary<string, object> { ["selectedItems"] = monitors, ["isBLEMonitors"] = true, ["menuType"] = MenuType.Export });
+        var vm = (SelectMonitorsPageViewModel)AndroidHost.CurrentPage.BindingContext;
+        Assert.Equal(string.Format(TemptaleApp.Resources.Resx.Resources.MaxLimitMonitorExportLabel, 10), vm.MaxLimitLabel);
+
+        AndroidHost.Tap("Select All");
+
+        Assert.Equal(10, vm.DownloadVMs.Count(m => m.Checked == true));
+        var last = vm.DownloadVMs.Last();
+        Assert.False(last.Checked);
+        Assert.False(last.IsEnabled);
+    }
+
     [Fact]
     public void ExportWithNothingSelectedShowsTheNoSelectionAlert()
     {
