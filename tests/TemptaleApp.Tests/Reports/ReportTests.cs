@@ -204,6 +204,22 @@ public class ReportTests : IDisposable
     }
 
     [Fact]
+    public void PreviewShowsThePdfInTheViewerAndTheCsvRowsInTheGrid()
+    {
+        GoTo("tagalertpreviewpage", new Dictionary<string, object> { ["type"] = "pdf", ["includeCOC"] = false, ["comment"] = "", ["download"] = Sample() });
+        var viewer = AndroidHost.Descendants(AndroidHost.CurrentPage).OfType<Syncfusion.Maui.PdfViewer.SfPdfViewer>().Single();
+        RunUntil(() => viewer.PageCount > 0);
+        Assert.Equal(1, viewer.PageCount);
+
+        var csv = new Dictionary<string, object> { ["type"] = "csv", ["includeCOC"] = false, ["comment"] = "", ["download"] = Sample() };
+        GoTo("tagalertpreviewpage", csv);
+        var vm = (TagAlertPreviewPageViewModel)AndroidHost.CurrentPage.BindingContext;
+        RunUntil(() => vm.CsvModels?.Count > 0);
+        Assert.Equal(6, vm.CsvModels.Count);
+        Assert.Equal("29.6°C", vm.CsvModels[0].MaximumTemp);
+    }
+
+    [Fact]
     public void SelectingAllForExportStopsAtTheExportLimit()
     {
         var monitors = new System.Collections.ObjectModel.ObservableCollection<TagAlertNfcDownloadViewModel>(Enumerable.Range(0, Core.Config.ExportLimit + 1).Select(i => Sample()));
