@@ -25,9 +25,7 @@ public class DenaliChainTests : IDisposable
 
     public DenaliChainTests()
     {
-        // Subscribers of earlier app runs in this process are let go first.
-        GC.Collect();
-        GC.WaitForPendingFinalizers();
+        NfcData.ForgetEarlierSubscribers();
         MessagingCenter.Subscribe<object, RennerexNFCTagModal>(this, "NfcTagRecordsReceived", (s, tag) => records.Add(tag));
         MessagingCenter.Subscribe<object, NFCErrorHandler>(this, "NfcErrorHandler", (s, error) => errors.Add(error));
         NfcAdapter.SetState(true, true);
