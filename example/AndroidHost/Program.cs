@@ -5,7 +5,7 @@
 //   dotnet run --project example/AndroidHost -- [--data DIR] [--fresh] [--pref KEY=VALUE]... [SCRIPT]
 //
 // Script lines: tap <text or AutomationId> | type <AutomationId or Placeholder> <text> |
-// answer <button> (for the next alert) | back | sleep | resume | wait <seconds> |
+// answer <button> (for the next alert) | expect <text> | back | sleep | resume | wait <seconds> |
 // nfc <tag file> | list (the rows of the page's list) | ble <logger file> | camera <image file>.
 // Quote an argument that has spaces ("type \"Email address\" me@example.com"). Lines starting with # are comments.
 using System;
@@ -24,7 +24,7 @@ static class Program
 {
     // The device events: each arrives with the issue that brings its device stand-in (NFC tag,
     // BLE logger, camera). Until then the line is reported and skipped.
-    static readonly Dictionary<string, Action<string>> deviceEvents = new Dictionary<string, Action<string>>();
+    static readonly Dictionary<string, Action<string>> deviceEvents = new Dictionary<string, Action<string>> { ["camera"] = ShowToCamera };
 
     static int dialogsSeen, recordsSeen, errorsSeen;
 
@@ -127,7 +127,7 @@ static class Program
                 break;
             case "type":
                 var (target, text) = Split(rest);
-                AndroidHost.Type(target, text);
+                AndroidHost.Type(target, Unquote(text));
                 break;
             case "answer":
                 AndroidHost.Answer(Unquote(rest));
@@ -146,6 +146,9 @@ static class Program
                 var until = DateTime.UtcNow.AddSeconds(double.Parse(rest, System.Globalization.CultureInfo.InvariantCulture));
                 AndroidHost.Looper.RunUntil(() => DateTime.UtcNow >= until, until - DateTime.UtcNow + TimeSpan.FromSeconds(1));
                 AndroidHost.Settle();
+                break;
+            case "expect":
+                Expect(Unquote(rest));
                 break;
             case "nfc":
                 DeliverNfcTag(Path.GetFullPath(Unquote(rest)));
@@ -200,6 +203,18 @@ static class Program
         }
     }
 
+    // expect <text>: the text is shown on the page or a popup (a label, a button, a field's error
+    // or helper text), else the script stops there.
+    static void Expect(string text)
+    {
+        var shown = AndroidHost.Overlays.Cast<Element>().Append(AndroidHost.CurrentPage).Where(root => root != null)
+            .SelectMany(AndroidHost.Descendants)
+            .Where(e => !(e is VisualElement v) || v.IsVisible)
+            .SelectMany(e => new[] { "Text", "AssistiveText" }.Select(name => e.GetType().GetProperty(name)?.GetValue(e) as string));
+        if (!shown.Any(t => string.Equals(t?.Trim(), text, StringComparison.OrdinalIgnoreCase)))
+            throw new InvalidOperationException("\"" + text + "\" is not shown");
+    }
+
     // Mopups on Android: back goes to the top popup first, and closes it unless it handles back.
     static bool ClosePopup()
     {
@@ -209,6 +224,21 @@ static class Program
         if (!top.SendBackButtonPressed())
             MopupService.Instance.PopAsync();
         return true;
+    }
+
+    // camera <image file>: the phone's camera sees the image; the camera view of the page shown
+    // decodes it with the page's barcode options while its camera runs.
+    static void ShowToCamera(string file)
+    {
+        var view = AndroidHost.CurrentPage == null ? null : AndroidHost.Descendants(AndroidHost.CurrentPage).OfType<Camera.MAUI.CameraView>().FirstOrDefault();
+        if (view == null || !view.IsStarted)
+        {
+            HostEssentials.Record("camera", "the image is not seen: " + (view == null ? "no camera view is shown" : "the camera is off"));
+            return;
+        }
+        ZXing.Result[] read = null;
+        AndroidHost.Run(() => read = view.DeliverImageFile(file));
+        HostEssentials.Record("camera", (read == null ? "no barcode read" : "read " + string.Join(", ", read.Select(r => r.BarcodeFormat + " \"" + r.Text + "\""))));
     }
 
     static (string first, string rest) Split(string text)
