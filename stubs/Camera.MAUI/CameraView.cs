@@ -127,7 +127,7 @@ namespace Camera.MAUI
 		Page shownOn;
 
 		/// <summary>A host that puts no handler on the views of a page finds the cameras when the
-		/// page holding the view appears, as the platform view is made then.</summary>
+		/// page holding the view first appears, as the platform view is made then.</summary>
 		protected override void OnParentSet()
 		{
 			base.OnParentSet();
@@ -143,6 +143,7 @@ namespace Camera.MAUI
 
 		void PageAppearing(object sender, EventArgs e)
 		{
+			shownOn.Appearing -= PageAppearing;
 			if (Handler == null)
 				LoadCameras();
 		}
