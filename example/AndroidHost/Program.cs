@@ -5,7 +5,7 @@
 //   dotnet run --project example/AndroidHost -- [--data DIR] [--fresh] [--pref KEY=VALUE]... [SCRIPT]
 //
 // Script lines: tap <text or AutomationId> | type <AutomationId or Placeholder> <text> |
-// answer <button> (for the next alert) | back | sleep | resume | wait <seconds> |
+// answer <button> (for the next alert) | expect <text> | back | sleep | resume | wait <seconds> |
 // download <sample type> | segment <text> | nfc <tag file> | list (the rows of the page's list) |
 // ble <logger file> | camera <image file>. Quote an argument that has spaces
 // ("type \"Email address\" me@example.com"). Lines starting with # are comments.
@@ -129,7 +129,7 @@ static class Program
                 break;
             case "type":
                 var (target, text) = Split(rest);
-                AndroidHost.Type(target, text);
+                AndroidHost.Type(target, Unquote(text));
                 break;
             case "answer":
                 AndroidHost.Answer(Unquote(rest));
@@ -152,6 +152,9 @@ static class Program
             case "download":
             case "segment":
                 Reports(verb, Unquote(rest));
+                break;
+            case "expect":
+                Expect(Unquote(rest));
                 break;
             case "nfc":
                 DeliverNfcTag(Path.GetFullPath(Unquote(rest)));
@@ -227,6 +230,18 @@ static class Program
             row.BindingContext = item;
             HostEssentials.Record("row", string.Join(" | ", AndroidHost.Descendants(row).OfType<Label>().Where(l => l.IsVisible && !string.IsNullOrWhiteSpace(l.Text)).Select(l => l.Text.Trim())));
         }
+    }
+
+    // expect <text>: the text is shown on the page or a popup (a label, a button, a field's error
+    // or helper text), else the script stops there.
+    static void Expect(string text)
+    {
+        var shown = AndroidHost.Overlays.Cast<Element>().Append(AndroidHost.CurrentPage).Where(root => root != null)
+            .SelectMany(AndroidHost.Descendants)
+            .Where(e => !(e is VisualElement v) || v.IsVisible)
+            .SelectMany(e => new[] { "Text", "AssistiveText" }.Select(name => e.GetType().GetProperty(name)?.GetValue(e) as string));
+        if (!shown.Any(t => string.Equals(t?.Trim(), text, StringComparison.OrdinalIgnoreCase)))
+            throw new InvalidOperationException("\"" + text + "\" is not shown");
     }
 
     // Mopups on Android: back goes to the top popup first, and closes it unless it handles back.
