@@ -108,15 +108,6 @@ public class ReportTests : IDisposable
     }
 
     [Fact]
-    public void MeanKineticTemperatureOfKnownReadings()
-    {
-        // MKT weighs the warm readings above the mean: 20 and 30 °C give 26.26 °C, not 25.
-        Assert.Equal(26.2599, DataHelpers.MeanKineticTemperature(new[] { 20d, 30d }), 4);
-        Assert.Equal(6.8593, DataHelpers.MeanKineticTemperature(new[] { 2d, 8d, 8d, 8d }), 4);
-        Assert.Equal(25, DataHelpers.MeanKineticTemperature(new[] { 25d, 25d, 25d }), 9);
-    }
-
-    [Fact]
     public void CsvHasARowPerAlarmWithTheTripFigures()
     {
         var docs = Service<ITagAlertDocumentService>();
@@ -249,5 +240,18 @@ public class ReportTests : IDisposable
         var alert = HostDialogs.Shown.Last().ToString();
         Assert.Contains("No Selection", alert);
         Assert.Contains("Select at least one monitor.", alert);
+    }
+}
+
+/// <summary>The mean kinetic temperature the summaries and reports show, on known readings.</summary>
+public class MeanKineticTemperatureTests
+{
+    [Fact]
+    public void MeanKineticTemperatureOfKnownReadings()
+    {
+        // MKT weighs the warm readings above the mean: 20 and 30 °C give 26.26 °C, not 25.
+        Assert.Equal(26.2599, DataHelpers.MeanKineticTemperature(new[] { 20d, 30d }), 4);
+        Assert.Equal(6.8593, DataHelpers.MeanKineticTemperature(new[] { 2d, 8d, 8d, 8d }), 4);
+        Assert.Equal(25, DataHelpers.MeanKineticTemperature(new[] { 25d, 25d, 25d }), 9);
     }
 }
