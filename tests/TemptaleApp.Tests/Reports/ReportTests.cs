@@ -160,6 +160,28 @@ public class ReportTests : IDisposable
         Assert.Contains("Maximum Temperature29.6°C", two);
     }
 
+    [Fact]
+    public void TtvOfAnUltraDownloadCarriesItsReadingsInFahrenheit()
+    {
+        var download = Sample().Data;
+        download.DeviceConfig = DataHelpers.GetDeviceConfig(DeviceType.TempTaleUltraBLE);
+        download.BLEData = new TemptaleApp.Models.Bluetooth.BLESummaryData(download.UniqueId) { NumberOfDatapoints = 2 };
+        download.BLEData.GraphDataPoint.Add(new TemptaleApp.Models.Bluetooth.DataPoint { Sequence_number = 1, Value = 25 });
+        download.BLEData.GraphDataPoint.Add(new TemptaleApp.Models.Bluetooth.DataPoint { Sequence_number = 2, Value = -10 });
+
+        var path = Service<ITagAlertDocumentService>().CreateTtvFile(download);
+
+        // The file is the monitor's XML through DES, as the desktop software reads it.
+        using var des = System.Security.Cryptography.DES.Create();
+        des.Key = des.IV = System.Text.Encoding.ASCII.GetBytes("KEY_HERE");
+        using var reader = new StreamReader(new System.Security.Cryptography.CryptoStream(File.OpenRead(path), des.CreateDecryptor(), System.Security.Cryptography.CryptoStreamMode.Read));
+        var monitor = System.Xml.Linq.XDocument.Parse(reader.ReadToEnd()).Root.Element("Monitor");
+        Assert.Equal("EFFN300Q01", monitor.Attribute("Serial").Value);
+        var sensor = monitor.Element("Sensors").Element("Sensor");
+        Assert.Equal(new[] { "77", "14" }, sensor.Element("DownloadData").Elements("D").Select(d => d.Attribute("V").Value));
+        Assert.Equal(6, sensor.Element("MultiAlarms").Elements("MultiAlarm").Count());
+    }
+
     static void GoTo(string route, Dictionary<string, object> parameters)
     {
         AndroidHost.Run(() => Shell.Current.GoToAsync(route, parameters));
