@@ -31,25 +31,26 @@ internal sealed class ProfileForm
         }
         column.Children.Add(facilityLayout);
 
-        column.Children.Add(PageParts.BoundLabel("TemperatureDataSetting"));
+        column.Children.Add(Title("TemperatureDataSetting", "Temperature unit"));
         TemperatureUnit = new SfSegmentedControl();
         TemperatureUnit.SetBinding(SfSegmentedControl.ItemsSourceProperty, "TempItemCollection");
         TemperatureUnit.SetBinding(SfSegmentedControl.SelectedIndexProperty, "TempDataSetting", BindingMode.TwoWay);
         column.Children.Add(TemperatureUnit);
 
-        column.Children.Add(PageParts.BoundLabel("PDFLanguageLabel"));
+        column.Children.Add(Title("PDFLanguageLabel", "PDF language"));
         PdfLanguagePicker = new Picker { AutomationId = "PdfLanguage", ItemDisplayBinding = new Binding("Value") };
         PdfLanguagePicker.SetBinding(Picker.ItemsSourceProperty, "LanguageList");
         PdfLanguagePicker.SetBinding(Picker.SelectedItemProperty, "SelectedLanguage", BindingMode.TwoWay);
         column.Children.Add(PickerRow(PdfLanguagePicker, out PdfArrow, out PdfView));
 
-        column.Children.Add(PageParts.BoundLabel("AutoDeleteDownloadsTitle"));
+        column.Children.Add(Title("AutoDeleteDownloadsTitle", "Delete downloads"));
         AutoDeletePicker = new Picker { AutomationId = "AutoDelete" };
         AutoDeletePicker.SetBinding(Picker.ItemsSourceProperty, "DeleteDownloads");
         AutoDeletePicker.SetBinding(Picker.SelectedItemProperty, "SelectedDeleteOption", BindingMode.TwoWay);
         column.Children.Add(PickerRow(AutoDeletePicker, out AutoDeleteArrow, out AutoDelView));
 
-        var save = PageParts.CommandButton("Save", "SubmitButtonCommand", "SaveProfileBtnText");
+        var save = PageParts.CommandButton("Save", "SubmitButtonCommand");
+        save.SetBinding(Button.TextProperty, new Binding("SaveProfileBtnText") { TargetNullValue = "Save" });
         save.SetBinding(VisualElement.IsEnabledProperty, "IsSubmitEnabled");
         column.Children.Add(save);
 
@@ -64,6 +65,14 @@ internal sealed class ProfileForm
     /// <summary>The lines under the two pickers, coloured while the picker has the focus.</summary>
     public readonly BoxView PdfView, AutoDelView;
     public readonly ScrollView Content;
+
+    // The view model leaves these texts unset: the plain title stands until it gives one.
+    static Label Title(string path, string whenUnset)
+    {
+        var label = new Label { FontSize = 14 };
+        label.SetBinding(Label.TextProperty, new Binding(path) { TargetNullValue = whenUnset });
+        return label;
+    }
 
     static Entry FormEntry(string hint, string textPath, string errorPath, string hasErrorPath, out SfTextInputLayout layout)
     {
