@@ -163,6 +163,9 @@ static class Program
                 PrintList();
                 break;
             case "ble":
+                // The loggers in range and the adapter's state, from a logger file (format at the top of stubs/Plugin.BLE/CrossBluetoothLE.cs).
+                AndroidHost.Run(() => Plugin.BLE.CrossBluetoothLE.LoadLoggers(Path.GetFullPath(Unquote(rest))));
+                break;
             case "camera":
                 if (!deviceEvents.TryGetValue(verb, out var deliver))
                     throw new NotSupportedException("the " + verb + " device stand-in is not wired into this host yet");

@@ -37,9 +37,14 @@ public class TagAlertDownloadsListPage : ContentPage
         {
             ItemTemplate = new DataTemplate(() =>
             {
-                // A tap on a card opens its detail page.
+                // A tap on a card: a nearby monitor is downloaded (or opened, as its state allows),
+                // a download opens its detail page.
                 var card = new DownloadListView();
-                var tap = new TapGestureRecognizer { Command = viewModel.AlarmTappedCommand };
+                var tap = new TapGestureRecognizer
+                {
+                    Command = new Command<TemptaleApp.Models.TagAlertNfcDownloadViewModel>(item =>
+                        (vm.ShowBluetoothDevices ? (System.Windows.Input.ICommand)vm.DownloadBLETappedCommand : vm.AlarmTappedCommand).Execute(item)),
+                };
                 tap.SetBinding(TapGestureRecognizer.CommandParameterProperty, ".");
                 card.GestureRecognizers.Add(tap);
                 return card;
