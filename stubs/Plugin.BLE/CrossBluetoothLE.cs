@@ -10,12 +10,13 @@
 //     "name": "TTUltraBLE", "id": "<guid>", "rssi": -60,
 //     "advertisement": [ { "type": 255, "data": "<hex>" } ],
 //     "service": "<guid>", "write": "<guid>", "notify": "<guid>",
-//     "replies": [ { "command": "<hex prefix of the bytes written; empty for any>", "contains": "<hex found in them; optional>", "reply": [ "<hex>", "base64:<...>" ] } ]
+//     "replies": [ { "command": "<hex prefix of the bytes written; empty for any>", "contains": "<hex found in them; optional>",
+//                    "after": "<hex prefix of an earlier write; optional: the reply of the logger once that command reached it>", "reply": [ "<hex>", "base64:<...>" ] } ]
 //   } ]
 // }
 // Writing the "write" characteristic of a connected logger makes its "notify" characteristic raise
 // ValueUpdated once per reply chunk of the first reply whose command starts the bytes written (and
-// whose "contains", if any, is found in them);
+// whose "contains", if any, is found in them, and whose "after", if any, begins a write the logger had before);
 // a write that no reply names is met with silence, as from a logger that never answers.
 using System;
 using System.Collections.Generic;

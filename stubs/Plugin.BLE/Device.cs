@@ -16,7 +16,7 @@ namespace Plugin.BLE
 	{
 		readonly Adapter adapter;
 		Service service;
-		List<(byte[] Command, byte[] Contains, List<byte[]> Reply)> replies = new List<(byte[], byte[], List<byte[]>)>();
+		List<(byte[] Command, byte[] Contains, List<byte[]> Reply, byte[] After)> replies = new List<(byte[], byte[], List<byte[]>, byte[])>();
 
 		internal Device(Adapter adapter)
 		{
@@ -66,7 +66,8 @@ namespace Plugin.BLE
 					var command = reply.TryGetProperty("command", out var c) ? BluetoothLE.ParseBytes(c.GetString()) : Array.Empty<byte>();
 					var contains = reply.TryGetProperty("contains", out var part) ? BluetoothLE.ParseBytes(part.GetString()) : Array.Empty<byte>();
 					var chunks = reply.GetProperty("reply").EnumerateArray().Select(r => BluetoothLE.ParseBytes(r.GetString())).ToList();
-					device.replies.Add((command, contains, chunks));
+					var after = reply.TryGetProperty("after", out var a) ? BluetoothLE.ParseBytes(a.GetString()) : null;
+					device.replies.Add((command, contains, chunks, after));
 				}
 			}
 			return device;
@@ -113,10 +114,13 @@ namespace Plugin.BLE
 		/// <summary>The logger answers a write: its reply chunks arrive on the notify characteristic.</summary>
 		internal void Answer(byte[] written)
 		{
+			(byte[] Command, byte[] Contains, List<byte[]> Reply, byte[] After) reply;
 			lock (Received)
+			{
+				reply = replies.FirstOrDefault(r => written.Length >= r.Command.Length && written.Take(r.Command.Length).SequenceEqual(r.Command)
+					&& written.AsSpan().IndexOf(r.Contains) >= 0 && (r.After == null || Received.Any(w => w.AsSpan().StartsWith(r.After))));
 				Received.Add(written);
-			var reply = replies.FirstOrDefault(r => written.Length >= r.Command.Length && written.Take(r.Command.Length).SequenceEqual(r.Command)
-				&& written.AsSpan().IndexOf(r.Contains) >= 0);
+			}
 			if (reply.Reply == null)
 				return;
 			var notify = service?.Notify;
