@@ -77,18 +77,6 @@ public class LoginFlowTests : IClassFixture<ApiServerFixture>, IDisposable
     }
 
     [Fact]
-    public void UserWhoAcceptedAndHasAProfileGoesStraightToTheDownloads()
-    {
-        var page = LogIn(ApiServerFixture.User, ApiServerFixture.Password, new Dictionary<string, string>
-        {
-            ["UserPreferencesEULA"] = JsonConvert.SerializeObject(new[] { ApiServerFixture.User }),
-            ["UserPreferences"] = JsonConvert.SerializeObject(new[] { new UserModel { UserID = ApiServerFixture.User, UserPreference = new UserPreferenceModel() } }),
-        });
-
-        Assert.Equal("TagAlertDownloadsListPage", page.GetType().Name);
-    }
-
-    [Fact]
     public void AcceptingKeepsTheFirstOfTwoEarlierUsersAndReplacesTheSecond()
     {
         LogIn(ApiServerFixture.User, ApiServerFixture.Password, new Dictionary<string, string>

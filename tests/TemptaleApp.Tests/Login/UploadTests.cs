@@ -60,7 +60,7 @@ public class UploadTests : IClassFixture<ApiServerFixture>, IDisposable
     }
 
     [Fact]
-    public void AuditRecordOfAnEventReachesTheServerWithTheUser()
+    public void UploadsAndTheAuditRecordReachTheServerWithTheUserUntilTheSessionEnds()
     {
         var serial = "A" + Guid.NewGuid().ToString("N").Substring(0, 9);
 
@@ -74,12 +74,7 @@ public class UploadTests : IClassFixture<ApiServerFixture>, IDisposable
         Assert.Equal("Monitor", (string)record["itemType"]);
         Assert.Equal("TTMA", (string)record["requesterCode"]);
         Assert.Equal(ApiServerFixture.User, (string)record["userName"]);
-    }
 
-    [Fact]
-    public void DownloadAndTtvFileReachTheServerUntilTheSessionEnds()
-    {
-        var serial = "DN" + Guid.NewGuid().ToString("N").Substring(0, 8);
         var ttv = Path.Combine(data, serial + ".ttv");
         File.WriteAllText(ttv, "Serial Number," + serial + "\n");
 
