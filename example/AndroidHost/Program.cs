@@ -6,12 +6,14 @@
 //
 // Script lines: tap <text or AutomationId> | type <AutomationId or Placeholder> <text> |
 // answer <button> (for the next alert) | expect <text> | back | sleep | resume | wait <seconds> |
-// nfc <tag file> | list (the rows of the page's list) | ble <logger file> | camera <image file>.
-// Quote an argument that has spaces ("type \"Email address\" me@example.com"). Lines starting with # are comments.
+// download <sample type> | segment <text> | nfc <tag file> | list (the rows of the page's list) |
+// ble <logger file> | camera <image file>. Quote an argument that has spaces
+// ("type \"Email address\" me@example.com"). Lines starting with # are comments.
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Headless;
 using Microsoft.Maui.Storage;
@@ -147,6 +149,10 @@ static class Program
                 AndroidHost.Looper.RunUntil(() => DateTime.UtcNow >= until, until - DateTime.UtcNow + TimeSpan.FromSeconds(1));
                 AndroidHost.Settle();
                 break;
+            case "download":
+            case "segment":
+                Reports(verb, Unquote(rest));
+                break;
             case "expect":
                 Expect(Unquote(rest));
                 break;
@@ -157,6 +163,9 @@ static class Program
                 PrintList();
                 break;
             case "ble":
+                // The loggers in range and the adapter's state, from a logger file (format at the top of stubs/Plugin.BLE/CrossBluetoothLE.cs).
+                AndroidHost.Run(() => Plugin.BLE.CrossBluetoothLE.LoadLoggers(Path.GetFullPath(Unquote(rest))));
+                break;
             case "camera":
                 if (!deviceEvents.TryGetValue(verb, out var deliver))
                     throw new NotSupportedException("the " + verb + " device stand-in is not wired into this host yet");
@@ -165,6 +174,29 @@ static class Program
             default:
                 throw new NotSupportedException("unknown host event \"" + verb + "\"");
         }
+    }
+
+    // The reports' events: "download <sample type>" stores a sample download as
+    // TagAlertDataService.GenerateTestData makes it ("TagAlert NFC", "TempTale GEO Ultra", ...), with
+    // every permission as a tag read over NFC has, and refreshes the list as the app does;
+    // "segment <text>" taps that segment of the segmented control shown (an export's file type).
+    static void Reports(string verb, string text)
+    {
+        AndroidHost.Run(() =>
+        {
+            if (verb == "download")
+            {
+                var store = AndroidHost.Application.Services.GetRequiredService<TemptaleApp.Interfaces.ITagAlertDataService>();
+                var sample = store.GenerateTestData(text);
+                TemptaleApp.Helpers.DataHelpers.UpdateMonitorPermissions(sample, null, true);
+                store.AddDownload(sample);
+                MessagingCenter.Send<object>(AndroidHost.Application, "RefreshPriorDownloadFlags");
+                return;
+            }
+            var control = AndroidHost.Descendants(AndroidHost.CurrentPage).OfType<Syncfusion.Maui.Buttons.SfSegmentedControl>().First(c => c.IsVisible);
+            var index = control.SegmentItems.ToList().FindIndex(item => string.Equals(item.Text, text, StringComparison.OrdinalIgnoreCase));
+            control.TapSegment(index);
+        });
     }
 
     // nfc <tag file>: the tag comes into the phone's field (file format in stubs/Mono.Android/App/Nfc.cs).
