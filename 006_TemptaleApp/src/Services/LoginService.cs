@@ -72,7 +72,7 @@ namespace TemptaleApp.Services
                     timer.Start();
                     await SecureStorage.SetAsync("access_token", loginResponseModel.access_token);
                     await SecureStorage.SetAsync("refresh_token", loginResponseModel.refresh_token);
-                    Preferences.Set("UserLoggedInTime", DateTime.Now.ToString());
+                    Preferences.Set("UserLoggedInTime", DateTime.Now.ToString("dd/MM/yyyy h:mm:ss tt", System.Globalization.CultureInfo.InvariantCulture));
                     return true;
                 }
                 else
@@ -115,7 +115,7 @@ namespace TemptaleApp.Services
                     loginResponseModel = JsonConvert.DeserializeObject<LoginResponseModel>(response.Content);
                     await SecureStorage.SetAsync("access_token", loginResponseModel.access_token);
                     await SecureStorage.SetAsync("refresh_token", loginResponseModel.refresh_token);
-                    Preferences.Set("UserLoggedInTime", DateTime.Now.ToString());
+                    Preferences.Set("UserLoggedInTime", DateTime.Now.ToString("dd/MM/yyyy h:mm:ss tt", System.Globalization.CultureInfo.InvariantCulture));
                     timer.Interval = (loginResponseModel.expires_in - 60) * 1000;
                     timer.Start();
                 }

@@ -120,4 +120,24 @@ public class LoginFlowTests : IClassFixture<ApiServerFixture>, IDisposable
         }
         Assert.True(refused);
     }
+
+    [Fact]
+    public void RestartAnHourAfterTheLoginRenewsTheTokens()
+    {
+        LogIn(ApiServerFixture.User, ApiServerFixture.Password);
+        var access = SecureStorage.GetAsync("access_token").Result;
+        // The start reads back the login time LoginService wrote; here it is set an hour back.
+        var written = Preferences.Get("UserLoggedInTime", null);
+        Assert.True(DateTime.TryParseExact(written, "dd/MM/yyyy h:mm:ss tt", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.AssumeLocal, out var loggedIn));
+        Preferences.Set("UserLoggedInTime", loggedIn.AddHours(-1).ToString("dd/MM/yyyy h:mm:ss tt", System.Globalization.CultureInfo.InvariantCulture));
+
+        AndroidHost.OnPlatformReady = null;
+        AndroidHost.StartApplication<MainApplication>();
+        server.PointAppAtServer();
+        AndroidHost.StartActivity<MainActivity>();
+        AndroidHost.Looper.RunUntil(() => SecureStorage.GetAsync("access_token").Result != access, TimeSpan.FromSeconds(10));
+
+        Assert.NotEqual(access, SecureStorage.GetAsync("access_token").Result);
+        Assert.Equal(1001, ApiServerFixture.OnMainThread(() => new DataApiService().GetData<MyInfoModel>(ApiHelper.MyinfoURL, null)).userID);
+    }
 }
