@@ -48,6 +48,11 @@ public class EditUserProfilePageViewModel : UserProfilePreferencePageViewModel
     protected override void OnPropertyChanged(string propertyName = null)
     {
         base.OnPropertyChanged(propertyName);
+        // The edit page has no confirmation field: the confirmation the checks compare follows the address.
+        if (propertyName == nameof(EmailAddress))
+        {
+            ConfirmEmailAddress = EmailAddress;
+        }
         if (isScreenVisible && propertyName != nameof(IsUserProfileEdited) && propertyName != nameof(IsScreenVisible) && propertyName != nameof(IsvisibleBiometricFields))
         {
             IsUserProfileEdited = true;

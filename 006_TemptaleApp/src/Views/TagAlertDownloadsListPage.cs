@@ -88,10 +88,13 @@ public class TagAlertDownloadsListPage : ContentPage
         }, 0, 4);
         Content = grid;
 
-        // The menu's log out: back to the login page (and the session ended on the server).
+        // The menu: log out (back to the login page, the session ended on the server) and the user's profile.
         var logout = new ToolbarItem { Text = "Log Out", AutomationId = "Logout" };
         logout.SetBinding(MenuItem.CommandProperty, nameof(TagAlertDownloadListPageViewModel.LogoutButtonCommand));
         ToolbarItems.Add(logout);
+        var profile = new ToolbarItem { Text = "Profile", AutomationId = "Profile" };
+        profile.SetBinding(MenuItem.CommandProperty, nameof(TagAlertDownloadListPageViewModel.UserInfoButtonCommand));
+        ToolbarItems.Add(profile);
         vm.ScrollTO_TOP += () => list.ScrollTo(0, position: ScrollToPosition.Start, animate: false);
         ShowTab(false);
     }
