@@ -94,10 +94,15 @@ public class BluetoothLEService : IBluetoothLEService
         var found = e.Device.ToRennerexBLEDevice();
         lock (seenInScan)
             seenInScan.Add(found.Uuid);
-        var known = Devices.FirstOrDefault(d => d.Uuid == found.Uuid);
+        IBLEDevice known;
+        lock (Devices)
+        {
+            known = Devices.FirstOrDefault(d => d.Uuid == found.Uuid);
+            if (known == null)
+                Devices.Add(found);
+        }
         if (known == null)
         {
-            Devices.Add(found);
             DeviceFound?.Invoke(this, found);
         }
         else
@@ -142,11 +147,13 @@ public class BluetoothLEService : IBluetoothLEService
             seenInScan.Clear();
         await adapter.StartScanningForDevicesAsync();
         List<IBLEDevice> lost;
+        lock (Devices)
         lock (seenInScan)
             lost = Devices.Where(d => !seenInScan.Contains(d.Uuid) && !d.IsConnected).ToList();
         foreach (var device in lost)
         {
-            Devices.Remove(device);
+            lock (Devices)
+                Devices.Remove(device);
             DeviceLost?.Invoke(this, device);
         }
         return true;
