@@ -3,6 +3,7 @@ namespace com.zenmera.protobuf.denalinextgen
   using global::System;
   using global::System.ComponentModel;
   using global::System.Runtime.Serialization;
+  using Header = global::com.zenmera.protobuf.monadnock.Header;
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"DenaliNextGenMessage")]
   public class DenaliNextGenMessage : global::ProtoBuf.IExtensible

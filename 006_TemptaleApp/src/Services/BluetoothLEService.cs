@@ -18,6 +18,7 @@ using TemptaleApp.Models;
 using TemptaleApp.Models.Bluetooth;
 using IDevice = Plugin.BLE.Abstractions.Contracts.IDevice;
 using SabretoothKeyValue = com.zenmera.protobuf.sabretooth.KeyValue;
+using Header = com.zenmera.protobuf.monadnock.Header;
 
 namespace TemptaleApp.Services;
 

@@ -1,6 +1,7 @@
 using System.Linq;
 using com.zenmera.protobuf.denalinextgen;
 using Rennerex.Protobuf;
+using Header = com.zenmera.protobuf.monadnock.Header;
 using Xunit;
 
 namespace TemptaleApp.Tests.Protobuf;
