@@ -66,7 +66,6 @@ public class TagAlertNfcDownload
         // State byte: 0 not started, 1 startup delay, 2 running, 3 stopped, 4 running with an
         // alarm, 5 stopped with an alarm (TagAlertAlarmStatus's numbering).
         bool started = state >= 2;
-        bool stopped = state == 3 || state == 5;
         OperatingState = state switch
         {
             0 => TagAlertOperatingState.NotStarted,
@@ -97,8 +96,7 @@ public class TagAlertNfcDownload
             alarm.AlarmEnabled = alarm.AlarmType != TagAlertAlarmType.DISABLED;
             bool triggered = alarm.AlarmEnabled && U32(0xCF + 4 * i) != 0;
             alarm.State = !started ? (state == 1 ? TagAlertAlarmStatus.StartupDelay : TagAlertAlarmStatus.NotStarted)
-                : triggered ? (stopped ? TagAlertAlarmStatus.StoppedAlarmed : TagAlertAlarmStatus.Alarmed)
-                : (stopped ? TagAlertAlarmStatus.StoppedOK : TagAlertAlarmStatus.OK);
+                : triggered ? TagAlertAlarmStatus.Alarmed : TagAlertAlarmStatus.OK;
             if (triggered)
                 AlarmStatusByte |= (byte)(1 << i);
             Alarms.Add(alarm);
@@ -106,7 +104,7 @@ public class TagAlertNfcDownload
         if (state >= 4 && AlarmStatusByte == 0)
             AlarmStatusByte = 0x80;
 
-        DeviceState = OperatingState;
+        DeviceState = state == 4 ? TagAlertOperatingState.AlarmRunning : state == 5 ? TagAlertOperatingState.AlarmStopped : OperatingState;
     }
 
     #region payload reading

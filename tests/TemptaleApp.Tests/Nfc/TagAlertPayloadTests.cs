@@ -45,7 +45,7 @@ public class TagAlertPayloadTests
     }
 
     [Fact]
-    public void AStoppedMonitorsTriggeredAlarmIsStoppedAlarmed()
+    public void AStoppedMonitorsTriggeredAlarmIsAlarmedAndTheMonitorAlarmStopped()
     {
         var stopped = (byte[])payload.Clone();
         stopped[0x137] = 5;
@@ -53,7 +53,8 @@ public class TagAlertPayloadTests
         var download = new TagAlertNfcDownload(stopped);
 
         Assert.Equal(TagAlertOperatingState.Stopped, download.OperatingState);
-        Assert.All(download.Alarms, a => Assert.Equal(TagAlertAlarmStatus.StoppedAlarmed, a.State));
+        Assert.Equal(TagAlertOperatingState.AlarmStopped, download.DeviceState);
+        Assert.All(download.Alarms, a => Assert.Equal(TagAlertAlarmStatus.Alarmed, a.State));
     }
 
     [Fact]
