@@ -7,7 +7,8 @@ namespace TemptaleApp.Platforms.Android;
 
 /// <summary>
 /// Identifies a tag MainActivity was handed (ActionTagDiscovered) through the ST SDK and reports
-/// the tag, its product and any error to the listener, off the UI thread.
+/// the tag, its product and any error to the listener: the work off the UI thread, the report on
+/// it (Android's toasts and dialogs of the listener need the main thread).
 /// </summary>
 public class TagDiscovery
 {
@@ -37,17 +38,20 @@ public class TagDiscovery
                 byte[] uid = tag.GetId();
                 var productId = TagHelper.IdentifyProduct(null, uid);
                 NFCTag nfcTag = new STType5Tag(null, uid);
-                listener?.onTagDiscoveryCompleted(nfcTag, productId, null);
+                Report(nfcTag, productId, null);
             }
             catch (STException e)
             {
-                listener?.onTagDiscoveryCompleted(null, null, e);
+                Report(null, null, e);
             }
             catch (Exception e)
             {
                 Console.WriteLine("Tag discovery failed: " + e.Message);
-                listener?.onTagDiscoveryCompleted(null, null, null);
+                Report(null, null, null);
             }
         });
     }
+
+    void Report(NFCTag nfcTag, TagHelper.ProductID productId, STException error) =>
+        MainThread.BeginInvokeOnMainThread(() => listener?.onTagDiscoveryCompleted(nfcTag, productId, error));
 }
