@@ -60,12 +60,15 @@ public partial class TagAlertAlarmDetailView
         grid.Add(line, 0, 5);
         Grid.SetColumnSpan(line, 2);
 
+        var alarmImage = new Image { HeightRequest = 40, WidthRequest = 40, Aspect = Aspect.AspectFit, VerticalOptions = LayoutOptions.Start };
+        alarmImage.SetBinding(Image.SourceProperty, new Binding("AlarmImage", converter: GetResource<IValueConverter>("cvtImageSource")));
+
         return new StackLayout
         {
             Padding = new Thickness(0, 0, 0, 10),
             Orientation = StackOrientation.Horizontal,
             HorizontalOptions = LayoutOptions.FillAndExpand,
-            Children = { grid }
+            Children = { alarmImage, grid }
         };
     }
 
