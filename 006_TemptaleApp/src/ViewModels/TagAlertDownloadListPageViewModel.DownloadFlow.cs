@@ -234,6 +234,21 @@ namespace TemptaleApp.ViewModels
             // TagAlertOperatingState. This relies on both enums sharing numeric values. Enum.Parse
             // throws if the name is not an NFCStateValue member.
             download.DeviceState = (TagAlertOperatingState)(int)Enum.Parse(typeof(NFCStateValue), data.DeviceState.ToString());
+            // The details page and its graph read the operating state, the Sensor1 figures and the
+            // graph points, not TagData: the temperature readings (hundredths of a degree Celsius)
+            // are given there too.
+            download.OperatingState = download.DeviceState;
+            var readings = data.Sensors.Find(s => s.type == nameof(NFCSensorType.TEMPERATURE))?.values ?? new();
+            download.BLEData = new BLESummaryData(Guid.Empty) { GraphDataPoint = readings.Select(v => new DataPoint { Sequence_number = v.sequence, DateTime = TimeUtilities.SecondsToDateTimeLocal((uint)v.timestamp), Value = v.value / 100d }).ToList() };
+            if (readings.Count > 0)
+            {
+                download.Sensor1LastDataPointTaken = readings.Last().value;
+                download.Sensor1CurrentReading = readings.Last().value / 100f;
+                download.Sensor1Minimum = readings.Min(v => v.value) / 100f;
+                download.Sensor1Maximum = readings.Max(v => v.value) / 100f;
+                download.Sensor1Average = (float)readings.Average(v => v.value) / 100f;
+                download.FullTripMKT = (float)DataHelpers.MeanKineticTemperature(readings.Select(v => v.value / 100d));
+            }
 
             DataService.DeleteDownloadForSerialNumber(download.SerialNumber, download.NumberOfCustomerResets, false);
             DataService.AddDownload(download, false);
