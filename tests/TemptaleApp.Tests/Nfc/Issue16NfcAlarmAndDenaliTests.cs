@@ -1,0 +1,88 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using Android.Nfc;
+using Microsoft.Maui.Headless;
+using Microsoft.Maui.Storage;
+using TemptaleApp.Converters;
+using TemptaleApp.Helpers;
+using TemptaleApp.ViewModels;
+using Xunit;
+
+namespace TemptaleApp.Tests.Nfc;
+
+/// <summary>
+/// Issue 16: tags of example/AndroidHost/samples scanned on the download list, then their details
+/// opened: a stopped TagAlert's fired alarm shows its figures; a Denali tag is named by its own
+/// type and its details and graph show its readings.
+/// </summary>
+[Collection("Android host")]
+public class Issue16NfcAlarmAndDenaliTests : IDisposable
+{
+    readonly string data = Path.Combine(Path.GetTempPath(), "temptale-issue16-" + Guid.NewGuid().ToString("N"));
+    readonly TagAlertDownloadListPageViewModel list;
+
+    public Issue16NfcAlarmAndDenaliTests()
+    {
+        NfcData.ForgetEarlierSubscribers();
+        NfcAdapter.SetState(true, true);
+        DataHelpers.IsShownPopUp = true;
+        AndroidHost.DataDirectory = data;
+        AndroidHost.OnPlatformReady = () =>
+        {
+            Preferences.Set("getStarted", true);
+            Preferences.Set("LoggedInUser", "True");
+            Preferences.Set("LoggedInUserAcceptedEula", true);
+            Preferences.Set("LoggedInUserEmail", "me@example.com");
+        };
+        AndroidHost.StartApplication<MainApplication>();
+        AndroidHost.StartActivity<MainActivity>();
+        DataHelpers.IsDisplay2Decimal = false;
+        list = (TagAlertDownloadListPageViewModel)AndroidHost.CurrentPage.BindingContext;
+    }
+
+    public void Dispose()
+    {
+        AndroidHost.OnPlatformReady = null;
+        DataHelpers.IsShownPopUp = false;
+        NfcAdapter.SetState(false, false);
+        if (Directory.Exists(data))
+            Directory.Delete(data, recursive: true);
+    }
+
+    static string Sample(string name, [CallerFilePath] string here = "") =>
+        Path.Combine(Path.GetDirectoryName(here), "..", "..", "..", "example", "AndroidHost", "samples", name);
+
+    static TagAlertAlarmDetailsPageViewModel ScanAndOpen(string tagFile, string serialNumber)
+    {
+        AndroidHost.DeliverIntent(NfcAdapter.GetDefaultAdapter(null).CreateDiscoveryIntent(Tag.Load(Sample(tagFile))));
+        AndroidHost.Tap(serialNumber);
+        return (TagAlertAlarmDetailsPageViewModel)AndroidHost.CurrentPage.BindingContext;
+    }
+
+    [Fact]
+    public void StoppedTagsFiredAlarmShowsItsTriggerTotalsAndEvents()
+    {
+        var details = ScanAndOpen("nfc-alarm-stopped-tagalert.json", "EFFN300S05");
+
+        var alarm = Assert.Single(details.FormattedAlarms);
+        Assert.Equal("Triggered:", alarm.Title2);
+        Assert.StartsWith("9.4°C @ ", alarm.Data2);
+        Assert.Equal(new[] { "3 Hours", "2 Hours", "2" }, new[] { alarm.Data3, alarm.Data4, alarm.Data5 });
+        Assert.Equal("alarm.png", alarm.AlarmImage);
+    }
+
+    [Fact]
+    public void DenaliTagReadsAsItsOwnTypeWithItsReadingsOnDetailsAndGraph()
+    {
+        var details = ScanAndOpen("nfc-denali-readings.json", "DNV0007788");
+
+        var row = Assert.Single(list.DownloadVMs);
+        Assert.Equal("TempTale GEO Ultra", new DeviceTypeNameConverter().Convert(row.Data, typeof(string), null, null));
+        Assert.Equal(new[] { "22.3°C", "21.5°C", "22.4°C", "22.0°C" }, new[] { details.ReadTemp, details.MinimumTemp, details.MaximumTemp, details.AverageTemp });
+        AndroidHost.Tap("Graph");
+        var graph = (TempTaleGraphPageViewModel)AndroidHost.CurrentPage.BindingContext;
+        Assert.Equal(new[] { 21.5, 21.8, 22.0, 21.9, 22.1, 22.4, 22.3 }, graph.DataPoints.Select(p => Math.Round(p.Value, 1)));
+    }
+}
