@@ -7,14 +7,15 @@ using TemptaleApp.Models;
 namespace TemptaleApp.Converters;
 
 /// <summary>
-/// Shows the name of a download's monitor type: from its serial number, else its configuration.
+/// Shows the name of a download's monitor type: a Bluetooth logger's family from its serial number,
+/// an NFC tag's (TagAlert, Denali) from the download's configuration.
 /// </summary>
 public class DeviceTypeNameConverter : IValueConverter
 {
     public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
     {
         var download = value as TagAlertNfcDownload;
-        return string.IsNullOrEmpty(download?.SerialNumber) ? string.Empty : DataHelpers.GetDeviceTypeNames(download.SerialNumber, download.DeviceConfig);
+        return string.IsNullOrEmpty(download?.SerialNumber) ? string.Empty : DataHelpers.CheckISBLE(download.DeviceConfig.DeviceType) ? DataHelpers.GetDeviceTypeNames(download.SerialNumber) : download.DeviceConfig.DisplayName;
     }
 
     public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)

@@ -271,11 +271,7 @@ namespace TemptaleApp.Helpers
 			}
 		}
 
-		/// <summary>
-		/// The serial-number rule's name; a monitor it names no family of (a TagAlert or Denali tag)
-		/// takes the name of its download's configuration, when given.
-		/// </summary>
-		public static string GetDeviceTypeNames(string serialNumber, DeviceConfig config = null)
+		public static string GetDeviceTypeNames(string serialNumber)
 		{
 			switch (GetDeviceType(serialNumber))
 			{
@@ -288,7 +284,7 @@ namespace TemptaleApp.Helpers
 				case Device_Type.TTGeoUltraDryIce: return "TempTale GEO Ultra Dry Ice";
 				case Device_Type.TTGeoUltraExtd: return "TempTale GEO Ultra Extended";
 				case Device_Type.TTGeoUltraDryIceExtd: return "TempTale GEO Ultra Dry Ice Extended";
-				default: return config?.DisplayName ?? "TagAlert";
+				default: return "TagAlert";
 			}
 		}
 
