@@ -19,7 +19,18 @@ public class EditUserProfilePageViewModel : UserProfilePreferencePageViewModel
     public EditUserProfilePageViewModel(INavigationService navigationService, ILocalize localize, IDataApiService dataApiService)
         : base(navigationService, localize, dataApiService)
     {
+        // What the first-run profile page stored (its SubmitButtonCommand), under the signed-in
+        // user's keys or the guest's.
+        var key = IsLoggedInUser ? "LoggedInUser" : "";
+        ConfirmEmailAddress = EmailAddress = Stored(key + "Email") ?? EmailAddress;
+        FullName = Stored(key + "FullName") ?? FullName;
+        FacilityLocation = Stored(key + "Location");
+        TempDataSetting = Preferences.Get(key + "UseCelsius", true) ? 0 : 1;
+        SelectedDeleteOption = Resources.Resx.Resources.ResourceManager.GetString(Preferences.Get(key + "DeleteDownloadAfter", "")) ?? SelectedDeleteOption;
+        SelectedLanguage = LanguageList.FirstOrDefault(l => l.Key == Preferences.Get(key + "PDFLanguage", null)) ?? SelectedLanguage;
     }
+
+    static string Stored(string key) => Helpers.AesOperation.DecryptString(Core.Config.ProdSubscriptionKey, Preferences.Get(key, null));
 
     /// <summary>
     /// True once any field was changed on the page.

@@ -704,7 +704,8 @@ namespace TemptaleApp.ViewModels
                 }
                 else if (IsLoggedInUser ? (Config.IsChinaBuildEnabled || Preferences.Get("LoggedInUserAcceptedEula", false)) : Preferences.Get("AcceptedEula", false))
                 {
-                    await navigation.NavigateToAsync(nameof(PageNames.TagAlertDownloadsListPage));
+                    // The edit page goes back to the list it was opened from.
+                    await (this is EditUserProfilePageViewModel ? navigation.GoBack() : navigation.NavigateToAsync(nameof(PageNames.TagAlertDownloadsListPage)));
                 }
             }
         });

@@ -15,16 +15,16 @@ internal sealed class ProfileForm
 {
     public ProfileForm(bool withConfirmEmail)
     {
-        FullName = FormEntry("Full name", "FullName", "FullNameError", null, out FullNameLayout);
-        Email = FormEntry("Email", "EmailAddress", "EmailError", "HasEmailError", out EmailLayout);
+        FullName = FormEntry("Full name", "FullName", "FullNameError", out FullNameLayout);
+        Email = FormEntry("Email", "EmailAddress", "EmailError", out EmailLayout);
         Email.Keyboard = Keyboard.Email;
         // The address is checked when the field is left (typing clears the error again).
         Email.Unfocused += (s, e) => (Email.BindingContext as ViewModels.UserProfilePreferencePageViewModel)?.VerifyEmailCommand.Execute(null);
-        var facility = FormEntry("Facility location", "FacilityLocation", null, null, out var facilityLayout);
+        var facility = FormEntry("Facility location", "FacilityLocation", null, out var facilityLayout);
         var column = PageParts.Column(FullNameLayout, EmailLayout);
         if (withConfirmEmail)
         {
-            ConfirmEmail = FormEntry("Confirm email", "ConfirmEmailAddress", "ConfirmEmailError", "HasConfirmError", out ConfirmEmailLayout);
+            ConfirmEmail = FormEntry("Confirm email", "ConfirmEmailAddress", "ConfirmEmailError", out ConfirmEmailLayout);
             ConfirmEmail.Keyboard = Keyboard.Email;
             ConfirmEmail.Unfocused += (s, e) => (ConfirmEmail.BindingContext as ViewModels.UserProfilePreferencePageViewModel)?.VerifyConfirmEmailCommand.Execute(null);
             column.Children.Add(ConfirmEmailLayout);
@@ -74,14 +74,14 @@ internal sealed class ProfileForm
         return label;
     }
 
-    static Entry FormEntry(string hint, string textPath, string errorPath, string hasErrorPath, out SfTextInputLayout layout)
+    static Entry FormEntry(string hint, string textPath, string errorPath, out SfTextInputLayout layout)
     {
         var entry = PageParts.BoundEntry(hint, textPath);
         layout = new SfTextInputLayout { Hint = hint, Content = entry };
         if (errorPath != null)
             layout.SetBinding(SfTextInputLayout.ErrorTextProperty, errorPath);
-        if (hasErrorPath != null)
-            layout.SetBinding(SfTextInputLayout.HasErrorProperty, hasErrorPath);
+        // The error shows while the view model gives a text (its HasEmailError/HasConfirmError flag only a malformed address).
+        layout.PropertyChanged += (s, e) => { if (e.PropertyName == nameof(SfTextInputLayout.ErrorText)) ((SfTextInputLayout)s).HasError = !string.IsNullOrEmpty(((SfTextInputLayout)s).ErrorText); };
         return entry;
     }
 
