@@ -59,8 +59,11 @@ namespace TemptaleApp.Helpers
 		/// <summary>Permissions fetched from the server, one entry per serial number.</summary>
 		public static List<PermissionsResponseModel> MonitorPermissionsList { get; set; } = new List<PermissionsResponseModel>();
 
-		/// <summary>The two-letter languages the legal pages and PDFs exist in.</summary>
-		public static List<string> SupportedCultures { get; } = new List<string> { "en", "de", "es", "fr", "it", "pt", "zh", "ja" };
+		/// <summary>The two-letter languages the legal and welcome pages have their own documents in (none ship: every language gets the fallback documents).</summary>
+		public static List<string> SupportedCultures { get; } = new List<string>();
+
+		/// <summary>The two-letter languages the PDFs exist in.</summary>
+		public static List<string> PdfCultures { get; } = new List<string> { "en", "de", "es", "fr", "it", "pt", "zh", "ja" };
 		#endregion
 
 		/// <summary>
@@ -116,7 +119,7 @@ namespace TemptaleApp.Helpers
 			var language = Preferences.Get(IsLoggedInUser() ? "LoggedInUserPDFLanguage" : "PDFLanguage", null);
 			if (string.IsNullOrEmpty(language))
 				language = CultureInfo.CurrentUICulture.TwoLetterISOLanguageName;
-			return SupportedCultures.Contains(language) ? language : "en";
+			return PdfCultures.Contains(language) ? language : "en";
 		}
 
 		/// <summary>Temperatures are shown in Celsius unless the user chose Fahrenheit.</summary>
@@ -184,7 +187,7 @@ namespace TemptaleApp.Helpers
 		/// <summary>The report languages, by code and name in that language.</summary>
 		public static List<KeyValue> GetLanguagesList()
 		{
-			return SupportedCultures
+			return PdfCultures
 				.Select(code => new KeyValue { Key = code, Value = CultureInfo.GetCultureInfo(code).NativeName })
 				.ToList();
 		}
