@@ -7,8 +7,9 @@
 // Script lines: tap <text or AutomationId> | type <AutomationId or Placeholder> <text> |
 // answer <button> (for the next alert) | expect <text> | back | sleep | resume | wait <seconds> |
 // download <sample type> | segment <text> | nfc <tag file> | list (the rows of the page's list) |
-// ble <logger file> | camera <image file>. Quote an argument that has spaces
-// ("type \"Email address\" me@example.com"). Lines starting with # are comments.
+// ble <logger file> | camera <image file> | fingerprint accept|refuse (the script's first lines
+// may give it: the reader is then in the phone when the app starts). Quote an argument that has
+// spaces ("type \"Email address\" me@example.com"). Lines starting with # are comments.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -18,6 +19,7 @@ using Microsoft.Maui.Controls;
 using Microsoft.Maui.Headless;
 using Microsoft.Maui.Storage;
 using Mopups.Services;
+using Plugin.Fingerprint.Abstractions;
 using TemptaleApp;
 
 namespace AndroidHostExample;
@@ -83,6 +85,15 @@ static class Program
         foreach (var name in new[] { "AppMinimised", "AppResumed" })
             MessagingCenter.Subscribe<object>(messages, name, _ => messages.Add(name));
         AndroidHost.OnError = e => errors.Add(e);
+        // The script's first fingerprint lines: that reader is in the phone before the app starts.
+        var lines = script == null ? new string[0] : File.ReadAllLines(script);
+        int number = 0;
+        for (; number < lines.Length && (lines[number].Trim() == "" || lines[number].Trim().StartsWith("#") || lines[number].Trim().StartsWith("fingerprint ")); number++)
+            if (lines[number].Trim().StartsWith("fingerprint "))
+            {
+                Deliver(lines[number].Trim());
+                Console.WriteLine("> " + lines[number].Trim() + " (before the start)");
+            }
         Android.Nfc.NfcAdapter.SetState(true, true); // the phone has an NFC reader, switched on
         AndroidHost.StartApplication<MainApplication>();
         AndroidHost.StartActivity<MainActivity>();
@@ -90,8 +101,7 @@ static class Program
 
         if (script == null)
             return 0;
-        int number = 0;
-        foreach (var raw in File.ReadAllLines(script))
+        foreach (var raw in lines.Skip(number))
         {
             number++;
             var line = raw.Trim();
@@ -165,6 +175,9 @@ static class Program
             case "ble":
                 // The loggers in range and the adapter's state, from a logger file (format at the top of stubs/Plugin.BLE/CrossBluetoothLE.cs).
                 AndroidHost.Run(() => Plugin.BLE.CrossBluetoothLE.LoadLoggers(Path.GetFullPath(Unquote(rest))));
+                break;
+            case "fingerprint":
+                Fingerprint(Unquote(rest));
                 break;
             case "camera":
                 if (!deviceEvents.TryGetValue(verb, out var deliver))
@@ -258,6 +271,25 @@ static class Program
         return true;
     }
 
+    // fingerprint accept|refuse: the phone has a fingerprint reader with a finger enrolled, and the
+    // next scan the app asks for is accepted or refused (a scan with no answer left is dismissed).
+    static readonly Queue<FingerprintAuthenticationResultStatus> scans = new Queue<FingerprintAuthenticationResultStatus>();
+
+    static void Fingerprint(string answer)
+    {
+        if (answer != "accept" && answer != "refuse")
+            throw new ArgumentException("fingerprint takes accept or refuse");
+        scans.Enqueue(answer == "accept" ? FingerprintAuthenticationResultStatus.Succeeded : FingerprintAuthenticationResultStatus.Failed);
+        var reader = Plugin.Fingerprint.CrossFingerprint.Reader;
+        reader.Availability = FingerprintAvailability.Available;
+        reader.PromptAnswer = request =>
+        {
+            var status = scans.Count > 0 ? scans.Dequeue() : FingerprintAuthenticationResultStatus.Canceled;
+            HostEssentials.Record("fingerprint", "\"" + request.Title + "\" -> " + status);
+            return status;
+        };
+    }
+
     // camera <image file>: the phone's camera sees the image; the camera view of the page shown
     // decodes it with the page's barcode options while its camera runs.
     static void ShowToCamera(string file)
@@ -296,6 +328,9 @@ static class Program
         Console.WriteLine("  page:  " + (page == null ? "(none)" : page.GetType().Name + (string.IsNullOrEmpty(page.Title) ? "" : " \"" + page.Title + "\"")));
         foreach (var popup in AndroidHost.Overlays)
             Console.WriteLine("  popup: " + popup.GetType().Name);
+        // A web view shows a package file (Resources/Raw) when the app has one of that name.
+        foreach (var web in page == null ? new WebView[0] : AndroidHost.Descendants(page).OfType<WebView>().Where(w => w.IsVisible && w.Source is UrlWebViewSource))
+            Console.WriteLine("  web:   " + ((UrlWebViewSource)web.Source).Url + (File.Exists(Path.Combine(AndroidHost.PackageFilesDirectory, Path.GetFileName(((UrlWebViewSource)web.Source).Url))) ? "" : " (no such package file)"));
         if (page != null)
             foreach (var open in AndroidHost.Descendants(page).Where(e => e.GetType().GetProperty("IsOpen")?.GetValue(e) is true))
                 Console.WriteLine("  popup: " + open.GetType().Name + (string.IsNullOrEmpty(open.AutomationId) ? "" : " " + open.AutomationId));

@@ -36,6 +36,8 @@ public class LoginPage : ContentPage
         login.SetBinding(IsEnabledProperty, nameof(LoginPageViewModel.IsEnableLogin));
         var biometric = CommandButton("Biometric", nameof(LoginPageViewModel.BiometricCommand));
         biometric.SetBinding(IsVisibleProperty, nameof(LoginPageViewModel.IsVisibleFingerPrint));
+        // Offered once biometric sign-in was enabled: the credentials it signs in with are kept then.
+        viewModel.IsVisibleFingerPrint = Preferences.Get("IsBiometricEnabled", false);
 
         Content = new ScrollView
         {
