@@ -41,7 +41,7 @@ namespace Syncfusion.Maui.PdfViewer
         private CancellationTokenSource? m_annotationLoadingCancellationTokenSource = null;
 
         internal AnnotationsLoader? annotationsLoader;
-        private bool loadingPagesCancelledOrCompleted = false;
+        private bool loadingPagesCancelledOrCompleted = true;
         #endregion
 
         #region Properties
