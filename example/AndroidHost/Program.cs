@@ -30,6 +30,8 @@ static class Program
 
     static int dialogsSeen, recordsSeen, errorsSeen;
 
+    static readonly HashSet<object> watchedViewers = new HashSet<object>();
+
     static int Main(string[] args)
     {
         string script = null;
@@ -294,6 +296,12 @@ static class Program
         Console.WriteLine("  route: " + (AndroidHost.CurrentRoute ?? "(no shell)"));
         var page = AndroidHost.CurrentPage;
         Console.WriteLine("  page:  " + (page == null ? "(none)" : page.GetType().Name + (string.IsNullOrEmpty(page.Title) ? "" : " \"" + page.Title + "\"")));
+        // A PDF viewer of the page shown: what its loads end with is recorded from now on.
+        foreach (var viewer in page == null ? new List<Syncfusion.Maui.PdfViewer.SfPdfViewer>() : AndroidHost.Descendants(page).OfType<Syncfusion.Maui.PdfViewer.SfPdfViewer>().Where(watchedViewers.Add).ToList())
+        {
+            viewer.DocumentLoaded += (s, e) => HostEssentials.Record("pdf viewer", "DocumentLoaded, " + viewer.PageCount + " pages");
+            viewer.DocumentLoadFailed += (s, e) => HostEssentials.Record("pdf viewer", "DocumentLoadFailed: " + e.Message);
+        }
         foreach (var popup in AndroidHost.Overlays)
             Console.WriteLine("  popup: " + popup.GetType().Name);
         if (page != null)

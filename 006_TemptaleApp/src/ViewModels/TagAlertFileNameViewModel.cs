@@ -1,4 +1,3 @@
-using System.ComponentModel;
 using TemptaleApp.Models;
 
 namespace TemptaleApp.ViewModels;
@@ -6,20 +5,16 @@ namespace TemptaleApp.ViewModels;
 /// <summary>
 /// One row of the export page's file list: the download it stands for, its number in the list,
 /// the file the chosen output type ("pdf", "csv", "ttv", "coc"; none means pdf) gives it, and
-/// whether the row is ticked (bound two-way to the row's check box; rows start ticked).
+/// whether the row shows the chevron of a preview (TTV files have none).
 /// </summary>
-public class TagAlertFileNameViewModel : INotifyPropertyChanged
+public class TagAlertFileNameViewModel
 {
-    private bool isSelected = true;
-
     public TagAlertFileNameViewModel(TagAlertNfcDownloadViewModel downloadVM, int index, string outputType)
     {
         DownloadVM = downloadVM;
         Index = index;
         OutputType = outputType ?? "pdf";
     }
-
-    public event PropertyChangedEventHandler PropertyChanged;
 
     public TagAlertNfcDownloadViewModel DownloadVM { get; }
 
@@ -35,14 +30,5 @@ public class TagAlertFileNameViewModel : INotifyPropertyChanged
         _ => DownloadVM.Data.PdfFileName
     };
 
-    public bool IsSelected
-    {
-        get => isSelected;
-        set
-        {
-            if (isSelected == value) return;
-            isSelected = value;
-            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(IsSelected)));
-        }
-    }
+    public bool IsVisibleChevron => OutputType != "ttv";
 }

@@ -143,15 +143,7 @@ namespace TemptaleApp.Views
                 MinimumHeightRequest = 60,
                 BackgroundColor = Colors.White,
                 SelectionMode = Microsoft.Maui.Controls.SelectionMode.Single,
-                ItemTemplate = new DataTemplate(() =>
-                {
-                    var itemCheckBox = new SfCheckBox
-                    {
-                        Text = "Name"
-                    };
-                    itemCheckBox.SetBinding(SfCheckBox.IsCheckedProperty, new Binding("IsSelected", BindingMode.TwoWay));
-                    return itemCheckBox;
-                })
+                ItemTemplate = new DataTemplate(new df().LoadDataTemplate)
             };
             downloadCollectionView.SetBinding(ItemsView.ItemsSourceProperty, new Binding("FileNameVMs"));
             downloadCollectionView.SetBinding(VisualElement.HeightRequestProperty, new Binding("ListViewHeight"));
