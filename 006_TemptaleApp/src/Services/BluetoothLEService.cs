@@ -578,20 +578,21 @@ public class BluetoothLEService : IBluetoothLEService
             case SensorType.Ambient:
             case SensorType.INTERNAL_TEMP_BINARY:
                 point.Value = DataHelpers.GetFtoC(value.value / 10f);
-                summary.GraphDataPoint.Add(point);
+                if (!AddInOrder(summary.GraphDataPoint, point))
+                    break;
                 summary.CurrentTemperature = (float)point.Value;
                 summary.StopTime = point.DateTime;
                 break;
             case SensorType.Probe:
             case SensorType.EXTERNAL_TEMP_BINARY:
                 point.Value = DataHelpers.GetFtoC(value.value / 10f);
-                summary.ProbeGraphDataPoint.Add(point);
-                summary.StopTime = point.DateTime;
+                if (AddInOrder(summary.ProbeGraphDataPoint, point))
+                    summary.StopTime = point.DateTime;
                 break;
             case SensorType.Humidity:
             case SensorType.HUMIDITY_BINARY:
                 point.Value = value.value / 10d;
-                summary.HumidityGraphDataPoint.Add(point);
+                AddInOrder(summary.HumidityGraphDataPoint, point);
                 break;
             case SensorType.SENSOR_INDEX_MARKED_EVENT:
                 summary.MarkEvents.Add(value);
@@ -602,6 +603,17 @@ public class BluetoothLEService : IBluetoothLEService
                 return;
         }
         summary.SensorValue.Add(value);
+    }
+
+    /// <summary>
+    /// Puts a reading among those held in the logger's (time) order: the current reading of a tap
+    /// comes before the older ones of the download after it. True when it is the latest.
+    /// </summary>
+    static bool AddInOrder(List<DataPoint> points, DataPoint point)
+    {
+        int index = points.FindLastIndex(p => p.DateTime <= point.DateTime) + 1;
+        points.Insert(index, point);
+        return index == points.Count - 1;
     }
     #endregion
 }
