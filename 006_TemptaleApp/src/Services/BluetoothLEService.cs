@@ -531,7 +531,7 @@ public class BluetoothLEService : IBluetoothLEService
                     // A reading sent again (in a tap and in the download after it) counts once.
                     if (known.sensor_value.Exists(v => v.sequence_number == value.sequence_number && v.timestamp == value.timestamp))
                         continue;
-                    known.sensor_value.Add(value);
+                    known.sensor_value.Insert(known.sensor_value.FindLastIndex(v => v.timestamp <= value.timestamp) + 1, value);
                     AddReading(summary, sensor.index, value);
                 }
             }
