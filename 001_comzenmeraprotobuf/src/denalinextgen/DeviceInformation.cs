@@ -236,8 +236,8 @@ namespace com.zenmera.protobuf.denalinextgen
     private void Resetcurrent_state() { current_stateSpecified = false; }
 
     /// <summary>
-    /// Field 14 counts 1 to 5 across the samples, in step with the header's message_number. No caller
-    /// reads it; the name is ours.
+    /// Field 14 counts 1 to 5 across the samples, in step with the header's message_number. The app
+    /// takes it as the number of readings the logger holds; the name is ours.
     /// </summary>
     private uint? _sequence_number;
     [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"sequence_number", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]

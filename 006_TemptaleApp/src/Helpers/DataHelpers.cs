@@ -409,14 +409,14 @@ namespace TemptaleApp.Helpers
 		}
 
 		/// <summary>
-		/// Mean kinetic temperature (activation energy 83.144 kJ/mol) of readings in hundredths of
-		/// a degree Celsius, in the user's unit; "--" without readings.
+		/// Mean kinetic temperature (activation energy 83.144 kJ/mol) of readings in tenths of
+		/// a degree Fahrenheit, in the user's unit; "--" without readings.
 		/// </summary>
 		public static string GetMKT(List<SensorValue> values)
 		{
 			if (values == null || values.Count == 0)
 				return "--";
-			return GetConvertedTemperature((float)MeanKineticTemperature(values.Select(v => v.value / 100d)));
+			return GetConvertedTemperature((float)MeanKineticTemperature(values.Select(v => (double)GetFtoC(v.value / 10f))));
 		}
 
 		public static double MeanKineticTemperature(IEnumerable<double> celsius)

@@ -517,18 +517,18 @@ public class TagAlertNfcDownloadViewModel : INotifyPropertyChanged
 
         if (isPrimary)
         {
-            Sensor1MinimumString = DataHelpers.GetConvertedTemp(min);
-            Sensor1MaximumString = DataHelpers.GetConvertedTemp(max);
-            Sensor1AverageString = DataHelpers.GetConvertedTemp(avg);
+            Sensor1MinimumString = DataHelpers.GetConvertedTemperature(min / 10f, true);
+            Sensor1MaximumString = DataHelpers.GetConvertedTemperature(max / 10f, true);
+            Sensor1AverageString = DataHelpers.GetConvertedTemperature(avg / 10f, true);
             Sensor1STDDev = stdDev.ToString("0.00") + " %";
             // The primary sensor's MKT feeds both Sensor1MKTVal and the full-trip MKT text.
             Sensor1MKTVal = FullTripMKTString = DataHelpers.GetMKT(sensor.sensor_value);
         }
         else
         {
-            Sensor2MinimumString = DataHelpers.GetConvertedTemp(min);
-            Sensor2MaximumString = DataHelpers.GetConvertedTemp(max);
-            Sensor2AverageString = DataHelpers.GetConvertedTemp(avg);
+            Sensor2MinimumString = DataHelpers.GetConvertedTemperature(min / 10f, true);
+            Sensor2MaximumString = DataHelpers.GetConvertedTemperature(max / 10f, true);
+            Sensor2AverageString = DataHelpers.GetConvertedTemperature(avg / 10f, true);
             Sensor2STDDev = stdDev.ToString("0.00") + " %";
             Sensor2MKTVal = DataHelpers.GetMKT(sensor.sensor_value);
         }

@@ -496,6 +496,8 @@ public class BluetoothLEService : IBluetoothLEService
             if (configuration != null && !summary.DenaliConfigurations.Exists(c => ProtobufUtil.SerializeToBytes(c).AsSpan().SequenceEqual(ProtobufUtil.SerializeToBytes(configuration))))
             {
                 summary.DenaliConfigurations.Add(configuration);
+                // An Ultra's pages read it as a SabretoothConfiguration: the members of the same name.
+                summary.Configurations.Add(Newtonsoft.Json.JsonConvert.DeserializeObject<com.zenmera.protobuf.sabretooth.SabretoothConfiguration>(Newtonsoft.Json.JsonConvert.SerializeObject(configuration)));
                 summary.StartupDelay = (int)configuration.STARTUP_DELAY_S;
             }
 
@@ -516,6 +518,9 @@ public class BluetoothLEService : IBluetoothLEService
                 };
                 if (info.start_timestampSpecified)
                     summary.StartTime = TimeUtilities.SecondsToDateTimeLocal(info.start_timestamp);
+                // The readings the logger holds: the sequence number of its next reading.
+                if (info.sequence_numberSpecified)
+                    summary.NumberOfDatapoints = (int)info.sequence_number;
             }
 
             foreach (var sensor in device?.sensor ?? new List<Sensor>())
@@ -538,7 +543,6 @@ public class BluetoothLEService : IBluetoothLEService
 
             summary.NumberOfDatapointsDownloaded = summary.SensorValue.Count;
             summary.TotalNumberOfDatapoints = Math.Max(summary.TotalNumberOfDatapoints, summary.SensorValue.Count);
-            summary.NumberOfDatapoints = Math.Max(summary.NumberOfDatapoints, summary.GraphDataPoint.Count + summary.ProbeGraphDataPoint.Count);
         }
         return true;
     }

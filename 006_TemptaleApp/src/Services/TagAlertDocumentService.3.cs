@@ -232,9 +232,9 @@ public partial class TagAlertDocumentService : ITagAlertDocumentService
             // Exists is checked first, so each Find below returns an enabled entry. A disabled or
             // absent slot leaves its limit empty, giving ranges such as ">= <=5.0".
             if (vm.Data.BLEData.DenaliConfigurations.Exists(X => X.ALARM_INDEX == 0 && X.ALARM_ENABLE))
-                highAlarm = TemptaleApp.Helpers.DataHelpers.GetConvertedTemp(vm.Data.BLEData.DenaliConfigurations.Find(X => X.ALARM_INDEX == 0 && X.ALARM_ENABLE).ALARM_LIMIT1_HIGH);
+                highAlarm = TemptaleApp.Helpers.DataHelpers.GetConvertedTemperature(vm.Data.BLEData.DenaliConfigurations.Find(X => X.ALARM_INDEX == 0 && X.ALARM_ENABLE).ALARM_LIMIT1_HIGH / 10f, true);
             if (vm.Data.BLEData.DenaliConfigurations.Exists(X => X.ALARM_INDEX == 1 && X.ALARM_ENABLE))
-                lowAlarm = TemptaleApp.Helpers.DataHelpers.GetConvertedTemp(vm.Data.BLEData.DenaliConfigurations.Find(X => X.ALARM_INDEX == 1 && X.ALARM_ENABLE).ALARM_LIMIT1_LOW);
+                lowAlarm = TemptaleApp.Helpers.DataHelpers.GetConvertedTemperature(vm.Data.BLEData.DenaliConfigurations.Find(X => X.ALARM_INDEX == 1 && X.ALARM_ENABLE).ALARM_LIMIT1_LOW / 10f, true);
             // For sensor index 2 the humidity limits are stored tenfold, so a stored 650 prints as
             // 65 % RH.
             if (vm.Data.BLEData.DenaliConfigurations.Exists(X => X.ALARM_INDEX == 2 && X.ALARM_ENABLE))
@@ -247,13 +247,13 @@ public partial class TagAlertDocumentService : ITagAlertDocumentService
         if (vm.Data.BLEData.DenaliConfigurations[0].PRIMARY_SENSOR_INDEX == 12)
         {
             if (vm.Data.BLEData.DenaliConfigurations.Exists(X => X.ALARM_INDEX == 0 && X.ALARM_ENABLE))
-                highAlarm = TemptaleApp.Helpers.DataHelpers.GetConvertedTemp(vm.Data.BLEData.DenaliConfigurations.Find(X => X.ALARM_INDEX == 0 && X.ALARM_ENABLE).ALARM_LIMIT1_HIGH);
+                highAlarm = TemptaleApp.Helpers.DataHelpers.GetConvertedTemperature(vm.Data.BLEData.DenaliConfigurations.Find(X => X.ALARM_INDEX == 0 && X.ALARM_ENABLE).ALARM_LIMIT1_HIGH / 10f, true);
             if (vm.Data.BLEData.DenaliConfigurations.Exists(X => X.ALARM_INDEX == 1 && X.ALARM_ENABLE))
-                lowAlarm = TemptaleApp.Helpers.DataHelpers.GetConvertedTemp(vm.Data.BLEData.DenaliConfigurations.Find(X => X.ALARM_INDEX == 1 && X.ALARM_ENABLE).ALARM_LIMIT1_LOW);
+                lowAlarm = TemptaleApp.Helpers.DataHelpers.GetConvertedTemperature(vm.Data.BLEData.DenaliConfigurations.Find(X => X.ALARM_INDEX == 1 && X.ALARM_ENABLE).ALARM_LIMIT1_LOW / 10f, true);
             if (vm.Data.BLEData.DenaliConfigurations.Exists(X => X.ALARM_INDEX == 2 && X.ALARM_ENABLE))
-                highAlarmHum = TemptaleApp.Helpers.DataHelpers.GetConvertedTemp(vm.Data.BLEData.DenaliConfigurations.Find(X => X.ALARM_INDEX == 2 && X.ALARM_ENABLE).ALARM_LIMIT1_HIGH);
+                highAlarmHum = TemptaleApp.Helpers.DataHelpers.GetConvertedTemperature(vm.Data.BLEData.DenaliConfigurations.Find(X => X.ALARM_INDEX == 2 && X.ALARM_ENABLE).ALARM_LIMIT1_HIGH / 10f, true);
             if (vm.Data.BLEData.DenaliConfigurations.Exists(X => X.ALARM_INDEX == 3 && X.ALARM_ENABLE))
-                lowAlarmHum = TemptaleApp.Helpers.DataHelpers.GetConvertedTemp(vm.Data.BLEData.DenaliConfigurations.Find(X => X.ALARM_INDEX == 3 && X.ALARM_ENABLE).ALARM_LIMIT1_LOW);
+                lowAlarmHum = TemptaleApp.Helpers.DataHelpers.GetConvertedTemperature(vm.Data.BLEData.DenaliConfigurations.Find(X => X.ALARM_INDEX == 3 && X.ALARM_ENABLE).ALARM_LIMIT1_LOW / 10f, true);
 
         }
         //Add 0's alarm data to ideal range addition

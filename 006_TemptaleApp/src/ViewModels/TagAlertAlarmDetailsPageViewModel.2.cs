@@ -661,17 +661,17 @@ public partial class TagAlertAlarmDetailsPageViewModel : ViewModelBase
 
         if (isPrimary)
         {
-            Sensor1MinimumString = DataHelpers.GetConvertedTemp(minimum);
-            Sensor1MaximumString = DataHelpers.GetConvertedTemp(maximum);
-            Sensor1AverageString = DataHelpers.GetConvertedTemp(average);
+            Sensor1MinimumString = DataHelpers.GetConvertedTemperature(minimum / 10f, true);
+            Sensor1MaximumString = DataHelpers.GetConvertedTemperature(maximum / 10f, true);
+            Sensor1AverageString = DataHelpers.GetConvertedTemperature(average / 10f, true);
             Sensor1STDDev = GetSTDDeviation(true);
             Sensor1MKTVal = DataHelpers.GetMKT(sensor.sensor_value);
         }
         else
         {
-            Sensor2MinimumString = DataHelpers.GetConvertedTemp(minimum);
-            Sensor2MaximumString = DataHelpers.GetConvertedTemp(maximum);
-            Sensor2AverageString = DataHelpers.GetConvertedTemp(average);
+            Sensor2MinimumString = DataHelpers.GetConvertedTemperature(minimum / 10f, true);
+            Sensor2MaximumString = DataHelpers.GetConvertedTemperature(maximum / 10f, true);
+            Sensor2AverageString = DataHelpers.GetConvertedTemperature(average / 10f, true);
             Sensor2STDDev = GetSTDDeviation(true);
             Sensor2MKTVal = DataHelpers.GetMKT(sensor.sensor_value);
         }
@@ -683,7 +683,7 @@ public partial class TagAlertAlarmDetailsPageViewModel : ViewModelBase
             DetailModel = new Sensor_Summary_Data_Detail_Model
             {
                 Sensor_LastRecoreded_Label = TemptaleApp.Resources.Resx.Resources.LastReadTempLabel + ":",
-                Sensor_LastRecoreded_Value = DataHelpers.GetConvertedTemp(lastAmbient),
+                Sensor_LastRecoreded_Value = DataHelpers.GetConvertedTemperature(lastAmbient / 10f, true),
                 Sensor_Min_Label = TemptaleApp.Resources.Resx.Resources.MinimumTempLabel,
                 Sensor_Min_Value = isPrimary ? Sensor1MinimumString : Sensor2MinimumString,
                 Sensor_Max_Label = TemptaleApp.Resources.Resx.Resources.MaximumTempLabel,
