@@ -6,7 +6,7 @@
 //
 // Script lines: tap <text or AutomationId> | type <AutomationId or Placeholder> <text> |
 // answer <button> (for the next alert) | expect <text> | back | sleep | resume | wait <seconds> |
-// download <sample type> | segment <text> | nfc <tag file> | list (the rows of the page's list) |
+// download <sample type> | segment <text> | nfc <tag file> | list (the rows of the page's list shown) |
 // ble <logger file> | camera <image file>. Quote an argument that has spaces
 // ("type \"Email address\" me@example.com"). Lines starting with # are comments.
 using System;
@@ -226,13 +226,18 @@ static class Program
     {
         var list = AndroidHost.CurrentPage == null ? null : AndroidHost.Descendants(AndroidHost.CurrentPage).OfType<ItemsView>().FirstOrDefault();
         var items = list?.ItemsSource?.Cast<object>().ToList();
-        HostEssentials.Record("list", items == null ? "(none on this page)" : items.Count + " rows");
+        var rows = new List<Element>();
         foreach (var item in items ?? new List<object>())
         {
             var row = list.ItemTemplate.CreateContent() as Element;
             row.BindingContext = item;
-            HostEssentials.Record("row", string.Join(" | ", AndroidHost.Descendants(row).OfType<Label>().Where(l => l.IsVisible && !string.IsNullOrWhiteSpace(l.Text)).Select(l => l.Text.Trim())));
+            // A row that its item hides (left out by a search or a filter) is not shown.
+            if (!(row is VisualElement shown) || shown.IsVisible)
+                rows.Add(row);
         }
+        HostEssentials.Record("list", items == null ? "(none on this page)" : rows.Count + " rows");
+        foreach (var row in rows)
+            HostEssentials.Record("row", string.Join(" | ", AndroidHost.Descendants(row).OfType<Label>().Where(l => l.IsVisible && !string.IsNullOrWhiteSpace(l.Text)).Select(l => l.Text.Trim())));
     }
 
     // expect <text>: the text is shown on the page or a popup (a label, a button, a field's error

@@ -16,6 +16,9 @@ public class TagAlertDownloadsListPage : ContentPage
     private readonly TagAlertDownloadListPageViewModel vm;
     private readonly CollectionView list;
     private readonly Button searchScan;
+    private readonly SearchBar search;
+    private readonly HorizontalStackLayout filters;
+    private readonly Button delete;
 
     public TagAlertDownloadsListPage(TagAlertDownloadListPageViewModel viewModel)
     {
@@ -28,8 +31,9 @@ public class TagAlertDownloadsListPage : ContentPage
         nearbyTab.SetBinding(Button.TextProperty, nameof(TagAlertDownloadListPageViewModel.NearByBLEMonitorTitle));
         nearbyTab.Clicked += (sender, e) => ShowTab(true);
 
-        var search = new SearchBar { Placeholder = TemptaleApp.Resources.Resx.Resources.SerialNumberLabel, AutomationId = "SerialSearch" };
-        search.SetBinding(SearchBar.TextProperty, nameof(TagAlertDownloadListPageViewModel.SerialNoSerachForDownloadList), BindingMode.TwoWay);
+        search = new SearchBar { Placeholder = TemptaleApp.Resources.Resx.Resources.SerialNumberLabel, AutomationId = "SerialSearch" };
+        // The list is searched as the serial is typed (and cleared), in the tab shown.
+        search.TextChanged += (sender, e) => search.SearchCommand?.Execute(null);
         // The barcode icon beside the search: scans monitor labels into the search of the tab shown.
         searchScan = new Button { Text = "\uF02A", FontFamily = "FontAwesomeProRegular", AutomationId = "SearchScan" };
 
@@ -47,7 +51,20 @@ public class TagAlertDownloadsListPage : ContentPage
                 };
                 tap.SetBinding(TapGestureRecognizer.CommandParameterProperty, ".");
                 card.GestureRecognizers.Add(tap);
-                return card;
+                // A swipe on a download shows (left) or hides (right) its delete button, which asks
+                // before deleting it.
+                foreach (var swipe in new[] { new SwipeGestureRecognizer { Direction = SwipeDirection.Left, Command = vm.LeftSwipeAlarmCommand }, new SwipeGestureRecognizer { Direction = SwipeDirection.Right, Command = vm.RightSwipeAlarmCommand } })
+                {
+                    swipe.SetBinding(SwipeGestureRecognizer.CommandParameterProperty, ".");
+                    card.GestureRecognizers.Add(swipe);
+                }
+                var deleteOne = new Button { Text = "\uF1F8", FontFamily = "FontAwesomeProRegular", AutomationId = "DeleteDownload", HorizontalOptions = LayoutOptions.Start, Command = vm.DeleteDownloadItemCommand };
+                deleteOne.SetBinding(Button.CommandParameterProperty, ".");
+                deleteOne.SetBinding(IsVisibleProperty, nameof(TemptaleApp.Models.TagAlertNfcDownloadViewModel.IsDeleteEnabled));
+                // A nearby monitor that the search or a filter leaves out is hidden.
+                var row = new Grid { Children = { card, deleteOne } };
+                row.SetBinding(IsVisibleProperty, nameof(TemptaleApp.Models.TagAlertNfcDownloadViewModel.IsVisible));
+                return row;
             }),
             SelectionMode = SelectionMode.None,
         };
@@ -63,18 +80,42 @@ public class TagAlertDownloadsListPage : ContentPage
                 new RowDefinition(GridLength.Auto),
             }
         };
-        grid.Add(new BannerMessageView(), 0, 0);
+        // The banners; while a queue of monitors runs, its progress and cancel; once it ended with
+        // failures, retry and done; without the Bluetooth permission, the way to the settings.
+        var queue = new HorizontalStackLayout { Spacing = 8, Padding = new Thickness(10, 4), Children = { BoundLabel(nameof(TagAlertDownloadListPageViewModel.ActionQueueText)), CommandButton("Cancel", nameof(TagAlertDownloadListPageViewModel.CancelActionQueueCommand), nameof(TagAlertDownloadListPageViewModel.QueueActionText), "CancelQueue") } };
+        queue.SetBinding(IsVisibleProperty, nameof(TagAlertDownloadListPageViewModel.IsActionQueueInProgress));
+        var failed = new HorizontalStackLayout { Spacing = 8, Padding = new Thickness(10, 4), Children = { CommandButton("Retry", nameof(TagAlertDownloadListPageViewModel.RetryCommand)), CommandButton(TemptaleApp.Resources.Resx.Resources.Done, nameof(TagAlertDownloadListPageViewModel.DoneCommand)) } };
+        failed.SetBinding(IsVisibleProperty, nameof(TagAlertDownloadListPageViewModel.FailedQueueActionItemsShown));
+        var settings = CommandButton(TemptaleApp.Resources.Resx.Resources.GoToSettings, nameof(TagAlertDownloadListPageViewModel.GoToBluetoothSettingsCommand));
+        settings.SetBinding(IsVisibleProperty, nameof(TagAlertDownloadListPageViewModel.BleNotAvailable));
+        grid.Add(new VerticalStackLayout { Children = { new BannerMessageView(), queue, failed, settings } }, 0, 0);
         grid.Add(new HorizontalStackLayout { Spacing = 8, Padding = new Thickness(10, 4), Children = { myDownloadsTab, nearbyTab } }, 0, 1);
         var searchRow = new Grid { ColumnDefinitions = { new ColumnDefinition(GridLength.Star), new ColumnDefinition(GridLength.Auto) } };
         searchRow.Add(search, 0, 0);
         searchRow.Add(searchScan, 1, 0);
-        grid.Add(searchRow, 0, 2);
+        // The state filters of the tab shown (with their counts); a tap selects or clears one.
+        filters = new HorizontalStackLayout { Spacing = 4, Padding = new Thickness(10, 0) };
+        BindableLayout.SetItemTemplate(filters, new DataTemplate(() =>
+        {
+            var chip = new Button
+            {
+                Command = new Command<TemptaleApp.Models.FilterItemInfo>(item =>
+                    (vm.ShowBluetoothDevices ? vm.NearByBLEFilterCommand : vm.MyDownloadFilterCommand).Execute(item)),
+            };
+            chip.SetBinding(Button.TextProperty, new MultiBinding { Bindings = { new Binding(nameof(TemptaleApp.Models.FilterItemInfo.Name)), new Binding(nameof(TemptaleApp.Models.FilterItemInfo.Count)) }, StringFormat = "{0} ({1})" });
+            chip.SetBinding(Button.CommandParameterProperty, ".");
+            chip.SetBinding(IsVisibleProperty, nameof(TemptaleApp.Models.FilterItemInfo.IsVisible));
+            return chip;
+        }));
+        grid.Add(new VerticalStackLayout { Children = { searchRow, filters } }, 0, 2);
         grid.Add(list, 0, 3);
         var activity = new ActivityIndicator { IsRunning = true };
         activity.SetBinding(IsVisibleProperty, nameof(TagAlertDownloadListPageViewModel.ShowActivityIndicator));
         grid.Add(activity, 0, 3);
-        // The NFC scan (checks the phone's reader, then listens), the barcode scan and the delete
-        // selection.
+        // The NFC scan (checks the phone's reader, then listens), the barcode scan, the delete
+        // selection (of the tab shown), the Bluetooth scan (to the nearby tab), download all, the
+        // action menu and the report of several monitors.
+        delete = CommandButton(TemptaleApp.Resources.Resx.Resources.Delete, nameof(TagAlertDownloadListPageViewModel.DeleteItemCommand));
         grid.Add(new HorizontalStackLayout
         {
             Spacing = 8,
@@ -83,7 +124,11 @@ public class TagAlertDownloadsListPage : ContentPage
             {
                 CommandButton(TemptaleApp.Resources.Resx.Resources.NFCConfirmationTitle, nameof(TagAlertDownloadListPageViewModel.ScanButtonCommand)),
                 CommandButton(TemptaleApp.Resources.Resx.Resources.ScanMonitorBarcodeTitle, nameof(TagAlertDownloadListPageViewModel.BarcodeButtonCommand)),
-                CommandButton(TemptaleApp.Resources.Resx.Resources.Delete, nameof(TagAlertDownloadListPageViewModel.DeleteItemCommand)),
+                delete,
+                CommandButton("Bluetooth", nameof(TagAlertDownloadListPageViewModel.BleScanButtonCommand)),
+                CommandButton("Download All", nameof(TagAlertDownloadListPageViewModel.DownloadAllUICommand)),
+                CommandButton("Actions", nameof(TagAlertDownloadListPageViewModel.ShowActionMenuCommand)),
+                CommandButton("Report", nameof(TagAlertDownloadListPageViewModel.ShareReportCommand)),
             }
         }, 0, 4);
         Content = grid;
@@ -96,6 +141,12 @@ public class TagAlertDownloadsListPage : ContentPage
         profile.SetBinding(MenuItem.CommandProperty, nameof(TagAlertDownloadListPageViewModel.UserInfoButtonCommand));
         ToolbarItems.Add(profile);
         vm.ScrollTO_TOP += () => list.ScrollTo(0, position: ScrollToPosition.Start, animate: false);
+        // The view model's tab index (0 nearby, 1 my downloads) brings its tab up.
+        vm.PropertyChanged += (sender, e) =>
+        {
+            if (e.PropertyName == nameof(TagAlertDownloadListPageViewModel.TabViewSelectedIndex) && vm.ShowBluetoothDevices != (vm.TabViewSelectedIndex == 0))
+                ShowTab(vm.TabViewSelectedIndex == 0);
+        };
         ShowTab(false);
     }
 
@@ -107,8 +158,14 @@ public class TagAlertDownloadsListPage : ContentPage
     {
         vm.ShowBluetoothDevices = nearby;
         vm.SelectedTab = nearby ? "nearby" : "download";
+        vm.TabViewSelectedIndex = nearby ? 0 : 1;
         list.SetBinding(ItemsView.ItemsSourceProperty, nearby ? nameof(TagAlertDownloadListPageViewModel.OrgBluetoothDevices) : nameof(TagAlertDownloadListPageViewModel.DownloadVMs));
         searchScan.SetBinding(Button.CommandProperty, nearby ? nameof(TagAlertDownloadListPageViewModel.NearByBLESearchScanCommand) : nameof(TagAlertDownloadListPageViewModel.MyDownloadSearchScanCommand));
+        search.SetBinding(SearchBar.SearchCommandProperty, nearby ? nameof(TagAlertDownloadListPageViewModel.BLESearchCommand) : nameof(TagAlertDownloadListPageViewModel.DownloadSearchCommand));
+        search.SetBinding(SearchBar.TextProperty, nearby ? nameof(TagAlertDownloadListPageViewModel.SerialNoSerachForBLEList) : nameof(TagAlertDownloadListPageViewModel.SerialNoSerachForDownloadList), BindingMode.TwoWay);
+        BindableLayout.SetItemsSource(filters, nearby ? vm.NearBLEFilterItemList : vm.MyDownloadFilterItemList);
+        filters.SetBinding(IsVisibleProperty, nearby ? nameof(TagAlertDownloadListPageViewModel.IsVisibleBLEFilterView) : nameof(TagAlertDownloadListPageViewModel.IsVisibleFilterView));
+        delete.SetBinding(Button.CommandProperty, nearby ? nameof(TagAlertDownloadListPageViewModel.BLEDeleteButtonCommand) : nameof(TagAlertDownloadListPageViewModel.DeleteItemCommand));
     }
 
     protected override void OnAppearing()
