@@ -366,7 +366,7 @@ public partial class TagAlertDownloadListPageViewModel : ViewModelBase, INotifyP
                 OrgBluetoothDevices.ForEach(X => { X.ActionType = ActionBarType.None; });
                 return;
             }
-            TempBLE.ForEach(x => { x.IsDownloadFailed = false; x.ActionType = ActionBarType.Download; });
+            TempBLE.ForEach(x => { x.IsDownloadFailed = false; x.ActionType = ActionBarType.Download; x.IsFromMultiSelectionScreen = true; });
             // The device list is replaced by the filtered set, so TotalNoOfMoniotrs counts only
             // the monitors that will be downloaded.
             OrgBluetoothDevices = TempBLE;
