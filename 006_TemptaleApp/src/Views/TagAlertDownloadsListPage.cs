@@ -8,7 +8,8 @@ namespace TemptaleApp.Views;
 /// <summary>
 /// The download list: two tabs, "My Downloads" (the monitors downloaded, over NFC or Bluetooth)
 /// and "Nearby Monitors" (the Bluetooth loggers in range), each a list of monitor cards, with
-/// the serial number search, the barcode scan and the banners on top. (No XAML: the plainest
+/// the serial number search, its state filters, the barcode scan and the banners on top, the
+/// scan, selection and report buttons below. (No XAML: the plainest
 /// view its view model binds.)
 /// </summary>
 public class TagAlertDownloadsListPage : ContentPage
@@ -163,7 +164,7 @@ public class TagAlertDownloadsListPage : ContentPage
         searchScan.SetBinding(Button.CommandProperty, nearby ? nameof(TagAlertDownloadListPageViewModel.NearByBLESearchScanCommand) : nameof(TagAlertDownloadListPageViewModel.MyDownloadSearchScanCommand));
         search.SetBinding(SearchBar.SearchCommandProperty, nearby ? nameof(TagAlertDownloadListPageViewModel.BLESearchCommand) : nameof(TagAlertDownloadListPageViewModel.DownloadSearchCommand));
         search.SetBinding(SearchBar.TextProperty, nearby ? nameof(TagAlertDownloadListPageViewModel.SerialNoSerachForBLEList) : nameof(TagAlertDownloadListPageViewModel.SerialNoSerachForDownloadList), BindingMode.TwoWay);
-        BindableLayout.SetItemsSource(filters, nearby ? vm.NearBLEFilterItemList : vm.MyDownloadFilterItemList);
+        filters.SetBinding(BindableLayout.ItemsSourceProperty, nearby ? nameof(TagAlertDownloadListPageViewModel.NearBLEFilterItemList) : nameof(TagAlertDownloadListPageViewModel.MyDownloadFilterItemList));
         filters.SetBinding(IsVisibleProperty, nearby ? nameof(TagAlertDownloadListPageViewModel.IsVisibleBLEFilterView) : nameof(TagAlertDownloadListPageViewModel.IsVisibleFilterView));
         delete.SetBinding(Button.CommandProperty, nearby ? nameof(TagAlertDownloadListPageViewModel.BLEDeleteButtonCommand) : nameof(TagAlertDownloadListPageViewModel.DeleteItemCommand));
     }
