@@ -28,6 +28,7 @@ public class Issue16NfcAlarmAndDenaliTests : IDisposable
         NfcData.ForgetEarlierSubscribers();
         NfcAdapter.SetState(true, true);
         DataHelpers.IsShownPopUp = true;
+        DataHelpers.MonitorPermissionsList.Clear();
         AndroidHost.DataDirectory = data;
         AndroidHost.OnPlatformReady = () =>
         {
