@@ -578,9 +578,9 @@ namespace TemptaleApp.ViewModels
                 var user = users.Find(x => x.UserID == UserName);
                 if (user != null)
                 {
-                    Preferences.Set("LoggedInUserEmail", user.UserPreference.EmailAddress);
-                    Preferences.Set("LoggedInUserFullName", user.UserPreference.FullName);
-                    Preferences.Set("LoggedInUserLocation", user.UserPreference.Location);
+                    Preferences.Set("LoggedInUserEmail", AesOperation.EncryptString(Core.Config.ProdSubscriptionKey, user.UserPreference.EmailAddress));
+                    Preferences.Set("LoggedInUserFullName", AesOperation.EncryptString(Core.Config.ProdSubscriptionKey, user.UserPreference.FullName));
+                    Preferences.Set("LoggedInUserLocation", AesOperation.EncryptString(Core.Config.ProdSubscriptionKey, user.UserPreference.Location));
                     Preferences.Set("LoggedInUserUseCelsius", user.UserPreference.UseCelsius);
                     Preferences.Set("LoggedInUserDeleteDownloadAfter", user.UserPreference.DeleteDownloadAfter);
                     Preferences.Set("LoggedInUserPDFLanguage", user.UserPreference.PDFLanguage);

@@ -70,7 +70,7 @@ namespace Microsoft.Maui.Headless
 			Set(essentials, "Microsoft.Maui.ApplicationModel.Communication.Email", "SetDefault", new HostEmail());
 			Set(essentials, "Microsoft.Maui.Devices.Vibration", "SetDefault", new HostVibration());
 
-			HostPermissions.Reset();
+			HostPermissions.Reset(Path.Combine(dataDirectory, "permissions.json"));
 			HostPermissions.Install();
 			// Device.GetNamedSize (NamedSize font sizes) asks the platform's named sizes.
 			Microsoft.Maui.Controls.DependencyService.RegisterSingleton<Microsoft.Maui.Controls.Internals.IFontNamedSizeService>(new HostFontNamedSizeService());

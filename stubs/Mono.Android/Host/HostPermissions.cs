@@ -3,9 +3,12 @@
 // runtime patch). A permission Android grants at install (network state, vibrate, ...) is granted;
 // any other is denied until requested, and a request shows Android's permission dialog, answered
 // like any dialog of the run ("Allow" / "Don't allow"; with no answer queued, its first button).
+// As Android keeps them for the app across starts, the states set are kept in a file of the app's data folder.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Reflection;
+using System.Text.Json;
 using System.Threading.Tasks;
 using HarmonyLib;
 using Microsoft.Maui.ApplicationModel;
@@ -20,12 +23,16 @@ namespace Microsoft.Maui.Headless
 		static readonly HashSet<string> grantedAtInstall = new HashSet<string> { "NetworkState", "Vibrate", "Flashlight", "Battery", "LaunchApp" };
 		static readonly Dictionary<string, PermissionStatus> status = new Dictionary<string, PermissionStatus>();
 		static bool patched;
+		static string file;
 
 		/// <summary>Sets a permission's state, as the user would in the phone's settings (permission class name, e.g. "Camera").</summary>
 		public static void Set(string permission, PermissionStatus value)
 		{
 			lock (status)
+			{
 				status[permission] = value;
+				File.WriteAllText(file, JsonSerializer.Serialize(status));
+			}
 		}
 
 		public static PermissionStatus Get(string permission)
@@ -38,10 +45,16 @@ namespace Microsoft.Maui.Headless
 			return grantedAtInstall.Contains(permission) ? PermissionStatus.Granted : PermissionStatus.Denied;
 		}
 
-		internal static void Reset()
+		internal static void Reset(string stateFile)
 		{
 			lock (status)
+			{
 				status.Clear();
+				file = stateFile;
+				if (File.Exists(file))
+					foreach (var kept in JsonSerializer.Deserialize<Dictionary<string, PermissionStatus>>(File.ReadAllText(file)))
+						status[kept.Key] = kept.Value;
+			}
 		}
 
 		internal static void Install()
