@@ -1,0 +1,73 @@
+using System;
+using System.IO;
+using System.Linq;
+using Microsoft.Maui.ApplicationModel;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Headless;
+using Microsoft.Maui.Storage;
+using Newtonsoft.Json;
+using TemptaleApp.Helpers;
+using TemptaleApp.Models;
+using Xunit;
+
+namespace TemptaleApp.Tests.Login;
+
+/// <summary>
+/// Issue 24, on the Android host stand-in with the server stand-in: two accounts saved their
+/// profiles on one phone; the first signs in again and its cached profile is what the app reads.
+/// </summary>
+[Collection("Android host")]
+public class Issue24TwoAccountsTests : IClassFixture<ApiServerFixture>, IDisposable
+{
+    readonly ApiServerFixture server;
+    readonly string data = Path.Combine(Path.GetTempPath(), "temptale-issue24-" + Guid.NewGuid().ToString("N"));
+
+    public Issue24TwoAccountsTests(ApiServerFixture server)
+    {
+        this.server = server;
+        AndroidHost.DataDirectory = data;
+    }
+
+    public void Dispose()
+    {
+        AndroidHost.OnPlatformReady = null;
+        ApiServerFixture.RestoreAppSettings();
+        if (Directory.Exists(data))
+            Directory.Delete(data, recursive: true);
+    }
+
+    static UserModel Cached(string user, string name, string location) => new UserModel
+    {
+        UserID = user,
+        UserPreference = new UserPreferenceModel { EmailAddress = user, FullName = name, Location = location, UseCelsius = true, PDFLanguage = "en" }
+    };
+
+    [Fact]
+    public void SigningInAgainAfterAnotherAccountShowsTheFirstAccountsCachedProfile()
+    {
+        // Both accounts saved a profile, the second one logged out last.
+        AndroidHost.OnPlatformReady = () =>
+        {
+            Preferences.Set("getStarted", true);
+            Preferences.Set("LoggedInUserName", ApiServerFixture.FahrenheitUser);
+            Preferences.Set("UserPreferencesEULA", JsonConvert.SerializeObject(new[] { ApiServerFixture.User, ApiServerFixture.FahrenheitUser }));
+            Preferences.Set("UserPreferences", JsonConvert.SerializeObject(new[] { Cached(ApiServerFixture.User, "Test User", "Dock A"), Cached(ApiServerFixture.FahrenheitUser, "Fay User", "Dock B") }));
+            HostPermissions.Set("LocationWhenInUse", PermissionStatus.Granted);
+        };
+        AndroidHost.StartApplication<MainApplication>();
+        server.PointAppAtServer();
+        AndroidHost.StartActivity<MainActivity>();
+        AndroidHost.Type("Email", ApiServerFixture.User);
+        AndroidHost.Type("Password", ApiServerFixture.Password);
+        AndroidHost.Tap("Login");
+        Assert.Equal("TagAlertDownloadsListPage", AndroidHost.CurrentPage.GetType().Name);
+        Assert.Equal("Dock A", AesOperation.DecryptString(TemptaleApp.Core.Config.ProdSubscriptionKey, Preferences.Get("LoggedInUserLocation", null)));
+        Assert.Equal("Test User", DataHelpers.GetUserFullName());
+
+        AndroidHost.Tap("Profile");
+        var vm = (TemptaleApp.ViewModels.EditUserProfilePageViewModel)AndroidHost.CurrentPage.BindingContext;
+        AndroidHost.Looper.RunUntil(() => vm.IsScreenVisible, TimeSpan.FromSeconds(5));
+        AndroidHost.Settle();
+        Assert.Equal(new[] { "Test User", ApiServerFixture.User, "Dock A" }, new[] { "Full name", "Email", "Facility location" }.Select(field => ((Entry)AndroidHost.Find(field)).Text));
+    }
+}
