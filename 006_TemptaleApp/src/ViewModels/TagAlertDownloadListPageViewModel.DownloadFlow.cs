@@ -230,6 +230,7 @@ namespace TemptaleApp.ViewModels
             download.SerialNumber = data.SerialNumber;
             download.IsUploadedToCloud = false;
             download.IsDownload = true;
+            DataHelpers.UpdateMonitorPermissions(download, null, true);
             // The state name is parsed as NFCStateValue and its integer is cast to
             // TagAlertOperatingState. This relies on both enums sharing numeric values. Enum.Parse
             // throws if the name is not an NFCStateValue member.
@@ -238,6 +239,7 @@ namespace TemptaleApp.ViewModels
             // graph points, not TagData: the temperature readings (hundredths of a degree Celsius)
             // are given there too.
             download.OperatingState = download.DeviceState;
+            download.TimeStarted = data.FirstSensorTime.ToLocalTime();
             var readings = data.Sensors.Find(s => s.type == nameof(NFCSensorType.TEMPERATURE))?.values ?? new();
             download.BLEData = new BLESummaryData(Guid.Empty) { GraphDataPoint = readings.Select(v => new DataPoint { Sequence_number = v.sequence, DateTime = TimeUtilities.SecondsToDateTimeLocal((uint)v.timestamp), Value = v.value / 100d }).ToList() };
             if (readings.Count > 0)
