@@ -480,7 +480,7 @@ public class TagAlertExportDataPageViewModel : ViewModelBase, IQueryAttributable
         });
 
         // Runs outside the initDone guard, so an export request is honoured on any call.
-        if (parameters.ContainsKey("exportitem"))
+        if (parameters.Remove("exportitem"))
         {
             await Exporting();
         }
