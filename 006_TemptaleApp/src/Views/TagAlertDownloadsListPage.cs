@@ -94,7 +94,7 @@ public class TagAlertDownloadsListPage : ContentPage
         var searchRow = new Grid { ColumnDefinitions = { new ColumnDefinition(GridLength.Star), new ColumnDefinition(GridLength.Auto) } };
         searchRow.Add(search, 0, 0);
         searchRow.Add(searchScan, 1, 0);
-        // The state filters of the tab shown (with their counts); a tap selects or clears one.
+        // The state filters of the tab shown (with their counts; Reset, which has none, by its name); a tap selects or clears one.
         filters = new HorizontalStackLayout { Spacing = 4, Padding = new Thickness(10, 0) };
         BindableLayout.SetItemTemplate(filters, new DataTemplate(() =>
         {
@@ -104,6 +104,7 @@ public class TagAlertDownloadsListPage : ContentPage
                     (vm.ShowBluetoothDevices ? vm.NearByBLEFilterCommand : vm.MyDownloadFilterCommand).Execute(item)),
             };
             chip.SetBinding(Button.TextProperty, new MultiBinding { Bindings = { new Binding(nameof(TemptaleApp.Models.FilterItemInfo.Name)), new Binding(nameof(TemptaleApp.Models.FilterItemInfo.Count)) }, StringFormat = "{0} ({1})" });
+            chip.Triggers.Add(new DataTrigger(typeof(Button)) { Binding = new Binding(nameof(TemptaleApp.Models.FilterItemInfo.FilterTypeItem)), Value = TemptaleApp.Models.FilterType.Reset, Setters = { new Setter { Property = Button.TextProperty, Value = new Binding(nameof(TemptaleApp.Models.FilterItemInfo.Name)) } } });
             chip.SetBinding(Button.CommandParameterProperty, ".");
             chip.SetBinding(IsVisibleProperty, nameof(TemptaleApp.Models.FilterItemInfo.IsVisible));
             return chip;
