@@ -330,7 +330,7 @@ public class TagAlertDataService : ITagAlertDataService, INotifyPropertyChanged
             {
                 // An entry with the same reset count is preferred. Otherwise an entry that is
                 // NotStarted or in StartupDelay is taken.
-                user = answers.FirstOrDefault(x => x.NumberOfCustomerResets.Equals(numberOfCustomerResets));
+                user = answers.FirstOrDefault(x => x.NumberOfCustomerResets == numberOfCustomerResets);
                 if (user == null)
                     user = answers.FirstOrDefault(x => x.OperatingState.Equals(TagAlertOperatingState.NotStarted) || x.OperatingState.Equals(TagAlertOperatingState.StartupDelay));
             }
