@@ -256,12 +256,12 @@ static class Program
     }
 
     // expect <text>: the text is shown on the page or a popup (a label, a button, a field's error
-    // or helper text), else the script stops there.
+    // or helper text; it and every element above it visible), else the script stops there.
     static void Expect(string text)
     {
         var shown = AndroidHost.Overlays.Cast<Element>().Append(AndroidHost.CurrentPage).Where(root => root != null)
             .SelectMany(AndroidHost.Descendants)
-            .Where(e => !(e is VisualElement v) || v.IsVisible)
+            .Where(e => { for (var up = e; up != null; up = up.Parent) if (up is VisualElement v && !v.IsVisible) return false; return true; })
             .SelectMany(e => new[] { "Text", "AssistiveText" }.Select(name => e.GetType().GetProperty(name)?.GetValue(e) as string));
         if (!shown.Any(t => string.Equals(t?.Trim(), text, StringComparison.OrdinalIgnoreCase)))
             throw new InvalidOperationException("\"" + text + "\" is not shown");
