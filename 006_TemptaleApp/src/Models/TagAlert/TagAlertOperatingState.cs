@@ -19,6 +19,6 @@ public enum TagAlertOperatingState
     Delayed = 22,
     Paused = 23,
     LogFull = 24,
-    EmbeddedAlarmTripped = 25,
-    EmbeddedAlarmTrippedStopped = 26,
+    EmbeddedAlarmTripped = AlarmRunning,
+    EmbeddedAlarmTrippedStopped = AlarmStopped,
 }
