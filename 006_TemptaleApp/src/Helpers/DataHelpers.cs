@@ -336,8 +336,8 @@ namespace TemptaleApp.Helpers
 		}
 
 		/// <summary>
-		/// A running GEO-X logger without fetched permissions can still be viewed, downloaded and
-		/// stopped; the rest waits for the server.
+		/// A running GEO-X logger without fetched permissions can still be viewed, downloaded,
+		/// exported and stopped (a stored GEO-X that isn't running gets every permission).
 		/// </summary>
 		public static void Update_GEOX_Running_Monitor_Permissions(TagAlertNfcDownload download)
 		{
@@ -347,6 +347,7 @@ namespace TemptaleApp.Helpers
 			download.isViewDetailsAndSensorGraphEnabled = true;
 			download.isDownloadAndUploadMonitorDataEnabled = true;
 			download.isStopAndResetMonitorEnabled = true;
+			download.isExportPdfAndTtvEnabled = true;
 		}
 
 		/// <summary>
