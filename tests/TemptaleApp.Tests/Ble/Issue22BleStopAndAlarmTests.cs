@@ -1,0 +1,133 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net.Http;
+using System.Runtime.CompilerServices;
+using Microsoft.Maui.ApplicationModel;
+using Microsoft.Maui.Headless;
+using Microsoft.Maui.Storage;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using Plugin.BLE;
+using TemptaleApp.Helpers;
+using TemptaleApp.Models;
+using TemptaleApp.Models.TagAlert;
+using TemptaleApp.Services;
+using TemptaleApp.Tests.Login;
+using TemptaleApp.ViewModels;
+using TemptaleApp.Views;
+using Xunit;
+
+namespace TemptaleApp.Tests.Ble;
+
+/// <summary>
+/// Issue 22, signed in with the server stand-in: a multi-drop GEO-X stopped from its details is
+/// downloaded again and stored Stopped; alarmed loggers get the alarm states their readers read.
+/// </summary>
+[Collection("Android host")]
+public class Issue22BleStopAndAlarmTests : IClassFixture<ApiServerFixture>, IDisposable
+{
+    readonly ApiServerFixture server;
+    readonly string data = Path.Combine(Path.GetTempPath(), "temptale-issue22-" + Guid.NewGuid().ToString("N"));
+    readonly TimeSpan quiet = BluetoothLEService.ReplyQuietTime;
+    readonly string folder = Folder();
+    TagAlertDownloadListPageViewModel list;
+
+    static string Folder([CallerFilePath] string here = "") => Path.GetDirectoryName(here);
+
+    public Issue22BleStopAndAlarmTests(ApiServerFixture server)
+    {
+        this.server = server;
+    }
+
+    void SignInWith(string loggerFile)
+    {
+        var loggers = Path.Combine(folder, "..", "..", "..", "example", "AndroidHost", "samples", loggerFile);
+        BluetoothLEService.ReplyQuietTime = TimeSpan.FromMilliseconds(150);
+        CrossBluetoothLE.Current.Adapter.ScanTimeout = 200;
+        DataHelpers.MonitorPermissionsList.Clear();
+        AndroidHost.DataDirectory = data;
+        AndroidHost.OverlayPages = () => Mopups.Services.MopupService.Instance.PopupStack;
+        AndroidHost.OnPlatformReady = () =>
+        {
+            Preferences.Set("getStarted", true);
+            Preferences.Set("UserPreferencesEULA", JsonConvert.SerializeObject(new[] { ApiServerFixture.User }));
+            Preferences.Set("UserPreferences", JsonConvert.SerializeObject(new[] { new UserModel { UserID = ApiServerFixture.User, UserPreference = new UserPreferenceModel() } }));
+            HostPermissions.Set("LocationWhenInUse", PermissionStatus.Granted);
+            CrossBluetoothLE.LoadLoggers(loggers);
+        };
+        AndroidHost.StartApplication<MainApplication>();
+        AndroidHost.StartActivity<MainActivity>();
+        server.PointAppAtServer();
+        AndroidHost.Type("Email", ApiServerFixture.User);
+        AndroidHost.Type("Password", ApiServerFixture.Password);
+        AndroidHost.Tap("Login");
+        list = (TagAlertDownloadListPageViewModel)Assert.IsType<TagAlertDownloadsListPage>(AndroidHost.CurrentPage).BindingContext;
+        AndroidHost.Tap("NearbyTab");
+    }
+
+    public void Dispose()
+    {
+        AndroidHost.OnPlatformReady = null;
+        AndroidHost.OverlayPages = null;
+        BluetoothLEService.ReplyQuietTime = quiet;
+        ApiServerFixture.RestoreAppSettings();
+        CrossBluetoothLE.LoadLoggers(Path.Combine(folder, "data", "ble-silent-logger.json"));
+        CrossBluetoothLE.SetState(Plugin.BLE.Abstractions.BluetoothState.Off);
+        if (Directory.Exists(data))
+            Directory.Delete(data, recursive: true);
+    }
+
+    int GeoXUploads()
+    {
+        using (var client = new HttpClient())
+            return JArray.Parse(client.GetStringAsync(server.BaseUrl + "api/uploads?kind=geox").Result).Count;
+    }
+
+    [Fact]
+    public void MultiDropGeoXStoppedFromItsDetailsIsDownloadedStoredStoppedAndUploaded()
+    {
+        SignInWith("ble-stop-download-geox.json");
+        AndroidHost.Tap("KN1BJ00014");
+        AndroidHost.Tap("Yes");
+        AndroidHost.Looper.RunUntil(() => AndroidHost.CurrentPage is TagAlertAlarmDetailsPage && list.DownloadVMs.Any(d => d.Data.SerialNumber == "KN1BJ00014"), TimeSpan.FromSeconds(20));
+        AndroidHost.Looper.RunUntil(() => GeoXUploads() > 0, TimeSpan.FromSeconds(10));
+        var uploads = GeoXUploads();
+        var details = (TagAlertAlarmDetailsPageViewModel)AndroidHost.CurrentPage.BindingContext;
+
+        AndroidHost.Tap("More");
+        AndroidHost.Answer("Yes");
+        AndroidHost.Tap("Stop");
+        AndroidHost.Looper.RunUntil(() => details.CurrentVM?.Data.BLEData != null && details.CurrentVM.Data.OperatingState == TagAlertOperatingState.Stopped
+            && new TagAlertDataService().Downloads.Any(x => x.SerialNumber == "KN1BJ00014" && x.OperatingState == TagAlertOperatingState.Stopped && x.IsUploadedToCloud), TimeSpan.FromSeconds(20));
+
+        var stored = new TagAlertDataService().GetDownloadedRecordDetails(details.CurrentVM.Data);
+        Assert.Equal(TagAlertOperatingState.Stopped, stored.OperatingState);
+        Assert.NotNull(stored.BLEData);
+        Assert.Equal("Stopped", details.CurrentVM.SummaryStatusString);
+        Assert.Equal(uploads + 1, GeoXUploads());
+    }
+
+    [Fact]
+    public void AlarmedUltraAndGeoXShowTheirStateAndStartTimeAndCountUnderAlarmed()
+    {
+        SignInWith("ble-alarmed-loggers.json");
+        AndroidHost.Looper.RunUntil(() => list.OrgBluetoothDevices.Any(d => d.Data.SerialNumber == "AU12340017" && d.Data.isViewDetailsAndSensorGraphEnabled), TimeSpan.FromSeconds(20));
+        AndroidHost.Tap("AU12340017");
+        AndroidHost.Looper.RunUntil(() => AndroidHost.CurrentPage is TagAlertAlarmDetailsPage && list.DownloadVMs.Any(d => d.Data.SerialNumber == "AU12340017"), TimeSpan.FromSeconds(20));
+        AndroidHost.Back();
+        AndroidHost.Tap("NearbyTab");
+        AndroidHost.Tap("KN1BJ00014");
+        AndroidHost.Tap("Yes");
+        AndroidHost.Looper.RunUntil(() => AndroidHost.CurrentPage is TagAlertAlarmDetailsPage && list.DownloadVMs.Any(d => d.Data.SerialNumber == "KN1BJ00014"), TimeSpan.FromSeconds(20));
+        AndroidHost.Back();
+
+        var ultra = list.OrgBluetoothDevices.Single(d => d.Data.SerialNumber == "AU12340017");
+        var geoX = list.OrgBluetoothDevices.Single(d => d.Data.SerialNumber == "KN1BJ00014");
+        Assert.Equal(TagAlertOperatingState.AlarmStopped, ultra.Data.DeviceState);
+        Assert.Equal(TagAlertOperatingState.AlarmRunning, geoX.Data.DeviceState);
+        Assert.Equal(new[] { "Stopped", "Running" }, new[] { ultra.SummaryStatusString, geoX.SummaryStatusString });
+        Assert.All(new[] { ultra, geoX }, d => Assert.NotEqual("--", d.TimeStartedString));
+        Assert.Equal(2, list.NearBLEFilterItemList[(int)FilterType.Alarmed].Count);
+    }
+}
