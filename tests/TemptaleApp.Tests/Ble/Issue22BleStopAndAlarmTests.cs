@@ -98,8 +98,9 @@ public class Issue22BleStopAndAlarmTests : IClassFixture<ApiServerFixture>, IDis
         AndroidHost.Tap("More");
         AndroidHost.Answer("Yes");
         AndroidHost.Tap("Stop");
-        AndroidHost.Looper.RunUntil(() => details.CurrentVM?.Data.BLEData != null && details.CurrentVM.Data.OperatingState == TagAlertOperatingState.Stopped
-            && new TagAlertDataService().Downloads.Any(x => x.SerialNumber == "KN1BJ00014" && x.OperatingState == TagAlertOperatingState.Stopped && x.IsUploadedToCloud), TimeSpan.FromSeconds(20));
+        AndroidHost.Looper.RunUntil(() => GeoXUploads() > uploads && details.CurrentVM?.Data.BLEData != null && details.CurrentVM.Data.OperatingState == TagAlertOperatingState.Stopped, TimeSpan.FromSeconds(20));
+        // The upload is followed by storing the download again (marked uploaded).
+        AndroidHost.Looper.RunUntil(() => false, TimeSpan.FromSeconds(2));
 
         var stored = new TagAlertDataService().GetDownloadedRecordDetails(details.CurrentVM.Data);
         Assert.Equal(TagAlertOperatingState.Stopped, stored.OperatingState);
