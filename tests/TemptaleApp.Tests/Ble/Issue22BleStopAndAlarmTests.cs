@@ -84,6 +84,20 @@ public class Issue22BleStopAndAlarmTests : IClassFixture<ApiServerFixture>, IDis
             return JArray.Parse(client.GetStringAsync(server.BaseUrl + "api/uploads?kind=geox").Result).Count;
     }
 
+    // The upload is followed by storing the download again, marked uploaded; the store may be read
+    // between its two writes.
+    static bool StoredUploaded(TagAlertOperatingState state)
+    {
+        try
+        {
+            return new TagAlertDataService().Downloads.Any(x => x.SerialNumber == "KN1BJ00014" && x.OperatingState == state && x.IsUploadedToCloud);
+        }
+        catch (Exception)
+        {
+            return false;
+        }
+    }
+
     [Fact]
     public void MultiDropGeoXStoppedFromItsDetailsIsDownloadedStoredStoppedAndUploaded()
     {
@@ -91,16 +105,14 @@ public class Issue22BleStopAndAlarmTests : IClassFixture<ApiServerFixture>, IDis
         AndroidHost.Tap("KN1BJ00014");
         AndroidHost.Tap("Yes");
         AndroidHost.Looper.RunUntil(() => AndroidHost.CurrentPage is TagAlertAlarmDetailsPage && list.DownloadVMs.Any(d => d.Data.SerialNumber == "KN1BJ00014"), TimeSpan.FromSeconds(20));
-        AndroidHost.Looper.RunUntil(() => GeoXUploads() > 0, TimeSpan.FromSeconds(10));
+        AndroidHost.Looper.RunUntil(() => StoredUploaded(TagAlertOperatingState.Running), TimeSpan.FromSeconds(20));
         var uploads = GeoXUploads();
         var details = (TagAlertAlarmDetailsPageViewModel)AndroidHost.CurrentPage.BindingContext;
 
         AndroidHost.Tap("More");
         AndroidHost.Answer("Yes");
         AndroidHost.Tap("Stop");
-        AndroidHost.Looper.RunUntil(() => GeoXUploads() > uploads && details.CurrentVM?.Data.BLEData != null && details.CurrentVM.Data.OperatingState == TagAlertOperatingState.Stopped, TimeSpan.FromSeconds(20));
-        // The upload is followed by storing the download again (marked uploaded).
-        AndroidHost.Looper.RunUntil(() => false, TimeSpan.FromSeconds(2));
+        AndroidHost.Looper.RunUntil(() => details.CurrentVM?.Data.BLEData != null && details.CurrentVM.Data.OperatingState == TagAlertOperatingState.Stopped && StoredUploaded(TagAlertOperatingState.Stopped), TimeSpan.FromSeconds(30));
 
         var stored = new TagAlertDataService().GetDownloadedRecordDetails(details.CurrentVM.Data);
         Assert.Equal(TagAlertOperatingState.Stopped, stored.OperatingState);
