@@ -78,10 +78,15 @@ public class Issue22BleStopAndAlarmTests : IClassFixture<ApiServerFixture>, IDis
             Directory.Delete(data, recursive: true);
     }
 
-    int GeoXUploads()
+    // The GEO-X uploads' messages (base64 after '@', one a line) that carry device information
+    // with current_state (field 12) as given, after the measurement interval 600 (field 11).
+    int GeoXUploadsInState(byte state)
     {
+        var marker = new byte[] { 0x58, 0xD8, 0x04, 0x60, state };
         using (var client = new HttpClient())
-            return JArray.Parse(client.GetStringAsync(server.BaseUrl + "api/uploads?kind=geox").Result).Count;
+            return JArray.Parse(client.GetStringAsync(server.BaseUrl + "api/uploads?kind=geox").Result)
+                .Select(u => (string)JObject.Parse(client.GetStringAsync(server.BaseUrl + "api/uploads/" + u["id"]).Result)["protobuf"])
+                .Count(p => p.Split('\n').Any(line => line.StartsWith("@") && Convert.FromBase64String(line.Substring(1)).AsSpan().IndexOf(marker) >= 0));
     }
 
     // The upload is followed by storing the download again, marked uploaded; the store may be read
@@ -106,7 +111,6 @@ public class Issue22BleStopAndAlarmTests : IClassFixture<ApiServerFixture>, IDis
         AndroidHost.Tap("Yes");
         AndroidHost.Looper.RunUntil(() => AndroidHost.CurrentPage is TagAlertAlarmDetailsPage && list.DownloadVMs.Any(d => d.Data.SerialNumber == "KN1BJ00014"), TimeSpan.FromSeconds(20));
         AndroidHost.Looper.RunUntil(() => StoredUploaded(TagAlertOperatingState.Running), TimeSpan.FromSeconds(20));
-        var uploads = GeoXUploads();
         var details = (TagAlertAlarmDetailsPageViewModel)AndroidHost.CurrentPage.BindingContext;
 
         AndroidHost.Tap("More");
@@ -118,7 +122,7 @@ public class Issue22BleStopAndAlarmTests : IClassFixture<ApiServerFixture>, IDis
         Assert.Equal(TagAlertOperatingState.Stopped, stored.OperatingState);
         Assert.NotNull(stored.BLEData);
         Assert.Equal("Stopped", details.CurrentVM.SummaryStatusString);
-        Assert.Equal(uploads + 1, GeoXUploads());
+        Assert.True(GeoXUploadsInState(1) > 0);
     }
 
     [Fact]
