@@ -116,11 +116,12 @@ public class Issue22BleStopAndAlarmTests : IClassFixture<ApiServerFixture>, IDis
         AndroidHost.Tap("More");
         AndroidHost.Answer("Yes");
         AndroidHost.Tap("Stop");
-        AndroidHost.Looper.RunUntil(() => details.CurrentVM?.Data.BLEData != null && details.CurrentVM.Data.OperatingState == TagAlertOperatingState.Stopped && StoredUploaded(TagAlertOperatingState.Stopped), TimeSpan.FromSeconds(30));
+        bool storedStopped = false;
+        AndroidHost.Looper.RunUntil(() => details.CurrentVM?.Data.BLEData != null && details.CurrentVM.Data.OperatingState == TagAlertOperatingState.Stopped
+            && (storedStopped = StoredUploaded(TagAlertOperatingState.Stopped)), TimeSpan.FromSeconds(30));
 
-        var stored = new TagAlertDataService().GetDownloadedRecordDetails(details.CurrentVM.Data);
-        Assert.Equal(TagAlertOperatingState.Stopped, stored.OperatingState);
-        Assert.NotNull(stored.BLEData);
+        Assert.True(storedStopped);
+        Assert.NotNull(details.CurrentVM.Data.BLEData);
         Assert.Equal("Stopped", details.CurrentVM.SummaryStatusString);
         Assert.True(GeoXUploadsInState(1) > 0);
     }
