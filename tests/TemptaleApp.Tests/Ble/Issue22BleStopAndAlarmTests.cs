@@ -89,13 +89,13 @@ public class Issue22BleStopAndAlarmTests : IClassFixture<ApiServerFixture>, IDis
                 .Count(p => p.Split('\n').Any(line => line.StartsWith("@") && Convert.FromBase64String(line.Substring(1)).AsSpan().IndexOf(marker) >= 0));
     }
 
-    // The upload is followed by storing the download again, marked uploaded; the store may be read
-    // between its two writes.
-    static bool StoredUploaded(TagAlertOperatingState state)
+    // The stored download of the GEO-X in a state (an upload stores it again, marked uploaded); the
+    // store may be read between its two writes.
+    static bool Stored(TagAlertOperatingState state, bool uploaded)
     {
         try
         {
-            return new TagAlertDataService().Downloads.Any(x => x.SerialNumber == "KN1BJ00014" && x.OperatingState == state && x.IsUploadedToCloud);
+            return new TagAlertDataService().Downloads.Any(x => x.SerialNumber == "KN1BJ00014" && x.OperatingState == state && x.IsUploadedToCloud == uploaded);
         }
         catch (Exception)
         {
@@ -110,7 +110,7 @@ public class Issue22BleStopAndAlarmTests : IClassFixture<ApiServerFixture>, IDis
         AndroidHost.Tap("KN1BJ00014");
         AndroidHost.Tap("Yes");
         AndroidHost.Looper.RunUntil(() => AndroidHost.CurrentPage is TagAlertAlarmDetailsPage && list.DownloadVMs.Any(d => d.Data.SerialNumber == "KN1BJ00014"), TimeSpan.FromSeconds(20));
-        AndroidHost.Looper.RunUntil(() => StoredUploaded(TagAlertOperatingState.Running), TimeSpan.FromSeconds(20));
+        AndroidHost.Looper.RunUntil(() => Stored(TagAlertOperatingState.Running, true), TimeSpan.FromSeconds(20));
         var details = (TagAlertAlarmDetailsPageViewModel)AndroidHost.CurrentPage.BindingContext;
 
         AndroidHost.Tap("More");
@@ -118,7 +118,8 @@ public class Issue22BleStopAndAlarmTests : IClassFixture<ApiServerFixture>, IDis
         AndroidHost.Tap("Stop");
         bool storedStopped = false;
         AndroidHost.Looper.RunUntil(() => details.CurrentVM?.Data.BLEData != null && details.CurrentVM.Data.OperatingState == TagAlertOperatingState.Stopped
-            && (storedStopped = StoredUploaded(TagAlertOperatingState.Stopped)), TimeSpan.FromSeconds(30));
+            && (storedStopped = Stored(TagAlertOperatingState.Stopped, false) || Stored(TagAlertOperatingState.Stopped, true)), TimeSpan.FromSeconds(30));
+        AndroidHost.Looper.RunUntil(() => GeoXUploadsInState(1) > 0, TimeSpan.FromSeconds(20));
 
         Assert.True(storedStopped);
         Assert.NotNull(details.CurrentVM.Data.BLEData);
