@@ -33,8 +33,15 @@ public class DownloadListBleTests : IDisposable
         BluetoothLEService.ReplyQuietTime = quiet;
         CrossBluetoothLE.LoadLoggers(Data("ble-silent-logger.json"));
         CrossBluetoothLE.SetState(Plugin.BLE.Abstractions.BluetoothState.Off);
-        if (Directory.Exists(data))
-            Directory.Delete(data, recursive: true);
+        // An app of this process may still be writing there (its upload pass); the folder is then left.
+        try
+        {
+            if (Directory.Exists(data))
+                Directory.Delete(data, recursive: true);
+        }
+        catch (IOException)
+        {
+        }
     }
 
     static string Data(string name, [CallerFilePath] string here = "") => Path.Combine(Path.GetDirectoryName(here), "data", name);

@@ -111,6 +111,8 @@ public class Issue22BleStopAndAlarmTests : IClassFixture<ApiServerFixture>, IDis
         AndroidHost.Tap("Yes");
         AndroidHost.Looper.RunUntil(() => AndroidHost.CurrentPage is TagAlertAlarmDetailsPage && list.DownloadVMs.Any(d => d.Data.SerialNumber == "KN1BJ00014"), TimeSpan.FromSeconds(20));
         AndroidHost.Looper.RunUntil(() => Stored(TagAlertOperatingState.Running, true), TimeSpan.FromSeconds(20));
+        // Apps of earlier tests still running in this process may be in an upload pass over this store: let it end.
+        AndroidHost.Looper.RunUntil(() => false, TimeSpan.FromSeconds(3));
         var details = (TagAlertAlarmDetailsPageViewModel)AndroidHost.CurrentPage.BindingContext;
 
         AndroidHost.Tap("More");
