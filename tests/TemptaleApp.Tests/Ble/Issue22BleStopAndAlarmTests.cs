@@ -46,6 +46,11 @@ public class Issue22BleStopAndAlarmTests : IClassFixture<ApiServerFixture>, IDis
         BluetoothLEService.ReplyQuietTime = TimeSpan.FromMilliseconds(150);
         CrossBluetoothLE.Current.Adapter.ScanTimeout = 200;
         DataHelpers.MonitorPermissionsList.Clear();
+        // A new process: the view models of apps started before in this one (kept alive by their
+        // services) no longer answer the details page's messages.
+        var subscriptions = (System.Collections.IDictionary)typeof(Microsoft.Maui.Controls.MessagingCenter).GetField("subscriptions", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+        lock (subscriptions)
+            subscriptions.Clear();
         AndroidHost.DataDirectory = data;
         AndroidHost.OverlayPages = () => Mopups.Services.MopupService.Instance.PopupStack;
         AndroidHost.OnPlatformReady = () =>
