@@ -33,46 +33,16 @@ public class Issue17BleReadingsTests : IClassFixture<ApiServerFixture>, IDisposa
     readonly string data = Path.Combine(Path.GetTempPath(), "temptale-issue17-" + Guid.NewGuid().ToString("N"));
     readonly TimeSpan quiet = BluetoothLEService.ReplyQuietTime;
     readonly TagAlertDownloadListPageViewModel list;
-    readonly string folder = Folder();
-
-    static string Folder([CallerFilePath] string here = "") => Path.GetDirectoryName(here);
 
     public Issue17BleReadingsTests(ApiServerFixture server)
     {
         this.server = server;
-        var loggers = Path.Combine(folder, "..", "..", "..", "example", "AndroidHost", "samples", "ble-readings.json");
-        BluetoothLEService.ReplyQuietTime = TimeSpan.FromMilliseconds(150);
-        CrossBluetoothLE.Current.Adapter.ScanTimeout = 200;
-        AndroidHost.DataDirectory = data;
-        AndroidHost.OverlayPages = () => Mopups.Services.MopupService.Instance.PopupStack;
-        AndroidHost.OnPlatformReady = () =>
-        {
-            Preferences.Set("getStarted", true);
-            Preferences.Set("UserPreferencesEULA", JsonConvert.SerializeObject(new[] { ApiServerFixture.User }));
-            Preferences.Set("UserPreferences", JsonConvert.SerializeObject(new[] { new UserModel { UserID = ApiServerFixture.User, UserPreference = new UserPreferenceModel() } }));
-            HostPermissions.Set("LocationWhenInUse", PermissionStatus.Granted);
-            CrossBluetoothLE.LoadLoggers(loggers);
-        };
-        AndroidHost.StartApplication<MainApplication>();
-        AndroidHost.StartActivity<MainActivity>();
-        server.PointAppAtServer();
-        AndroidHost.Type("Email", ApiServerFixture.User);
-        AndroidHost.Type("Password", ApiServerFixture.Password);
-        AndroidHost.Tap("Login");
-        list = (TagAlertDownloadListPageViewModel)Assert.IsType<TagAlertDownloadsListPage>(AndroidHost.CurrentPage).BindingContext;
-        AndroidHost.Tap("NearbyTab");
+        list = NearbySignIn.Start(server, data, "ble-readings.json");
     }
 
     public void Dispose()
     {
-        AndroidHost.OnPlatformReady = null;
-        AndroidHost.OverlayPages = null;
-        BluetoothLEService.ReplyQuietTime = quiet;
-        ApiServerFixture.RestoreAppSettings();
-        CrossBluetoothLE.LoadLoggers(Path.Combine(folder, "data", "ble-silent-logger.json"));
-        CrossBluetoothLE.SetState(Plugin.BLE.Abstractions.BluetoothState.Off);
-        if (Directory.Exists(data))
-            Directory.Delete(data, recursive: true);
+        NearbySignIn.Stop(data, quiet);
     }
 
     /// <summary>Taps the Ultra once the list has its permissions from the server (10 s after it is found) and waits for its record.</summary>

@@ -30,10 +30,7 @@ public class Issue22BleStopAndAlarmTests : IClassFixture<ApiServerFixture>, IDis
     readonly ApiServerFixture server;
     readonly string data = Path.Combine(Path.GetTempPath(), "temptale-issue22-" + Guid.NewGuid().ToString("N"));
     readonly TimeSpan quiet = BluetoothLEService.ReplyQuietTime;
-    readonly string folder = Folder();
     TagAlertDownloadListPageViewModel list;
-
-    static string Folder([CallerFilePath] string here = "") => Path.GetDirectoryName(here);
 
     public Issue22BleStopAndAlarmTests(ApiServerFixture server)
     {
@@ -42,45 +39,12 @@ public class Issue22BleStopAndAlarmTests : IClassFixture<ApiServerFixture>, IDis
 
     void SignInWith(string loggerFile)
     {
-        var loggers = Path.Combine(folder, "..", "..", "..", "example", "AndroidHost", "samples", loggerFile);
-        BluetoothLEService.ReplyQuietTime = TimeSpan.FromMilliseconds(150);
-        CrossBluetoothLE.Current.Adapter.ScanTimeout = 200;
-        DataHelpers.MonitorPermissionsList.Clear();
-        // A new process: the view models of apps started before in this one (kept alive by their
-        // services) no longer answer the details page's messages.
-        var subscriptions = (System.Collections.IDictionary)typeof(Microsoft.Maui.Controls.MessagingCenter).GetField("subscriptions", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
-        lock (subscriptions)
-            subscriptions.Clear();
-        AndroidHost.DataDirectory = data;
-        AndroidHost.OverlayPages = () => Mopups.Services.MopupService.Instance.PopupStack;
-        AndroidHost.OnPlatformReady = () =>
-        {
-            Preferences.Set("getStarted", true);
-            Preferences.Set("UserPreferencesEULA", JsonConvert.SerializeObject(new[] { ApiServerFixture.User }));
-            Preferences.Set("UserPreferences", JsonConvert.SerializeObject(new[] { new UserModel { UserID = ApiServerFixture.User, UserPreference = new UserPreferenceModel() } }));
-            HostPermissions.Set("LocationWhenInUse", PermissionStatus.Granted);
-            CrossBluetoothLE.LoadLoggers(loggers);
-        };
-        AndroidHost.StartApplication<MainApplication>();
-        AndroidHost.StartActivity<MainActivity>();
-        server.PointAppAtServer();
-        AndroidHost.Type("Email", ApiServerFixture.User);
-        AndroidHost.Type("Password", ApiServerFixture.Password);
-        AndroidHost.Tap("Login");
-        list = (TagAlertDownloadListPageViewModel)Assert.IsType<TagAlertDownloadsListPage>(AndroidHost.CurrentPage).BindingContext;
-        AndroidHost.Tap("NearbyTab");
+        list = NearbySignIn.Start(server, data, loggerFile);
     }
 
     public void Dispose()
     {
-        AndroidHost.OnPlatformReady = null;
-        AndroidHost.OverlayPages = null;
-        BluetoothLEService.ReplyQuietTime = quiet;
-        ApiServerFixture.RestoreAppSettings();
-        CrossBluetoothLE.LoadLoggers(Path.Combine(folder, "data", "ble-silent-logger.json"));
-        CrossBluetoothLE.SetState(Plugin.BLE.Abstractions.BluetoothState.Off);
-        if (Directory.Exists(data))
-            Directory.Delete(data, recursive: true);
+        NearbySignIn.Stop(data, quiet);
     }
 
     // The GEO-X uploads' messages (base64 after '@', one a line) that carry device information
@@ -116,8 +80,6 @@ public class Issue22BleStopAndAlarmTests : IClassFixture<ApiServerFixture>, IDis
         AndroidHost.Tap("Yes");
         AndroidHost.Looper.RunUntil(() => AndroidHost.CurrentPage is TagAlertAlarmDetailsPage && list.DownloadVMs.Any(d => d.Data.SerialNumber == "KN1BJ00014"), TimeSpan.FromSeconds(20));
         AndroidHost.Looper.RunUntil(() => Stored(TagAlertOperatingState.Running, true), TimeSpan.FromSeconds(20));
-        // Apps of earlier tests still running in this process may be in an upload pass over this store: let it end.
-        AndroidHost.Looper.RunUntil(() => false, TimeSpan.FromSeconds(3));
         var details = (TagAlertAlarmDetailsPageViewModel)AndroidHost.CurrentPage.BindingContext;
 
         AndroidHost.Tap("More");
