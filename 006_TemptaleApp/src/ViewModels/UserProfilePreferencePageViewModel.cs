@@ -630,6 +630,11 @@ namespace TemptaleApp.ViewModels
                     if (myinspectoruserpref != null)
                     {
                         List<UserModel> userpreflist = JsonConvert.DeserializeObject<List<UserModel>>(myinspectoruserpref);
+                        // The edit page replaces the user's own entry (a first-run save is reached only without one).
+                        if (this is EditUserProfilePageViewModel)
+                        {
+                            userpreflist.RemoveAll(x => x.UserID == DataHelpers.GetUserID());
+                        }
                         // When exactly two entries are stored, the last one is dropped so that the
                         // new entry replaces it and the first entry is kept. A list with one entry
                         // grows to two, and an empty list grows to one.
