@@ -151,7 +151,8 @@ public partial class TagAlertDocumentService : ITagAlertDocumentService
             row.AlarmNumber = alarm.AlarmNumber.ToString(culture);
             row.LimitsThresholds = DataHelpers.GetConfigString(data, alarm, true);
             row.AlarmStatus = triggered ? "Alarm" : "OK";
-            row.TimeRemaining = Span(Math.Max(0, ((long)alarm.TimeThreshold1 - alarm.TotalCount1) * data.SamplingInterval));
+            // The details' time remaining (TagAlertAlarmDataViewModel's rule by alarm type) for an alarm not triggered.
+            row.TimeRemaining = triggered ? Span(Math.Max(0, ((long)alarm.TimeThreshold1 - alarm.TotalCount1) * data.SamplingInterval)) : new TagAlertAlarmDataViewModel(alarm, data).Data2;
             row.Triggered = triggered ? Time(alarm.TriggeredTime) : "--";
             row.TriggeredTemp = triggered ? DataHelpers.GetConvertedTemperature(alarm.TriggeredTemp) : "--";
             row.TotalTimeAbove = below ? "--" : total;

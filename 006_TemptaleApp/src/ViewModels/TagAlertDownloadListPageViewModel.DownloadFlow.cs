@@ -240,6 +240,8 @@ namespace TemptaleApp.ViewModels
             // are given there too.
             download.OperatingState = download.DeviceState;
             download.TimeStarted = data.FirstSensorTime.ToLocalTime();
+            download.NumberOfDataPoints = (ulong)data.SensorTempDataPointCount;
+            download.SamplingInterval = data.SensorMeasurementInterval;
             var readings = data.Sensors.Find(s => s.type == nameof(NFCSensorType.TEMPERATURE))?.values ?? new();
             download.BLEData = new BLESummaryData(Guid.Empty) { GraphDataPoint = readings.Select(v => new DataPoint { Sequence_number = v.sequence, DateTime = TimeUtilities.SecondsToDateTimeLocal((uint)v.timestamp), Value = v.value / 100d }).ToList() };
             if (readings.Count > 0)
@@ -250,6 +252,8 @@ namespace TemptaleApp.ViewModels
                 download.Sensor1Maximum = readings.Max(v => v.value) / 100f;
                 download.Sensor1Average = (float)readings.Average(v => v.value) / 100f;
                 download.FullTripMKT = (float)DataHelpers.MeanKineticTemperature(readings.Select(v => v.value / 100d));
+                if (download.OperatingState == TagAlertOperatingState.Stopped)
+                    download.TimeStopped = TimeUtilities.SecondsToDateTimeLocal((uint)readings.Last().timestamp);
             }
 
             DataService.DeleteDownloadForSerialNumber(download.SerialNumber, download.NumberOfCustomerResets, false);
