@@ -333,6 +333,12 @@ namespace TemptaleApp.Helpers
 			var found = MonitorPermissionsList?.Find(x => x.serialNumber == download?.SerialNumber);
 			if (found != null)
 				UpdateMonitorPermissions(download, found.permissions);
+			// A GEO-X without fetched permissions gets its local set, as in the download list's first build.
+			else if (download?.DeviceConfig?.DeviceType == DeviceType.TempTaleGeoUltraBLE)
+			{
+				UpdateMonitorPermissions(download, null, download.DeviceState != TagAlertOperatingState.Running);
+				Update_GEOX_Running_Monitor_Permissions(download);
+			}
 		}
 
 		/// <summary>

@@ -521,6 +521,9 @@ public class BluetoothLEService : IBluetoothLEService
                 // The readings the logger holds: the sequence number of its next reading.
                 if (info.sequence_numberSpecified)
                     summary.NumberOfDatapoints = (int)info.sequence_number;
+                // A stopped logger stopped at its last reading: its start plus an interval for each later reading.
+                if (info.current_state == (uint)Models.TagAlert.TagAlertOperatingState.Stopped)
+                    summary.StopTime = summary.StartTime.AddSeconds(info.measurement_interval * Math.Max(0, summary.NumberOfDatapoints - 1));
             }
 
             foreach (var sensor in device?.sensor ?? new List<Sensor>())
