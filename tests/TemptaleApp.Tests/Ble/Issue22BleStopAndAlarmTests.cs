@@ -23,6 +23,8 @@ namespace TemptaleApp.Tests.Ble;
 /// <summary>
 /// Issue 22, signed in with the server stand-in: a multi-drop GEO-X stopped from its details is
 /// downloaded again and stored Stopped; alarmed loggers get the alarm states their readers read.
+/// Issue 28 (samples/ble-stop-time-geox-counts.json): a stopped Ultra whose tap carries no readings
+/// keeps its stop time; stored GEO-Xs count under Alarmed and OK.
 /// </summary>
 [Collection("Android host")]
 public class Issue22BleStopAndAlarmTests : IClassFixture<ApiServerFixture>, IDisposable
@@ -40,6 +42,20 @@ public class Issue22BleStopAndAlarmTests : IClassFixture<ApiServerFixture>, IDis
     void SignInWith(string loggerFile)
     {
         list = NearbySignIn.Start(server, data, loggerFile);
+    }
+
+    // The Ultra's permissions are fetched from the server 10 s after it is found.
+    void WaitForPermissions(string ultra) =>
+        AndroidHost.Looper.RunUntil(() => list.OrgBluetoothDevices.Any(d => d.Data.SerialNumber == ultra && d.Data.isViewDetailsAndSensorGraphEnabled), TimeSpan.FromSeconds(20));
+
+    void Download(string serial, bool asked)
+    {
+        AndroidHost.Tap("NearbyTab");
+        AndroidHost.Tap(serial);
+        if (asked)
+            AndroidHost.Tap("Yes");
+        AndroidHost.Looper.RunUntil(() => AndroidHost.CurrentPage is TagAlertAlarmDetailsPage && list.DownloadVMs.Any(d => d.Data.SerialNumber == serial), TimeSpan.FromSeconds(20));
+        AndroidHost.Back();
     }
 
     public void Dispose()
@@ -100,15 +116,9 @@ public class Issue22BleStopAndAlarmTests : IClassFixture<ApiServerFixture>, IDis
     public void AlarmedUltraAndGeoXShowTheirStateAndStartTimeAndCountUnderAlarmed()
     {
         SignInWith("ble-alarmed-loggers.json");
-        AndroidHost.Looper.RunUntil(() => list.OrgBluetoothDevices.Any(d => d.Data.SerialNumber == "AU12340017" && d.Data.isViewDetailsAndSensorGraphEnabled), TimeSpan.FromSeconds(20));
-        AndroidHost.Tap("AU12340017");
-        AndroidHost.Looper.RunUntil(() => AndroidHost.CurrentPage is TagAlertAlarmDetailsPage && list.DownloadVMs.Any(d => d.Data.SerialNumber == "AU12340017"), TimeSpan.FromSeconds(20));
-        AndroidHost.Back();
-        AndroidHost.Tap("NearbyTab");
-        AndroidHost.Tap("KN1BJ00014");
-        AndroidHost.Tap("Yes");
-        AndroidHost.Looper.RunUntil(() => AndroidHost.CurrentPage is TagAlertAlarmDetailsPage && list.DownloadVMs.Any(d => d.Data.SerialNumber == "KN1BJ00014"), TimeSpan.FromSeconds(20));
-        AndroidHost.Back();
+        WaitForPermissions("AU12340017");
+        Download("AU12340017", false);
+        Download("KN1BJ00014", true);
 
         var ultra = list.OrgBluetoothDevices.Single(d => d.Data.SerialNumber == "AU12340017");
         var geoX = list.OrgBluetoothDevices.Single(d => d.Data.SerialNumber == "KN1BJ00014");
@@ -117,5 +127,29 @@ public class Issue22BleStopAndAlarmTests : IClassFixture<ApiServerFixture>, IDis
         Assert.Equal(new[] { "Stopped", "Running" }, new[] { ultra.SummaryStatusString, geoX.SummaryStatusString });
         Assert.All(new[] { ultra, geoX }, d => Assert.NotEqual("--", d.TimeStartedString));
         Assert.Equal(2, list.NearBLEFilterItemList[(int)FilterType.Alarmed].Count);
+    }
+
+    [Fact]
+    public void StoppedUltraTappedWithoutReadingsKeepsItsLastReadingAsStopTime()
+    {
+        SignInWith("ble-stop-time-geox-counts.json");
+        WaitForPermissions("AU12340028");
+        Download("AU12340028", false);
+
+        var stored = new TagAlertDataService().GetDownloadedRecordDetails(list.DownloadVMs.Single(d => d.Data.SerialNumber == "AU12340028").Data);
+        Assert.Equal(stored.BLEData.GraphDataPoint.Last().DateTime, stored.TimeStopped);
+    }
+
+    [Fact]
+    public void StoredGeoXsCountUnderAlarmedAndOkOnceAnUltrasPermissionsAreFetched()
+    {
+        SignInWith("ble-stop-time-geox-counts.json");
+        WaitForPermissions("AU12340028");
+        Download("KN1BJ00028", true);
+        Download("KN1BJ00029", true);
+        AndroidHost.Tap("MyDownloadsTab");
+
+        Assert.Equal(1, list.MyDownloadFilterItemList[(int)FilterType.Alarmed].Count);
+        Assert.Equal(1, list.MyDownloadFilterItemList[(int)FilterType.Ok].Count);
     }
 }

@@ -15,6 +15,7 @@ namespace TemptaleApp.Tests.Login;
 /// <summary>
 /// Issue 24, on the Android host stand-in with the server stand-in: two accounts saved their
 /// profiles on one phone; the first signs in again and its cached profile is what the app reads.
+/// Issue 30: a save from her edit page replaces her own stored entry and keeps the other account's.
 /// </summary>
 [Collection("Android host")]
 public class Issue24TwoAccountsTests : IClassFixture<ApiServerFixture>, IDisposable
@@ -42,10 +43,9 @@ public class Issue24TwoAccountsTests : IClassFixture<ApiServerFixture>, IDisposa
         UserPreference = new UserPreferenceModel { EmailAddress = user, FullName = name, Location = location, UseCelsius = true, PDFLanguage = "en" }
     };
 
-    [Fact]
-    public void SigningInAgainAfterAnotherAccountShowsTheFirstAccountsCachedProfile()
+    // Both accounts saved a profile, the second one logged out last; the first signs in.
+    void SignInTheFirstAfterBothSaved()
     {
-        // Both accounts saved a profile, the second one logged out last.
         AndroidHost.OnPlatformReady = () =>
         {
             Preferences.Set("getStarted", true);
@@ -60,14 +60,38 @@ public class Issue24TwoAccountsTests : IClassFixture<ApiServerFixture>, IDisposa
         AndroidHost.Type("Email", ApiServerFixture.User);
         AndroidHost.Type("Password", ApiServerFixture.Password);
         AndroidHost.Tap("Login");
-        Assert.Equal("TagAlertDownloadsListPage", AndroidHost.CurrentPage.GetType().Name);
-        Assert.Equal("Dock A", AesOperation.DecryptString(TemptaleApp.Core.Config.ProdSubscriptionKey, Preferences.Get("LoggedInUserLocation", null)));
-        Assert.Equal("Test User", DataHelpers.GetUserFullName());
+    }
 
+    static void OpenProfile()
+    {
         AndroidHost.Tap("Profile");
         var vm = (TemptaleApp.ViewModels.EditUserProfilePageViewModel)AndroidHost.CurrentPage.BindingContext;
         AndroidHost.Looper.RunUntil(() => vm.IsScreenVisible, TimeSpan.FromSeconds(5));
         AndroidHost.Settle();
+    }
+
+    [Fact]
+    public void SigningInAgainAfterAnotherAccountShowsTheFirstAccountsCachedProfile()
+    {
+        SignInTheFirstAfterBothSaved();
+        Assert.Equal("TagAlertDownloadsListPage", AndroidHost.CurrentPage.GetType().Name);
+        Assert.Equal("Dock A", AesOperation.DecryptString(TemptaleApp.Core.Config.ProdSubscriptionKey, Preferences.Get("LoggedInUserLocation", null)));
+        Assert.Equal("Test User", DataHelpers.GetUserFullName());
+
+        OpenProfile();
         Assert.Equal(new[] { "Test User", ApiServerFixture.User, "Dock A" }, new[] { "Full name", "Email", "Facility location" }.Select(field => ((Entry)AndroidHost.Find(field)).Text));
+    }
+
+    [Fact]
+    public void AnEditPageSaveReplacesTheUsersOwnEntryAndKeepsTheOtherAccounts()
+    {
+        SignInTheFirstAfterBothSaved();
+        OpenProfile();
+        AndroidHost.Type("Facility location", "Kuehlraum 5 Ost");
+        AndroidHost.Tap("Save");
+
+        var stored = JsonConvert.DeserializeObject<UserModel[]>(Preferences.Get("UserPreferences", null));
+        // Each account once: hers with the new facility, his as he saved it.
+        Assert.Equal(new[] { "Kuehlraum 5 Ost", "Dock B" }, new[] { ApiServerFixture.User, ApiServerFixture.FahrenheitUser }.Select(user => stored.Single(u => u.UserID == user).UserPreference.Location));
     }
 }

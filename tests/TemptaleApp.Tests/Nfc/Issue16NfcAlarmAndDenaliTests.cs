@@ -3,10 +3,12 @@ using System.IO;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using Android.Nfc;
+using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Headless;
 using Microsoft.Maui.Storage;
 using TemptaleApp.Converters;
 using TemptaleApp.Helpers;
+using TemptaleApp.Interfaces;
 using TemptaleApp.ViewModels;
 using Xunit;
 
@@ -15,7 +17,9 @@ namespace TemptaleApp.Tests.Nfc;
 /// <summary>
 /// Issue 16: tags of example/AndroidHost/samples scanned on the download list, then their details
 /// opened: a stopped TagAlert's fired alarm shows its figures; a Denali tag is named by its own
-/// type and its details and graph show its readings.
+/// type and its details and graph show its readings. Issue 23: a Denali tag read after a TagAlert
+/// tag opens its details. Issue 29: a stopped Denali tag's stop time and duration; a TagAlert tag's
+/// CSV gives the time remaining its details give.
 /// </summary>
 [Collection("Android host")]
 public class Issue16NfcAlarmAndDenaliTests : IDisposable
@@ -55,9 +59,12 @@ public class Issue16NfcAlarmAndDenaliTests : IDisposable
     static string Sample(string name, [CallerFilePath] string here = "") =>
         Path.Combine(Path.GetDirectoryName(here), "..", "..", "..", "example", "AndroidHost", "samples", name);
 
+    static void Scan(string tagFile) =>
+        AndroidHost.DeliverIntent(NfcAdapter.GetDefaultAdapter(null).CreateDiscoveryIntent(Tag.Load(Sample(tagFile))));
+
     static TagAlertAlarmDetailsPageViewModel ScanAndOpen(string tagFile, string serialNumber)
     {
-        AndroidHost.DeliverIntent(NfcAdapter.GetDefaultAdapter(null).CreateDiscoveryIntent(Tag.Load(Sample(tagFile))));
+        Scan(tagFile);
         AndroidHost.Tap(serialNumber);
         return (TagAlertAlarmDetailsPageViewModel)AndroidHost.CurrentPage.BindingContext;
     }
@@ -85,5 +92,37 @@ public class Issue16NfcAlarmAndDenaliTests : IDisposable
         AndroidHost.Tap("Graph");
         var graph = (TempTaleGraphPageViewModel)AndroidHost.CurrentPage.BindingContext;
         Assert.Equal(new[] { 21.5, 21.8, 22.0, 21.9, 22.1, 22.4, 22.3 }, graph.DataPoints.Select(p => Math.Round(p.Value, 1)));
+    }
+
+    [Fact]
+    public void DenaliTagReadAfterATagAlertTagOpensItsDetails()
+    {
+        Scan("tagalert-nfc.json");
+        Scan("nfc-denali-after-tagalert.json");
+
+        AndroidHost.Tap("DNV0052001");
+
+        Assert.Equal("TagAlertAlarmDetailsPage", AndroidHost.CurrentPage.GetType().Name);
+    }
+
+    [Fact]
+    public void StoppedDenaliTagShowsItsLastReadingAsStopTimeAndItsReadingsAsDuration()
+    {
+        var vm = ScanAndOpen("nfc-denali-stopped.json", "DNV0052902");
+
+        // Five readings 5 minutes apart from 2 November 2026 06:00 UTC.
+        Assert.Equal(new DateTime(2026, 11, 2, 6, 20, 0, DateTimeKind.Utc).ToLocalTime().ToString(DataHelpers.DateTimeFormat()), vm.TimeStoppedString);
+        Assert.Equal("25m", vm.DurationString.Trim());
+    }
+
+    [Fact]
+    public void RunningTagAlertTagsCsvGivesTheTimeRemainingOfItsDetails()
+    {
+        var vm = ScanAndOpen("nfc-tagalert-time-remaining.json", "EFFN300R29");
+
+        var csv = AndroidHost.Application.Services.GetRequiredService<ITagAlertDocumentService>().GetCsvModels(vm.CurrentVM);
+
+        Assert.Equal("15 Minutes", vm.FormattedAlarms[0].Data2);
+        Assert.Equal(vm.FormattedAlarms[0].Data2, csv[0].TimeRemaining);
     }
 }
