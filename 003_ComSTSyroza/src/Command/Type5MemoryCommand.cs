@@ -732,7 +732,7 @@ namespace Com.ST.Syroza.Command {
             /// name makes Java throw IllegalArgumentException. The result is typed as
             /// Java.Lang.Enum, so callers cast it.
             /// </summary>
-            [Register ("valueOf", "(Ljava/lang/String;)Ljava/lang/Enum;", "")]
+            [Register ("valueOf", "(Ljava/lang/String;)Lcom/st/syroza/command/Type5MemoryCommand$CommandSupport;", "")]
             public static unsafe Java.Lang.Enum ValueOf (string name)
             {
                 // Local reference to a Java copy of name. It is released in the finally block even
@@ -741,7 +741,7 @@ namespace Com.ST.Syroza.Command {
                 try {
                     JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                     __args [0] = new JniArgumentValue (native_name);
-                    var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Ljava/lang/Enum;", __args);
+                    var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/st/syroza/command/Type5MemoryCommand$CommandSupport;", __args);
                     return Java.Lang.Object.GetObject<Java.Lang.Enum> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
                 } finally {
                     JNIEnv.DeleteLocalRef (native_name);
