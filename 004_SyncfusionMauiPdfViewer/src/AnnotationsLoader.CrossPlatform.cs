@@ -352,9 +352,8 @@ namespace Syncfusion.Maui.PdfViewer
         async void WaitForParsingPageAnnotations(PdfPageView e)
         {
             // Polls once per millisecond until another call to LoadAnnotations records this page
-            // as parsed. If that call returns early on cancellation, the page is never added to
-            // the parsed list and this loop keeps polling; a null list after Dispose ends the
-            // loop.
+            // as parsed. If that call returns early on cancellation, this loop keeps polling until
+            // a later call parses the page; a null list after Dispose ends the loop.
             while (this.parsedAnnotationPageNumbers != null && !this.parsedAnnotationPageNumbers.Contains(e.PageNumber))
             {
                 await Task.Delay(1);
@@ -723,7 +722,10 @@ namespace Syncfusion.Maui.PdfViewer
                 MemoryStream stream = new MemoryStream();
                 this.documentManager?.LoadedDocument?.Save(stream);
                 stream.Position = 0;
-                this.pdfLoadedDocument = new PdfLoadedDocument(stream);
+                if (this.documentManager?.Password == null)
+                    this.pdfLoadedDocument = new PdfLoadedDocument(stream);
+                else
+                    this.pdfLoadedDocument = new PdfLoadedDocument(stream, this.documentManager.Password);
             }
             // While the flatten flag is set, SaveAnnotations writes into the copy instead of the
             // open document, so this order must stay: set the flag, create the copy, then save.
@@ -922,7 +924,7 @@ namespace Syncfusion.Maui.PdfViewer
                     if (PdfAnnotationMap != null && this.PdfAnnotationMap.ContainsKey(annotation))
                         systemAnnotation = this.PdfAnnotationMap[annotation];
                     //while flatten whole document, the needed annotation system is not retrieved form PdfAnnotationMap. Get the system annotation from pdfLoadedDocument
-                    if ((annotation.FlattenOnSave || isPrinting) && systemAnnotation != null && page != null && documentManager != null && documentManager.LoadedDocument != null)
+                    if ((isFlattenRequiredOnSave || isPrinting) && systemAnnotation != null && page != null && documentManager != null && documentManager.LoadedDocument != null)
                     {
                         int index = -1;
                         PdfLoadedPage? oldPage = this.documentManager.LoadedDocument.Pages[pageIndex] as PdfLoadedPage;
@@ -965,6 +967,14 @@ namespace Syncfusion.Maui.PdfViewer
                             PdfLoadedPage? page = this.documentManager?.LoadedDocument?.Pages[pageIndex] as PdfLoadedPage;
                             if (page != null)
                             {
+                                if ((this.isFlattenRequiredOnSave || this.isPrinting) && this.pdfLoadedDocument?.Pages[pageIndex] is PdfLoadedPage copyPage)
+                                {
+                                    int index = page.Annotations.IndexOf(annotationToRemove);
+                                    if (index < 0)
+                                        index = page.Annotations.ToList().FindIndex(x => x.Dictionary == annotationToRemove.Dictionary);
+                                    if (index >= 0)
+                                        copyPage.Annotations.Remove(copyPage.Annotations[index]);
+                                }
                                 // The annotation object may not be the exact instance held by the
                                 // page, so when the direct lookup fails, the page annotations are
                                 // compared by their underlying dictionary.
@@ -1363,12 +1373,11 @@ namespace Syncfusion.Maui.PdfViewer
         {
             var pageNumber = i;
             // A page is parsed only once: a page that is already parsed, or being parsed, is
-            // skipped. The check runs outside the lock, so two threads can still both pass it.
-            if ((this.parsedAnnotationPageNumbers != null && this.parsedAnnotationPageNumbers.Contains(pageNumber)) || (this.parsingAnnotationPageNumbers != null && this.parsingAnnotationPageNumbers.Contains(pageNumber)))
-                return;
-
+            // skipped. The check and the add run under one lock, so only one thread can pass it.
             lock (this.loackForAnnotationParsing)
             {
+                if ((this.parsedAnnotationPageNumbers != null && this.parsedAnnotationPageNumbers.Contains(pageNumber)) || (this.parsingAnnotationPageNumbers != null && this.parsingAnnotationPageNumbers.Contains(pageNumber)))
+                    return;
                 this.parsingAnnotationPageNumbers?.Add(pageNumber);
             }
 
@@ -1387,11 +1396,18 @@ namespace Syncfusion.Maui.PdfViewer
 
                 foreach (PdfAnnotation annotation in e.Annotations)
                 {
-                    // On cancellation the page stays in the parsing list and is never marked as
-                    // parsed, so later RenderAnnotations calls for it fall into
-                    // WaitForParsingPageAnnotations.
+                    // On cancellation the page leaves the parsing list without being marked as
+                    // parsed, so a later RenderAnnotations call parses it again.
                     if (p.IsCancellationRequested)
+                    {
+                        lock (this.loackForAnnotationParsing)
+                        {
+                            foreach (Annotation added in annotations)
+                                this.annotationsList.Remove(added);
+                            this.parsingAnnotationPageNumbers?.Remove(pageNumber);
+                        }
                         return;
+                    }
                     if (!IsLinkAnnotation(annotation))
                     {
                         Annotation? annotationObject = CreateExistingAnnotation(annotation, pageNumber);
@@ -1405,7 +1421,10 @@ namespace Syncfusion.Maui.PdfViewer
                             if (!annotationObject.Hidden)
                             {
                                 annotations.Add(annotationObject);
-                                annotationsList.Add(annotationObject);
+                                lock (this.loackForAnnotationParsing)
+                                {
+                                    annotationsList.Add(annotationObject);
+                                }
                             }
                         }
                     }
@@ -1430,29 +1449,32 @@ namespace Syncfusion.Maui.PdfViewer
                                 if (!annotation.Hidden)
                                 {
                                     annotations.Add(annotation);
-                                    annotationsList.Add(annotation);
+                                    lock (this.loackForAnnotationParsing)
+                                    {
+                                        annotationsList.Add(annotation);
+                                    }
                                 }
                             }
                         }
                     }
                 }
             }
-            // The first collected list for a page is kept, and a later parse does not overwrite
-            // it.
-            if (!this.pageWiseAnnotations.ContainsKey(pageNumber))
-            {
-                this.pageWiseAnnotations[pageNumber] = annotations;
-            }
-            // The page is marked as parsed before it leaves the parsing list, so a waiter never
-            // sees it as neither parsed nor parsing.
-            this.parsedAnnotationPageNumbers?.Add(pageNumber);
             lock (this.loackForAnnotationParsing)
             {
+                // The first collected list for a page is kept, and a later parse does not overwrite
+                // it.
+                if (!this.pageWiseAnnotations.ContainsKey(pageNumber))
+                {
+                    this.pageWiseAnnotations[pageNumber] = annotations;
+                }
+                // The page is marked as parsed before it leaves the parsing list, so a waiter never
+                // sees it as neither parsed nor parsing.
+                this.parsedAnnotationPageNumbers?.Add(pageNumber);
                 this.parsingAnnotationPageNumbers?.Remove(pageNumber);
+                // The public collection is replaced, not updated. Anyone holding the old instance does
+                // not see later changes, and handlers attached to its collection events are lost.
+                this.Annotations = new ObservableCollection<Annotation>(annotationsList);
             }
-            // The public collection is replaced, not updated. Anyone holding the old instance does
-            // not see later changes, and handlers attached to its collection events are lost.
-            this.Annotations = new ObservableCollection<Annotation>(annotationsList);
         }
 
         /// <summary>
@@ -1462,8 +1484,11 @@ namespace Syncfusion.Maui.PdfViewer
         internal void AddToAnnotationsList(Annotation e)
         {
             // Duplicates are ignored, so repeated calls leave one entry for each annotation.
-            if (!this.annotationsList.Contains(e))
-                this.annotationsList.Add(e);
+            lock (this.loackForAnnotationParsing)
+            {
+                if (!this.annotationsList.Contains(e))
+                    this.annotationsList.Add(e);
+            }
         }
 
         /// <summary>
@@ -1472,8 +1497,11 @@ namespace Syncfusion.Maui.PdfViewer
         /// <param name="e">The <see cref="Annotation"/> to remove from annotations list.</param>
         internal void RemoveFromAnnotationsList(Annotation e)
         {
-            if (this.annotationsList.Contains(e))
-                this.annotationsList.Remove(e);
+            lock (this.loackForAnnotationParsing)
+            {
+                if (this.annotationsList.Contains(e))
+                    this.annotationsList.Remove(e);
+            }
         }
 
         /// <summary>
