@@ -117,8 +117,8 @@ namespace Syncfusion.Maui.PdfViewer
                         if (Annotation is InkAnnotation inkAnno)
                             borderWidth = inkAnno.BorderWidth;
                         double selectionBorderMargin = ((borderWidth / 2) * pageSizeMultiplier) - margin;
-                        float X = (float)(((float)Bounds.X - selectionBorderMargin) / pageSizeMultiplier);
-                        float Y = (float)(((float)Bounds.Y - selectionBorderMargin) / pageSizeMultiplier);
+                        float X = (float)(((float)Bounds.X - (selectionBorderMargin * zoom)) / pageSizeMultiplier);
+                        float Y = (float)(((float)Bounds.Y - (selectionBorderMargin * zoom)) / pageSizeMultiplier);
                         float Width = (float)(((float)Bounds.Width + (selectionBorderMargin * 2 * zoom)) / pageSizeMultiplier);
                         float Height = (float)(((float)Bounds.Height + (selectionBorderMargin * 2 * zoom)) / pageSizeMultiplier);
                         RectF newBounds = new RectF(X, Y, Width, Height);
