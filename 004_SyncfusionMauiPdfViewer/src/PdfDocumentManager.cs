@@ -846,7 +846,7 @@ namespace Syncfusion.Maui.PdfViewer
                             }
                             else if (actualHeight < MaxPageWidth)
                             {
-                                left = (MaxPageWidth - actualWidth) / 2;
+                                left = (MaxPageWidth - actualHeight) / 2;
                             }
                             // Rotated pages are stored with width and height swapped, so the
                             // stored rectangle is in display orientation. The running height grows
@@ -948,7 +948,7 @@ namespace Syncfusion.Maui.PdfViewer
                     pageBounds.Y *= MaxPageSizeMultiplier;
                     pageBounds.Width *= MaxPageSizeMultiplier;
                     pageBounds.Height *= MaxPageSizeMultiplier;
-                    pageBounds.X = (MaxPageWidth - rectInfo.Value.Width) / 2;
+                    pageBounds.X = (MaxPageWidth - pageBounds.Width) / 2;
                     PagesBoundsInfo[rectInfo.Key] = pageBounds;
                 }
                 m_totalDocumentHeight /= PageSizeMultiplier;
