@@ -322,7 +322,7 @@ namespace Syncfusion.Maui.PdfViewer
             
             if (viewer is not null)
             {
-                value = viewer.ScrollView?.GetCoercedMinZoom(value);
+                value = viewer.ScrollView?.GetCoercedMinZoom(value) ?? value;
             }
 
             return value;
@@ -334,7 +334,7 @@ namespace Syncfusion.Maui.PdfViewer
             
             if (viewer is not null)
             {
-                value = viewer.ScrollView?.GetCoercedZoom(value);
+                value = viewer.ScrollView?.GetCoercedZoom(value) ?? value;
             }
 
             return value;
@@ -345,7 +345,7 @@ namespace Syncfusion.Maui.PdfViewer
             SfPdfViewer? viewer = bindable as SfPdfViewer;
             if (viewer is not null)
             {
-                value = viewer.ScrollView?.GetCoercedMaxZoom(value);
+                value = viewer.ScrollView?.GetCoercedMaxZoom(value) ?? value;
             }
 
             return value;
