@@ -339,7 +339,7 @@ namespace Syncfusion.Maui.PdfViewer
                         _enqueued.TryRemove(req.PageIndex, out _);
                         _concurrencyLimiter.Release();
                     }
-                }, ct);
+                });
             }
         }
 
@@ -446,8 +446,8 @@ namespace Syncfusion.Maui.PdfViewer
         /// </summary>
         internal void Dispose()
         {
-            // Unlike Unload, the worker source is not cancelled here and the warmup source is not
-            // replaced.
+            // Unlike Unload, the warmup source is not replaced.
+            _workerCancellationSource.Cancel();
             _warmupCancellationSource.Cancel();
             _warmupCancellationSource.Dispose();
 
