@@ -154,9 +154,14 @@ namespace Syncfusion.Maui.PdfViewer
             var stream = await m_pageContentProvider.
                 ConvertAsync(pageIndex, size, (float)(zoomFactor * DeviceDensity), cancellationToken);
 
-            // ValidateResult disposes a stream that was cancelled, yet that same disposed stream
-            // is returned here.
+            // ValidateResult disposes a stream that was cancelled, so null is returned for it.
             ValidateResult(stream, cancellationToken);
+
+            if (cancellationToken.IsCancellationRequested)
+            {
+                stream?.Dispose();
+                return null;
+            }
 
             return stream;
         }
@@ -180,6 +185,12 @@ namespace Syncfusion.Maui.PdfViewer
                 ConvertAsync(pageIndex, region, (float)zoomFactor, cancellationToken);
 
             ValidateResult(stream, cancellationToken);
+
+            if (cancellationToken.IsCancellationRequested)
+            {
+                stream?.Dispose();
+                return null;
+            }
 
             return stream;
         }
