@@ -101,7 +101,7 @@ namespace Syncfusion.Maui.Toolbar
 
         /// <summary>
         /// Tracks hover with enter and exit transitions: entering raises Entered, leaving raises
-        /// Exited with a null item, and pointer actions on the same item pass through as Released,
+        /// Exited with the item left, and pointer actions on the same item pass through as Released,
         /// Pressed or Moved.
         /// </summary>
         void ITouchListener.OnTouch(PointerEventArgs e)
@@ -128,12 +128,18 @@ namespace Syncfusion.Maui.Toolbar
                 }
                 else if (this.hoverToolbarItem != null && hoveredItem == null)
                 {
-                    // The hover field is set to null before the Exited event, so the event is
-                    // raised with no item.
-                    this.hoverToolbarItem = hoveredItem;
+                    // The Exited event is raised with the item left before the hover field is
+                    // cleared.
                     eventType = ToolbarItemPointerActions.Exited;
                     this.toolbar?.InvokeTouchEvent(this.hoverToolbarItem, eventType);
                     this.hoverToolbarItem = null;
+                }
+                else if (hoveredItem != null && this.hoverToolbarItem != null && !ReferenceEquals(hoveredItem, this.hoverToolbarItem))
+                {
+                    this.toolbar?.InvokeTouchEvent(this.hoverToolbarItem, ToolbarItemPointerActions.Exited);
+                    this.hoverToolbarItem = hoveredItem;
+                    eventType = ToolbarItemPointerActions.Entered;
+                    this.toolbar?.InvokeTouchEvent(this.hoverToolbarItem, eventType);
                 }
                 else if (hoveredItem != null && this.hoverToolbarItem != null)
                 {
