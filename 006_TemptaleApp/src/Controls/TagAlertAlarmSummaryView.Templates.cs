@@ -53,12 +53,14 @@ partial class TagAlertAlarmSummaryView
         });
         frame.Triggers.Add(selectedTrigger);
 
+        // The swipes run the view's command: the BindingContext's one unless a consumer sets it.
+        SetBinding(SwipeTagAlertDetailCommandProperty, new Binding("SwipeTagAlertDetailCommand"));
         var swipeLeft = new SwipeGestureRecognizer { Direction = SwipeDirection.Left, CommandParameter = "Left" };
-        swipeLeft.SetBinding(SwipeGestureRecognizer.CommandProperty, "SwipeTagAlertDetailCommand");
+        swipeLeft.SetBinding(SwipeGestureRecognizer.CommandProperty, new Binding("SwipeTagAlertDetailCommand", source: theControl));
         frame.GestureRecognizers.Add(swipeLeft);
 
         var swipeRight = new SwipeGestureRecognizer { Direction = SwipeDirection.Right, CommandParameter = "Right" };
-        swipeRight.SetBinding(SwipeGestureRecognizer.CommandProperty, "SwipeTagAlertDetailCommand");
+        swipeRight.SetBinding(SwipeGestureRecognizer.CommandProperty, new Binding("SwipeTagAlertDetailCommand", source: theControl));
         frame.GestureRecognizers.Add(swipeRight);
 
         var content = new StackLayout
