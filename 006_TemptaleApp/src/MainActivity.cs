@@ -182,6 +182,8 @@ namespace TemptaleApp
                             }
                             catch (Exception e)
                             {
+                                Console.WriteLine("Exception error===OnNewIntent==={0}", e.Message);
+                                MessagingCenter.Send<object, NFCErrorHandler>(this, "NfcErrorHandler", NFCErrorHandler.DOWNLOADERROR);
                             }
                         }
                     }
@@ -785,6 +787,12 @@ namespace TemptaleApp
             var sensorIndex = NfcTagModal.Sensors.FindIndex(i => i.type.Equals(sensorType.ToString()));
             var sensorResult = NFCHelper.ConvertFromDataToSensorPayload(result.ToArray(), NfcTagModal, sensorType);
             Console.WriteLine("======Data point Response count=======>{0}", sensorResult.Length);
+            if (sensorResult.Length == 0)
+            {
+                errorState = true;
+                StartDenaliNfcCommunications();
+                return;
+            }
             NfcTagModal.Sensors[sensorIndex].values.AddRange(sensorResult);
             Console.WriteLine("======Data point count=======>{0}", NfcTagModal.Sensors[sensorIndex].values.Count);
             // Further pages are fetched by calling ReadMailBoxMsgWithData directly, so
