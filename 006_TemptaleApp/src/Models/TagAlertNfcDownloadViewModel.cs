@@ -495,7 +495,7 @@ public class TagAlertNfcDownloadViewModel : INotifyPropertyChanged
         int min = sensorDataArray.Min();
         int max = sensorDataArray.Max();
         float avg = (float)sensorDataArray.Average();
-        double stdDev = Math.Sqrt(avg);
+        double stdDev = Math.Sqrt(sensorDataArray.Average(v => (v - (double)avg) * (v - (double)avg)));
 
         Sensor2MinimumString = DataHelpers.ConvertToPercentage(min);
         Sensor2MaximumString = DataHelpers.ConvertToPercentage(max);
@@ -513,7 +513,7 @@ public class TagAlertNfcDownloadViewModel : INotifyPropertyChanged
         int min = sensorDataArray.Min();
         int max = sensorDataArray.Max();
         float avg = (float)sensorDataArray.Average();
-        double stdDev = Math.Sqrt(avg);
+        double stdDev = Math.Sqrt(sensorDataArray.Average(v => (v - (double)avg) * (v - (double)avg)));
 
         if (isPrimary)
         {
