@@ -63,8 +63,8 @@ namespace TemptaleApp.Services
         public IEnumerable<string> GetResourceNames(Assembly assembly, string folder, string? filename = null, string language = "en", string locale = "")
         {
             var ext = "";
-            if (filename.Contains(".")) { ext = filename.Substring(filename.IndexOf('.')+1); }
-            var name = filename.Substring(0, filename.IndexOf('.'));            
+            if (filename != null && filename.Contains(".")) { ext = filename.Substring(filename.IndexOf('.')+1); }
+            var name = filename != null && filename.Contains(".") ? filename.Substring(0, filename.IndexOf('.')) : filename;            
             var folderName = assembly.GetName().Name + "." + folder;
             var names = assembly.GetManifestResourceNames().Where(r => r.StartsWith($"{folderName}.{filename}", StringComparison.CurrentCulture)
             && r.EndsWith("." + ext, StringComparison.CurrentCulture));
