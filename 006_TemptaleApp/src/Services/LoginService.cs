@@ -122,14 +122,14 @@ namespace TemptaleApp.Services
                 else
                 {
                     Preferences.Set("LoggedInUser", null);
-                    Microsoft.Maui.Controls.Application.Current.MainPage = new LoginShell();
+                    Microsoft.Maui.ApplicationModel.MainThread.BeginInvokeOnMainThread(() => Microsoft.Maui.Controls.Application.Current.MainPage = new LoginShell());
                 }
             }
             catch (Exception e)
             {
                 Console.WriteLine(e.Message);
                 Preferences.Set("LoggedInUser", null);
-                Microsoft.Maui.Controls.Application.Current.MainPage = new LoginShell();
+                Microsoft.Maui.ApplicationModel.MainThread.BeginInvokeOnMainThread(() => Microsoft.Maui.Controls.Application.Current.MainPage = new LoginShell());
             }
         }
 
@@ -138,6 +138,7 @@ namespace TemptaleApp.Services
         /// </summary>
         public async Task Logout()
         {
+            timer.Stop();
             try
             {
                 var client = GetClient(ApiHelper.Logout);
