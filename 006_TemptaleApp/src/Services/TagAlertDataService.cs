@@ -112,6 +112,8 @@ public class TagAlertDataService : ITagAlertDataService, INotifyPropertyChanged
         var results = Realm.GetInstance().All<TagAlertNfcDownloadRecord>();
 
         var realm = Realm.GetInstance();
+        var converted = new List<TagAlertNfcDownloadRecord>();
+        bool allConverted = true;
         foreach (var result in results)
         {
             // This call is outside the try. If a record's Data cannot be parsed, the exception
@@ -154,20 +156,24 @@ public class TagAlertDataService : ITagAlertDataService, INotifyPropertyChanged
                         Data = JsonConvert.SerializeObject(download)
                     });
                 });
+                converted.Add(result);
             }
             catch (Exception ex)
             {
                 Console.WriteLine(ex.Message);
+                allConverted = false;
             }
         }
 
-        // The old table is emptied even if some records failed to convert inside the loop.
+        // Only records that converted are removed from the old table; failed ones stay for the next start.
         realm.Write(() =>
         {
-            realm.RemoveAll<TagAlertNfcDownloadRecord>();
+            foreach (var item in converted)
+                realm.Remove(item);
         });
         LoadData();
-        Preferences.Set("Ismigrated", true);
+        if (allConverted)
+            Preferences.Set("Ismigrated", true);
     }
     /// <summary>
     /// Only Ultra BLE downloads keep the UniqueId they arrive with; all others get a new one. A
@@ -255,7 +261,7 @@ public class TagAlertDataService : ITagAlertDataService, INotifyPropertyChanged
             {
                 // Passing true makes Add an upsert keyed on the primary key. DeleteDownload's Find
                 // calls use MonitorId as that key, so this replaces the row with the same
-                // MonitorId. The TagAlertDataRecord copy is not touched here.
+                // MonitorId. The TagAlertDataRecord copy is upserted the same way.
                 realm.Add(new TagAlertNfcDownloadRecordV2()
                 {
                     MonitorId = download.MonitorId.ToString(),
@@ -274,7 +280,14 @@ public class TagAlertDataService : ITagAlertDataService, INotifyPropertyChanged
                     TimeDownloaded = new DateTimeOffset(download.TimeDownloaded),
                     AlarmStatusByte = download.AlarmStatusByte,
                     OperatingState = (int)download.OperatingState,
+                    NumberOfDataPoints = (int)download.NumberOfDataPoints,
                     DeviceConfigType = (int)download.DeviceConfig.DeviceType
+                }, true);
+                realm.Add(new TagAlertDataRecord()
+                {
+                    MonitorId = download.MonitorId.ToString(),
+                    UniqueId = download.UniqueId.ToString(),
+                    Data = JsonConvert.SerializeObject(download)
                 }, true);
             });
         }
@@ -384,18 +397,17 @@ public class TagAlertDataService : ITagAlertDataService, INotifyPropertyChanged
         {
             foreach (TagAlertNfcDownloadRecordV2 item in results)
             {
-                if (item.DeviceConfigType == 0 || item.DeviceConfigType == 1)
+                if ((item.DeviceConfigType == 0 || item.DeviceConfigType == 1) && realm.Find<TagAlertDataRecord>(item.MonitorId) != null)
                 {
                     // For these config types the list entry is rebuilt from the full JSON kept in
-                    // TagAlertDataRecord. The MonitorId must therefore have a matching data
-                    // record.
+                    // TagAlertDataRecord when a matching data record exists.
                     var dataMessage = realm.All<TagAlertDataRecord>().Where(X => X.MonitorId == item.MonitorId.ToString()).FirstOrDefault().Data;
                     TagAlertNfcDownload data = JsonConvert.DeserializeObject<TagAlertNfcDownload>(dataMessage);
                     result.Add(data);
                 }
                 else
                 {
-                    // Other types are rebuilt from the V2 summary columns only. Any field without
+                    // Other types, and rows without a data record, are rebuilt from the V2 summary columns only. Any field without
                     // a column keeps its default value.
                     var download = new TagAlertNfcDownload
                     {
@@ -505,10 +517,12 @@ public class TagAlertDataService : ITagAlertDataService, INotifyPropertyChanged
 
     public TagAlertNfcDownload GetDownloadedRecordDetails(TagAlertNfcDownload vm)
     {
-        // Precondition: Downloads holds an entry with the same serial number and reset count, and
-        // that entry's MonitorId has a TagAlertDataRecord.
+        // Precondition: Downloads holds an entry with the same serial number and reset count. When
+        // that entry's MonitorId has no TagAlertDataRecord, the given download is returned.
         var monitorid = Downloads.Find(X => X.SerialNumber == vm.SerialNumber && X.NumberOfCustomerResets == vm.NumberOfCustomerResets).MonitorId.ToString();
-        var dataMessage = Realm.GetInstance().All<TagAlertDataRecord>().Where(X => X.MonitorId == monitorid).FirstOrDefault().Data;
+        var dataMessage = Realm.GetInstance().All<TagAlertDataRecord>().Where(X => X.MonitorId == monitorid).FirstOrDefault()?.Data;
+        if (dataMessage == null)
+            return vm;
         TagAlertNfcDownload data = JsonConvert.DeserializeObject<TagAlertNfcDownload>(dataMessage);
         // A stored copy without permissions gets the existing permissions applied before it is
         // returned.
