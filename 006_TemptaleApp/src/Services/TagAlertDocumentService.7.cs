@@ -52,20 +52,32 @@ namespace TemptaleApp.Services
             // The alarm view models are rebuilt from FormattedAlarms on every call, so alarms from
             // an earlier download do not carry over.
             Alarms = new ObservableCollection<TagAlertAlarmDataViewModel>(Download.FormattedAlarms.Select(x => new TagAlertAlarmDataViewModel(x.Data,Download.Data,true)));
-            // If BLEData is null, the lifted comparison is false, so the existing point lists are
-            // kept.
+            // If BLEData is null or a series is empty, the lifted comparison is false, so that
+            // point list is replaced by a new empty one (a chart made earlier keeps its own list).
             if (Download.Data.BLEData?.GraphDataPoint.Count > 0)
             {
                 DataPoints = DataHelpers.GetConvertedGEOXDataPoints(Download.Data.BLEData?.GraphDataPoint, true);
+            }
+            else
+            {
+                DataPoints = new List<DataPoint>();
             }
             if (Download.Data.BLEData?.HumidityGraphDataPoint.Count > 0)
             {
                 HumidityDataPoints = DataHelpers.GetConvertedHumidityDataPoints(Download.Data.BLEData?.HumidityGraphDataPoint, true);
             }
+            else
+            {
+                HumidityDataPoints = new List<DataPoint>();
+            }
             if (Download.Data.BLEData?.ProbeGraphDataPoint.Count > 0)
             {
                 ProbeDataPoints = DataHelpers.GetConvertedGEOXDataPoints(Download.Data.BLEData?.ProbeGraphDataPoint, true);
                
+            }
+            else
+            {
+                ProbeDataPoints = new List<DataPoint>();
             }
             // Mark events are matched against the primary sensor's series: ambient when ambient is
             // primary, otherwise probe. This runs before any placeholder point is added below, so
@@ -339,10 +351,11 @@ namespace TemptaleApp.Services
                                                     if (alarms.AlarmEnabled)
                                                     {
                                                         // The marker sits SamplingInterval × TimeThreshold1
-                                                        // seconds after the first point of DataPoints. For
+                                                        // seconds after the first point of DataPoints, or after
+                                                        // today when DataPoints is empty. For
                                                         // example, an interval of 60 and a threshold of 30
                                                         // put it 1800 s (30 min) after that point.
-                                                        var time = DataPoints[0].DateTime;
+                                                        var time = DataPoints.Count > 0 ? DataPoints[0].DateTime : today;
                                                         SetVerticalLineAnnotation(time.AddSeconds(Download.Data.SamplingInterval * alarms.TimeThreshold1),
                                                         DataHelpers.GetTimeThresholdString(Download.Data.SamplingInterval * alarms.TimeThreshold1, false, true), Microsoft.Maui.Graphics.Color.FromHex("#cc0100"));
                                                     }
@@ -350,7 +363,7 @@ namespace TemptaleApp.Services
                                                 case 2:
                                                     if (alarms.AlarmEnabled)
                                                     {
-                                                        var time = DataPoints[0].DateTime;
+                                                        var time = DataPoints.Count > 0 ? DataPoints[0].DateTime : today;
                                                         SetVerticalLineAnnotation(time.AddSeconds(Download.Data.SamplingInterval * alarms.TimeThreshold1),
                                                         DataHelpers.GetTimeThresholdString(Download.Data.SamplingInterval * alarms.TimeThreshold1, false, true), Microsoft.Maui.Graphics.Color.FromHex("#ff6600"));
                                                     }
@@ -358,7 +371,7 @@ namespace TemptaleApp.Services
                                                 case 3:
                                                     if (alarms.AlarmEnabled)
                                                     {
-                                                        var time = DataPoints[0].DateTime;
+                                                        var time = DataPoints.Count > 0 ? DataPoints[0].DateTime : today;
                                                         SetVerticalLineAnnotation(time.AddSeconds(Download.Data.SamplingInterval * alarms.TimeThreshold1),
                                                         DataHelpers.GetTimeThresholdString(Download.Data.SamplingInterval * alarms.TimeThreshold1, false, true), Microsoft.Maui.Graphics.Color.FromHex("#666600"));
                                                     }
@@ -366,7 +379,7 @@ namespace TemptaleApp.Services
                                                 case 4:
                                                     if (alarms.AlarmEnabled)
                                                     {
-                                                        var time = DataPoints[0].DateTime;
+                                                        var time = DataPoints.Count > 0 ? DataPoints[0].DateTime : today;
                                                         SetVerticalLineAnnotation(time.AddSeconds(Download.Data.SamplingInterval * alarms.TimeThreshold1),
                                                          DataHelpers.GetTimeThresholdString(Download.Data.SamplingInterval * alarms.TimeThreshold1, false, true), Microsoft.Maui.Graphics.Color.FromHex("#336666"));
                                                     }
@@ -374,7 +387,7 @@ namespace TemptaleApp.Services
                                                 case 5:
                                                     if (alarms.AlarmEnabled)
                                                     {
-                                                        var time = DataPoints[0].DateTime;
+                                                        var time = DataPoints.Count > 0 ? DataPoints[0].DateTime : today;
                                                         SetVerticalLineAnnotation(time.AddSeconds(Download.Data.SamplingInterval * alarms.TimeThreshold1),
                                                          DataHelpers.GetTimeThresholdString(Download.Data.SamplingInterval * alarms.TimeThreshold1, false, true), Microsoft.Maui.Graphics.Color.FromHex("#6633cc"));
                                                     }
@@ -382,7 +395,7 @@ namespace TemptaleApp.Services
                                                 case 6:
                                                     if (alarms.AlarmEnabled)
                                                     {
-                                                        var time = DataPoints[0].DateTime;
+                                                        var time = DataPoints.Count > 0 ? DataPoints[0].DateTime : today;
                                                         SetVerticalLineAnnotation(time.AddSeconds(Download.Data.SamplingInterval * alarms.TimeThreshold1),
                                                         DataHelpers.GetTimeThresholdString(Download.Data.SamplingInterval * alarms.TimeThreshold1, false, true), Microsoft.Maui.Graphics.Color.FromHex("#a170a0"));
                                                     }
@@ -638,10 +651,15 @@ namespace TemptaleApp.Services
                                 SetHorizontalLineAnnotation(lowerValue, alarm.SensorGraphLineColor);
                                 SetTextAnnotation(lowerValue, today, lowerValue.ToString(), alarm.SensorGraphLineColor, new Microsoft.Maui.Thickness(AlarmMargin,YCoOrdinates, 0, 0));
                                 break;
+                            case TagAlertAlarmType.MktLowAlarmLimit:
+                                if (Download.Data.DeviceConfig.DeviceType.Equals(DeviceType.TempTaleGeoUltraBLE))
+                                {
+                                    goto case TagAlertAlarmType.MktHighAlarmLimit;
+                                }
+                                goto case TagAlertAlarmType.LowTempLimitSingle;
                             case TagAlertAlarmType.HighTempLimitSingle:
                             case TagAlertAlarmType.HighTempLimitCumulative:
                             case TagAlertAlarmType.MktHighAlarmLimit:
-                            case TagAlertAlarmType.MktLowAlarmLimit:
                             case TagAlertAlarmType.HighDegreeMinuteSingle:
                             case TagAlertAlarmType.MKTHighProbeAlarm:
                                 higherValue = DataHelpers.GetConvertedTemperatureValue(alarm.Data.HighValue1);
@@ -697,7 +715,7 @@ namespace TemptaleApp.Services
                                             case 1:
                                                 if (alarms.AlarmEnabled)
                                                 {
-                                                    var time = DataPoints[0].DateTime;
+                                                    var time = DataPoints.Count > 0 ? DataPoints[0].DateTime : today;
                                                     SetVerticalLineAnnotation(time.AddSeconds(Download.Data.SamplingInterval * alarms.TimeThreshold1),
                                                     DataHelpers.GetTimeThresholdString(Download.Data.SamplingInterval * alarms.TimeThreshold1, false, true), Microsoft.Maui.Graphics.Color.FromHex("#cc0100"));
                                                 }
@@ -705,7 +723,7 @@ namespace TemptaleApp.Services
                                             case 2:
                                                 if (alarms.AlarmEnabled)
                                                 {
-                                                    var time = DataPoints[0].DateTime;
+                                                    var time = DataPoints.Count > 0 ? DataPoints[0].DateTime : today;
                                                     SetVerticalLineAnnotation(time.AddSeconds(Download.Data.SamplingInterval * alarms.TimeThreshold1),
                                                     DataHelpers.GetTimeThresholdString(Download.Data.SamplingInterval * alarms.TimeThreshold1, false, true), Microsoft.Maui.Graphics.Color.FromHex("#ff6600"));
                                                 }
@@ -713,7 +731,7 @@ namespace TemptaleApp.Services
                                             case 3:
                                                 if (alarms.AlarmEnabled)
                                                 {
-                                                    var time = DataPoints[0].DateTime;
+                                                    var time = DataPoints.Count > 0 ? DataPoints[0].DateTime : today;
                                                     SetVerticalLineAnnotation(time.AddSeconds(Download.Data.SamplingInterval * alarms.TimeThreshold1),
                                                     DataHelpers.GetTimeThresholdString(Download.Data.SamplingInterval * alarms.TimeThreshold1, false, true), Microsoft.Maui.Graphics.Color.FromHex("#666600"));
                                                 }
@@ -721,7 +739,7 @@ namespace TemptaleApp.Services
                                             case 4:
                                                 if (alarms.AlarmEnabled)
                                                 {
-                                                    var time = DataPoints[0].DateTime;
+                                                    var time = DataPoints.Count > 0 ? DataPoints[0].DateTime : today;
                                                     SetVerticalLineAnnotation(time.AddSeconds(Download.Data.SamplingInterval * alarms.TimeThreshold1),
                                                      DataHelpers.GetTimeThresholdString(Download.Data.SamplingInterval * alarms.TimeThreshold1, false, true), Microsoft.Maui.Graphics.Color.FromHex("#336666"));
                                                 }
@@ -729,7 +747,7 @@ namespace TemptaleApp.Services
                                             case 5:
                                                 if (alarms.AlarmEnabled)
                                                 {
-                                                    var time = DataPoints[0].DateTime;
+                                                    var time = DataPoints.Count > 0 ? DataPoints[0].DateTime : today;
                                                     SetVerticalLineAnnotation(time.AddSeconds(Download.Data.SamplingInterval * alarms.TimeThreshold1),
                                                      DataHelpers.GetTimeThresholdString(Download.Data.SamplingInterval * alarms.TimeThreshold1, false, true), Microsoft.Maui.Graphics.Color.FromHex("#6633cc"));
                                                 }
@@ -737,7 +755,7 @@ namespace TemptaleApp.Services
                                             case 6:
                                                 if (alarms.AlarmEnabled)
                                                 {
-                                                    var time = DataPoints[0].DateTime;
+                                                    var time = DataPoints.Count > 0 ? DataPoints[0].DateTime : today;
                                                     SetVerticalLineAnnotation(time.AddSeconds(Download.Data.SamplingInterval * alarms.TimeThreshold1),
                                                     DataHelpers.GetTimeThresholdString(Download.Data.SamplingInterval * alarms.TimeThreshold1, false, true), Microsoft.Maui.Graphics.Color.FromHex("#a170a0"));
                                                 }
@@ -782,6 +800,11 @@ namespace TemptaleApp.Services
             {
                 Sensor2_ChartMax = Y2Max.Count > 0 ? Y2Max.Max() + 5 : 0;
                 Sensor2_ChartMin = Y2Min.Count > 0 ? Y2Min.Min() - 5 : 0;
+            }
+            if (SECONDARY_SENSOR_IS_HUMIDITY || SECONDARY_SENSOR_IS_AMBIENT)
+            {
+                SecondaryY_Axis.Minimum = Sensor2_ChartMin;
+                SecondaryY_Axis.Maximum = Sensor2_ChartMax;
             }
         }
     }
