@@ -338,9 +338,11 @@ namespace TemptaleApp.Services
             }
             catch (DirectoryNotFoundException d)
             {
+                throw;
             }
             catch (Exception e)
             {
+                throw;
             }
 
             return filePath;
