@@ -232,7 +232,7 @@ public class PreviewMonitorReportPageViewModel : ViewModelBase, IQueryAttributab
             }
             catch (Exception)
             {
-
+                MainThread.BeginInvokeOnMainThread(() => ShowActivityOverlay = false);
             }
         }
 
@@ -309,7 +309,7 @@ public class PreviewMonitorReportPageViewModel : ViewModelBase, IQueryAttributab
             fontTitle,
             customBrush,
             new PointF(x + 390, y));
-        graphics.DrawString(monitor.Data.IsDownload ? monitor.Data.TimeDownloaded.ToString("MM/dd/yyyy hh:mm") : Resources.Resx.Resources.NotDownloadedLabel,
+        graphics.DrawString(monitor.Data.IsDownload ? monitor.Data.TimeDownloaded.ToString("MM/dd/yyyy HH:mm") : Resources.Resx.Resources.NotDownloadedLabel,
                 fontTitle,
                 customBrush,
                 new PointF(x + 510, y));
@@ -320,6 +320,7 @@ public class PreviewMonitorReportPageViewModel : ViewModelBase, IQueryAttributab
             // The notes heading text is stripped so only the note body is printed.
             PdfTextElement element = new PdfTextElement(monitor.OriginatorNotes.Replace(Resources.Resx.Resources.NotesTitle, string.Empty), fontTitle, customBrush);
             PdfLayoutResult result = element.Draw(page, new RectangleF(x, y, page.GetClientSize().Width, page.GetClientSize().Height));
+            y += result.Bounds.Height;
         }
 
     }
