@@ -24,18 +24,27 @@ namespace TemptaleApp.ViewModels
 
             // Progress is reset before the early return, so both the failure path and the success
             // path leave the bar at 0.
-            ble.DownloadProgressPercent = 0;
+            if (ble is not null)
+            {
+                ble.DownloadProgressPercent = 0;
+            }
 
             // A completion that arrives after the download stopped being tracked is reported as a
             // failure. It still clears the busy flag for the device, so the UI is not left showing
             // a running command.
             if (!IsBLEDownloadInProgress)
             {
-                BleService_DownloadFailed(sender, ble.Data.UniqueId);
+                if (ble is not null)
+                {
+                    BleService_DownloadFailed(sender, ble.Data.UniqueId);
+                }
                 // The current view model's device id takes precedence over the monitor's. The same
                 // choice is made at the end, so the flag is cleared for the same device on every
                 // path.
-                SetCommandInProgress(_currentVM is not null ? _currentVM.Data.UniqueId : DownloadMonitor.Data.UniqueId, false);
+                if (_currentVM is not null || ble is not null)
+                {
+                    SetCommandInProgress(_currentVM is not null ? _currentVM.Data.UniqueId : ble.Data.UniqueId, false);
+                }
                 return;
             }
 
@@ -107,11 +116,11 @@ namespace TemptaleApp.ViewModels
                                 data.AlarmType = (TagAlertAlarmType)item.ALARM_TYPE;
                                 switch (data.AlarmType)
                                 {
-                                    case TagAlertAlarmType.OutOfTemperatureRange:
-                                    case TagAlertAlarmType.DailyMKT:
-                                    case TagAlertAlarmType.KineticTemperature:
-                                    case TagAlertAlarmType.MeanKineticTemperature:
-                                        // These alarm types take their limits in tenths without
+                                    case TagAlertAlarmType.AboveHumidity:
+                                    case TagAlertAlarmType.BelowHumidity:
+                                    case TagAlertAlarmType.IntoHumidityRange:
+                                    case TagAlertAlarmType.OutOfHumidityRange:
+                                        // Humidity alarm types take their limits in tenths without
                                         // any temperature conversion. A raw 250 becomes 25.0.
                                         data.HighValue1 = (float)item.ALARM_LIMIT1_HIGH / 10;
                                         data.HighValue2 = (float)item.ALARM_LIMIT2_HIGH / 10;
@@ -160,7 +169,7 @@ namespace TemptaleApp.ViewModels
 
                         if (item.LCD_DISPLAY_CURRENT_TEMPSpecified)
                         {
-                            ble.Data.DeviceConfig.Display2DecimalPlacesForCelsius = item.LCD_DISPLAY_CURRENT_TEMPSpecified.Equals(1);
+                            ble.Data.DeviceConfig.Display2DecimalPlacesForCelsius = item.LCD_DISPLAY_CURRENT_TEMP == 1;
                         }
 
                         if (item.COC_ENABLESpecified)
