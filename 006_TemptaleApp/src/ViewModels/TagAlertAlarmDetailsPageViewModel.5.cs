@@ -64,8 +64,14 @@ namespace TemptaleApp.ViewModels
             // and the device's command flag is cleared.
             if (!IsBLEDownloadInProgress)
             {
-                BleService_DownloadFailed(sender, deviceMonitor.Data.UniqueId);
-                SetCommandInProgress(_currentVM != null ? _currentVM.Data.UniqueId : DownloadMonitor.Data.UniqueId, false);
+                if (deviceMonitor != null)
+                {
+                    BleService_DownloadFailed(sender, deviceMonitor.Data.UniqueId);
+                }
+                if (_currentVM != null || deviceMonitor != null)
+                {
+                    SetCommandInProgress(_currentVM != null ? _currentVM.Data.UniqueId : deviceMonitor.Data.UniqueId, false);
+                }
                 return;
             }
             dynamic configurations = null;
