@@ -38,8 +38,10 @@ namespace TemptaleApp.ViewModels
                 Models.TagAlertNfcDownloadViewModel tempdownloadmonitor = DownloadMonitor;
                 if (!IsBLEDownloadInProgress)
                 {
-                    BleService_DownloadFailed(sender, tempdownloadmonitor.Data.UniqueId);
-                    SetCommandInProgress(_currentVM == null ? DownloadMonitor.Data.UniqueId : _currentVM.Data.UniqueId, false);
+                    if (tempdownloadmonitor != null)
+                        BleService_DownloadFailed(sender, tempdownloadmonitor.Data.UniqueId);
+                    if (_currentVM != null || DownloadMonitor != null)
+                        SetCommandInProgress(_currentVM == null ? DownloadMonitor.Data.UniqueId : _currentVM.Data.UniqueId, false);
                     return;
                 }
                 if (tempdownloadmonitor != null)
