@@ -75,6 +75,10 @@ namespace TemptaleApp.ViewModels
                 {
                     // Needs at least two NDEF records. The download is parsed from the second
                     // record's payload.
+                    if (records == null || records.Count < 2)
+                    {
+                        return;
+                    }
                     TagAlertNfcDownload download = new TagAlertNfcDownload(records[1].Payload);
                     download.TimeDownloaded = DateTime.Now;
                     download.DeviceConfig = DataHelpers.GetDeviceConfig(DeviceType.TagAlertNFC);
@@ -456,6 +460,10 @@ namespace TemptaleApp.ViewModels
             if (CurrentVM == null || CurrentVM.Data.BLEData == null)
             {
                 SetCurrentViewFromDownloadedMonitors(OrgDownloadVMs);
+                if (CurrentVM == null)
+                {
+                    return;
+                }
                 CurrentVM = new TagAlertNfcDownloadViewModel(CurrentVM.Data, false, true);
                 // The place of the monitor shown in the list, so the swipe goes on from it.
                 SelectedIndex = Math.Max(0, DownloadVMs.ToList().FindIndex(x => x.Data.SerialNumber == CurrentVM.Data.SerialNumber));
