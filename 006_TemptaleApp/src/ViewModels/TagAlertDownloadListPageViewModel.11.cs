@@ -524,13 +524,18 @@ public partial class TagAlertDownloadListPageViewModel : ViewModelBase, INotifyP
             // cleared. This stops a later pass from reusing a stale confirmation.
             DownloadConfirmationType = MenuType.None;
             DownloadAllPressed = false;
+            IsDownloadAllUIPressed = false;
             IsDownloadFromSelectionScreen = false;
             OrgBluetoothDevices.ForEach(x =>
             {
                 x.IsFromMultiSelectionScreen = false;
                 x.IsDownloadFailed = false;
             });
-           
+
+            if (IsActionQueueInProgress)
+            {
+                ResetActionQueueUIProperties();
+            }
         }
 
     }
