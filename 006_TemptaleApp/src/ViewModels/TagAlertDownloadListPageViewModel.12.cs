@@ -351,6 +351,7 @@ public partial class TagAlertDownloadListPageViewModel : ViewModelBase, INotifyP
             // Hidden, failed and already downloaded monitors are excluded, as are the NotStarted,
             // Unconfigured and zero states.
             var TempBLE = OrgBluetoothDevices.Where(x => x.IsVisible && !x.IsDownloadFailed && !x.Data.IsDownload && x.Data.DeviceState != TagAlertOperatingState.NotStarted && x.Data.DeviceState != TagAlertOperatingState.Unconfigured && x.Data.DeviceState != 0).ToObservableCollection();
+            IspopUpSelected = true;
             if (CheckMixedMonitoirs(TempBLE.ToList()))
             {
                 await MultiDropDownloadConfirmation(OrgBluetoothDevices.ToList());
@@ -359,6 +360,8 @@ public partial class TagAlertDownloadListPageViewModel : ViewModelBase, INotifyP
             {
                 await ShowSameMonitorConfigDownloadConfirmationDialog();
             }
+            while (IspopUpSelected)
+                await Task.Delay(200);
             if (DownloadConfirmationType.Equals(MenuType.Skip))
             {
                 IsDownloadAllUIPressed = false;
