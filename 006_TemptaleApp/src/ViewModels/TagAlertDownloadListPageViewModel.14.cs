@@ -88,10 +88,10 @@ public partial class TagAlertDownloadListPageViewModel : ViewModelBase, INotifyP
                     IsBLEConnectedListWhileDownload.Add(bleDevice.Data.UniqueId, value);
                     // This polls the command-in-progress flag every 200 ms, adding 200 to
                     // _currentTiming on each pass until it exceeds TimeOutBLEConnection. After a
-                    // timeout the loop breaks and execution carries on below.
+                    // timeout the failure is reported and the method returns.
                     while (GetCommandInProgress(_currentVM.Data.UniqueId))
                     {
-                        Thread.Sleep(200);
+                        await Task.Delay(200);
                         _currentTiming = _currentTiming + 200;
                         if (_currentTiming > TimeOutBLEConnection)
                         {
@@ -106,7 +106,7 @@ public partial class TagAlertDownloadListPageViewModel : ViewModelBase, INotifyP
                                 bleDevice.Data.UniqueId
                             );
                             SetCommandInProgress(_currentVM.Data.UniqueId, false);
-                            break;
+                            return;
                         }
                     }
 
@@ -147,7 +147,7 @@ public partial class TagAlertDownloadListPageViewModel : ViewModelBase, INotifyP
 
                         while (GetCommandInProgress(_currentVM.Data.UniqueId))
                         {
-                            Thread.Sleep(200);
+                            await Task.Delay(200);
                             _currentTiming = _currentTiming + 200;
                             if (_currentTiming > TimeOutBLEConnection)
                             {
@@ -162,7 +162,7 @@ public partial class TagAlertDownloadListPageViewModel : ViewModelBase, INotifyP
                                     bleDevice.Data.UniqueId
                                 );
                                 SetCommandInProgress(_currentVM.Data.UniqueId, false);
-                                break;
+                                return;
                             }
                         }
 
@@ -300,7 +300,7 @@ public partial class TagAlertDownloadListPageViewModel : ViewModelBase, INotifyP
                         // Unlike the GeoUltra path, this wait has no time limit.
                         while (GetCommandInProgress(_currentVM.Data.UniqueId))
                         {
-                            Thread.Sleep(200);
+                            await Task.Delay(200);
                         }
 
                         // If BLEData is null, the comparison is false, so the download is still
@@ -363,7 +363,7 @@ public partial class TagAlertDownloadListPageViewModel : ViewModelBase, INotifyP
                         {
                             while (GetCommandInProgress(_currentVM.Data.UniqueId))
                             {
-                                Thread.Sleep(200);
+                                await Task.Delay(200);
                             }
                         }
                         else
