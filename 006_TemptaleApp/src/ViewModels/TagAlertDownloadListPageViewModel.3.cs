@@ -122,13 +122,14 @@ namespace TemptaleApp.ViewModels
                async (sender, bytes) =>
                {
                    Vibration.Vibrate(TimeSpan.FromSeconds(1));
-                   bool valid = true;
+                   bool valid = bytes != null && bytes.Length >= 1049;
 
                    // The 31 bytes from offset 11 hold the text that is checked. The later copy
-                   // reads up to offset 1048, so Array.Copy throws unless the array holds at least
-                   // 1049 bytes.
+                   // reads up to offset 1048, so an array shorter than 1049 bytes is treated as
+                   // invalid.
                    var toCheckBytes = new byte[31];
-                   Array.Copy(bytes, 11, toCheckBytes, 0, 31);
+                   if (valid)
+                       Array.Copy(bytes, 11, toCheckBytes, 0, 31);
                    var toCheck = Encoding.Default.GetString(toCheckBytes);
                    toCheck = toCheck.ToLower();
                    if (!toCheck.Contains("rennerex.com") && !toCheck.Contains("tagalertnfc.com"))
@@ -415,7 +416,7 @@ namespace TemptaleApp.ViewModels
                         else
                         {
                             //For Multiple Stop and Reset functionality here
-                            if (OrgBluetoothDevices.Any())
+                            if (OrgBluetoothDevices.Any(x => x.IsMonitorSelected == true))
                             {
                                 await ShowLoader();
                                 await BleService.StopScanning();
@@ -430,8 +431,7 @@ namespace TemptaleApp.ViewModels
                                 if (list.Any())
                                 {
                                     // The stop mode is stamped on every item before the list is
-                                    // narrowed, so the stop loop knows which stop to run. If
-                                    // nothing is selected, the whole list stays in the queue.
+                                    // narrowed, so the stop loop knows which stop to run.
                                     OrgBluetoothDevices.ForEach(x => { x.DownloadSelectedStatus = DownloadSelectedStatus; });
                                     OrgBluetoothDevices = list.ToObservableCollection();
                                 }
@@ -441,6 +441,11 @@ namespace TemptaleApp.ViewModels
                                 MultipleMonitorStopPressed();
 
                                 HideLoader();
+                            }
+                            else
+                            {
+                                // With no monitor ticked, the choice answers one monitor's stop dialog.
+                                mSetdownloadStatus(sender, type);
                             }
                         }
                         break;
@@ -486,7 +491,7 @@ namespace TemptaleApp.ViewModels
                         else
                         {
                             //For Multiple Stop Monitor functionality here
-                            if (OrgBluetoothDevices.Any())
+                            if (OrgBluetoothDevices.Any(x => x.IsMonitorSelected == true))
                             {
                                 await ShowLoader();
                                 await BleService.StopScanning();
@@ -508,6 +513,11 @@ namespace TemptaleApp.ViewModels
                                 MultipleMonitorStopPressed();
 
                                 HideLoader();
+                            }
+                            else
+                            {
+                                // With no monitor ticked, the choice answers one monitor's stop dialog.
+                                mSetdownloadStatus(sender, type);
                             }
                         }
                         break;
@@ -666,11 +676,13 @@ namespace TemptaleApp.ViewModels
         {
             if (!IsBLEDownloadInProgress)
             {
+                TagAlertNfcDownloadViewModel current = null;
                 try
                 {
                     bool repeat = false;
                     if (OrgBluetoothDevices.Count > 0 && !IsCancelActionQueueRequested)
                     {
+                        current = OrgBluetoothDevices[0];
                         // Only items stamped with StopMonitorAndReset or StopMonitor are stopped.
                         // Any other item is removed without a stop.
                         if (OrgBluetoothDevices[0].DownloadSelectedStatus.Equals(MenuType.StopMonitorAndReset) || 
@@ -724,7 +736,12 @@ namespace TemptaleApp.ViewModels
                 catch (Exception ex)
                 {
                     // After an exception the remaining items are tried again. If the throw came
-                    // before the head was removed, that same item is tried again.
+                    // before the head was removed, that item counts as failed and is removed first.
+                    if (current != null && OrgBluetoothDevices.Contains(current))
+                    {
+                        CheckAndAddQueueActionFailedMonitors(current);
+                        RemoveBLEFromNearByList(current);
+                    }
                     if (OrgBluetoothDevices.Count > 0)
                     {
                         MultipleMonitorStopPressed();
