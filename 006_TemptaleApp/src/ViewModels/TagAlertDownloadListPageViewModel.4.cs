@@ -76,8 +76,13 @@ namespace TemptaleApp.ViewModels
                 }
                 catch (Exception)
                 {
-                    // The head is not removed on this path. The queue goes on while any monitor
-                    // remains, otherwise the action bar is reset.
+                    // The head is recorded as failed and removed on this path too. The queue goes
+                    // on while any monitor remains, otherwise the action bar is reset.
+                    if (OrgBluetoothDevices.Count > 0)
+                    {
+                        CheckAndAddQueueActionFailedMonitors(OrgBluetoothDevices[0]);
+                        RemoveBLEFromNearByList(OrgBluetoothDevices[0]);
+                    }
                     if (OrgBluetoothDevices.Count > 0)
                     {
                         MultipleMonitorStartPressed();
@@ -581,7 +586,7 @@ namespace TemptaleApp.ViewModels
                                 // On Android a new entry starts hidden while a filter or search is
                                 // active. UpdateBadgeAndFilters then applies the filter or search
                                 // again.
-                                if (GetFilterSelected(true) is not null || (SerialNoSerachForBLEList is not null))
+                                if (GetFilterSelected(true) is not null || !string.IsNullOrEmpty(SerialNoSerachForBLEList))
                                 {
                                     bleRecord.IsVisible = false;
                                 }
