@@ -237,7 +237,7 @@ namespace TemptaleApp.ViewModels
                         {
                             result = true;
                             isSelected = true;
-                            DeleteItemSlientCommand.Execute(vm);
+                            DeleteItemSlientCommand.Execute(dupMonitor);
                         });
                       customPopUpWithCallBack.OnNO = new Action(() =>
                         {
