@@ -136,7 +136,7 @@ public partial class TagAlertDownloadListPageViewModel : ViewModelBase, INotifyP
 
                     if (item.LCD_DISPLAY_CURRENT_TEMPSpecified)
                     {
-                        ble.Data.DeviceConfig.Display2DecimalPlacesForCelsius = item.LCD_DISPLAY_CURRENT_TEMPSpecified.Equals(1);
+                        ble.Data.DeviceConfig.Display2DecimalPlacesForCelsius = item.LCD_DISPLAY_CURRENT_TEMP == 1;
                     }
 
                     if (item.COC_ENABLESpecified)
