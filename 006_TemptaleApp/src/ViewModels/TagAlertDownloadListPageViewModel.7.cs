@@ -78,7 +78,7 @@ namespace TemptaleApp.ViewModels
                 }
                 else
                 {
-                    ble.DeviceState = ble.Data.DeviceState = (TagAlertOperatingState)summaryData.DeviceInformation.current_state;
+                    ble.DeviceState = ble.Data.DeviceState = ble.Data.OperatingState;
                 }
                 ble.DownloadProgressPercent = 0;
                 //Update the Bluetooth device file
