@@ -233,9 +233,9 @@ namespace TemptaleApp.ViewModels
             catch (Exception Ex)
             {
                 Console.WriteLine("Exception occured trying to upload TTV to CSS "+ Ex);
-                // On an exception the record counts as uploaded and is dated with its download
-                // time rather than the current time.
-                download.IsUploadedToCloud = true;
+                // On an exception the record is added as not uploaded and is dated with its
+                // download time rather than the current time.
+                download.IsUploadedToCloud = false;
                 download.UploadedTocloudDate = download.TimeDownloaded;
                 DataUploadedToCloud.Add(download);
             }
