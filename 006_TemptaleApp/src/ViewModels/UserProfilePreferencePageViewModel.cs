@@ -587,6 +587,8 @@ namespace TemptaleApp.ViewModels
                 // refetched from the API.
                 if ((ConfirmEmailAddress == null) || (FullName == null))
                 {
+                    try
+                    {
                     await Task.Run(async () =>
                     {
                         var myinfoData = await _dataApiService.GetData<MyInfoModel>(ApiHelper.MyinfoURL);
@@ -595,6 +597,8 @@ namespace TemptaleApp.ViewModels
                         var userPrefData = await _dataApiService.GetData<UserPreferences>(ApiHelper.PreferencesURL, myinfoData.userID.ToString());
                         FullName = myinfoData.givenName + " " + myinfoData.familyName;
                         ConfirmEmailAddress = EmailAddress = myinfoData.email;
+                        // The email setters don't validate, and an unchanged name doesn't either.
+                        validateUserForms();
                         // A temperatureUnitTypeId of 1 means Fahrenheit. Any other value falls
                         // back to Celsius.
                         tempSetting = userPrefData.temperatureUnitTypeId;
@@ -607,6 +611,11 @@ namespace TemptaleApp.ViewModels
                             TempDataSetting = 0;
                         }
                     });
+                    }
+                    catch (Exception)
+                    {
+                        // The fields keep their current values when the profile cannot be fetched.
+                    }
 
                 }
 
