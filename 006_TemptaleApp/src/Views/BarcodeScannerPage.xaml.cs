@@ -71,6 +71,13 @@ public partial class BarcodeScannerPage : ContentPage
     {
         SubscribeEvents();
         base.OnAppearing();
+        if (scanView.Camera != null)
+        {
+            MainThread.BeginInvokeOnMainThread(async () =>
+            {
+                await scanView.StartCameraAsync();
+            });
+        }
         if (BindingContext != null)
         {
             // Set only once, so a later appearance keeps the first delegate.
