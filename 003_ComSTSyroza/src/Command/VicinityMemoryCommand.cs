@@ -766,13 +766,13 @@ public class VicinityMemoryCommand : global::Com.ST.Syroza.Command.Iso15693Proto
 		internal CommandSupport (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.st.syroza.command']/class[@name='VicinityMemoryCommand.CommandSupport']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[Register ("valueOf", "(Ljava/lang/String;)Ljava/lang/Enum;", "")]
+		[Register ("valueOf", "(Ljava/lang/String;)Lcom/st/syroza/command/VicinityMemoryCommand$CommandSupport;", "")]
 		public static unsafe global::Java.Lang.Enum? ValueOf (string? name)
 		{
 			// Java's valueOf throws for a null name, and for a name that matches no constant. That
 			// exception surfaces from this call.
 			IntPtr native_name = JNIEnv.NewString (name);
-			const string __id = "valueOf.(Ljava/lang/String;)Ljava/lang/Enum;";
+			const string __id = "valueOf.(Ljava/lang/String;)Lcom/st/syroza/command/VicinityMemoryCommand$CommandSupport;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_name);
