@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using Microsoft.Maui.Graphics;
 using PdfSharp.Drawing;
 using Syncfusion.Maui.PdfViewer;
@@ -11,8 +12,9 @@ namespace TemptaleApp.Tests.PdfViewer
 {
     public class SfPdfViewerTests
     {
-        // A4 portrait then A4 landscape; with a user password when one is given.
-        private static byte[] Pdf(string userPassword = null)
+        // A4 portrait then A4 landscape; with a user password when one is given, and the given
+        // number of square annotations on the first page.
+        private static byte[] Pdf(string userPassword = null, int squares = 0)
         {
             var document = new PdfSharp.Pdf.PdfDocument();
             foreach (var (width, height) in new[] { (595, 842), (842, 595) })
@@ -23,6 +25,18 @@ namespace TemptaleApp.Tests.PdfViewer
                 using var gfx = XGraphics.FromPdfPage(page);
                 gfx.DrawRectangle(XPens.Black, 36, 36, width - 72, height - 72);
             }
+            var annots = new PdfSharp.Pdf.PdfArray(document);
+            for (int i = 0; i < squares; i++)
+            {
+                var square = new PdfSharp.Pdf.PdfDictionary(document);
+                square.Elements.SetName("/Type", "/Annot");
+                square.Elements.SetName("/Subtype", "/Square");
+                square.Elements["/Rect"] = new PdfSharp.Pdf.PdfRectangle(new XRect(100 + 100 * i, 100, 50, 50));
+                document.Internals.AddObject(square);
+                annots.Elements.Add(square.Reference);
+            }
+            if (squares > 0)
+                document.Pages[0].Elements["/Annots"] = annots;
 
             if (userPassword != null)
             {
@@ -43,6 +57,13 @@ namespace TemptaleApp.Tests.PdfViewer
             viewer.Measure(400, 800);
             viewer.Arrange(new Rect(0, 0, 400, 800));
             return viewer;
+        }
+
+        // The annotations, once the viewer has read them in the background.
+        private static IReadOnlyList<Annotation> Annotations(SfPdfViewer viewer, int count)
+        {
+            SpinWait.SpinUntil(() => { Thread.Sleep(20); return viewer.Annotations.Count == count; }, 10000);
+            return viewer.Annotations;
         }
 
         private static readonly Size[] TwoPages = { new Size(595, 842), new Size(842, 595) };
@@ -128,6 +149,38 @@ namespace TemptaleApp.Tests.PdfViewer
 
             Assert.Equal(2, reloaded.PageCount);
             Assert.Equal(TwoPages, reloaded.PageSizes);
+        }
+
+        [Fact]
+        public void AProtectedDocumentWithAnAnnotationFlattenedOnSaveSaves()
+        {
+            var viewer = Viewer();
+            viewer.LoadDocument(new MemoryStream(Pdf("secret", 1)), "secret");
+            Annotations(viewer, 1)[0].FlattenOnSave = true;
+            var saved = new MemoryStream();
+
+            viewer.SaveDocument(saved);
+            var reloaded = Viewer();
+            reloaded.LoadDocument(new MemoryStream(saved.ToArray()), "secret");
+
+            Assert.Equal(2, reloaded.PageCount);
+        }
+
+        [Fact]
+        public void AnEditToOneAnnotationIsSavedWhileAnotherIsFlattened()
+        {
+            var viewer = Viewer();
+            viewer.LoadDocument(new MemoryStream(Pdf(squares: 2)));
+            var annotations = Annotations(viewer, 2);
+            annotations[0].FlattenOnSave = true;
+            annotations[1].Color = Colors.Red;
+            var saved = new MemoryStream();
+
+            viewer.SaveDocument(saved);
+            var reloaded = Viewer();
+            reloaded.LoadDocument(new MemoryStream(saved.ToArray()));
+
+            Assert.Equal(Colors.Red, Annotations(reloaded, 2)[1].Color);
         }
     }
 }
