@@ -94,6 +94,8 @@ public class LoginServiceTests : IClassFixture<ApiServerFixture>, IDisposable
         SecureStorage.SetAsync("refresh_token", spent).Wait();
 
         Done(() => service.RefreshToken());
+        // The page is swapped on the main thread.
+        AndroidHost.Settle();
 
         Assert.IsType<LoginShell>(Application.Current.MainPage);
         Assert.False(DataHelpers.IsLoggedInUser());
