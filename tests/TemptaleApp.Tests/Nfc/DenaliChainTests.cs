@@ -91,6 +91,19 @@ public class DenaliChainTests : IDisposable
     }
 
     [Fact]
+    public void TagMovedAwayBeforeTheConnectSendsDownloadError()
+    {
+        var tag = Tag.Load(NfcData.File("denali.json"));
+        var intent = NfcAdapter.GetDefaultAdapter(null).CreateDiscoveryIntent(tag);
+        tag.InField = false;
+
+        new MainActivity().PerformNewIntent(intent);
+
+        Assert.Empty(records);
+        Assert.Equal(new[] { NFCErrorHandler.DOWNLOADERROR }, errors);
+    }
+
+    [Fact]
     public void TagLostBeforeThePulseSendsDownloadError()
     {
         // A tag that answers no NfcV frame at all (it leaves the field at once).

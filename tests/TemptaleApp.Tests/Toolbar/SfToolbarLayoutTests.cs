@@ -1,7 +1,9 @@
+using System.Collections.Generic;
 using System.Linq;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Graphics;
+using Syncfusion.Maui.Core.Internals;
 using Syncfusion.Maui.Toolbar;
 using ToolbarExample;
 using Xunit;
@@ -70,6 +72,23 @@ namespace TemptaleApp.Tests.Toolbar
             Assert.Equal(new Rect(78, 0, 60, 48), ViewOf(toolbar, 1).Frame);
             Assert.Equal(new Rect(146, 0, 60, 48), ViewOf(toolbar, 2).Frame);
             Assert.Equal(new[] { "Share", "Print" }, toolbar.MoreItems.Cast<SfToolbarItem>().Select(item => item.Text));
+        }
+
+        [Fact]
+        public void HoverRaisesExitedWithTheItemLeftAndEnteredForTheNextOne()
+        {
+            var toolbar = Toolbar(5, 500);
+            ((IView)toolbar).Arrange(new Rect(0, 0, 500, 48));
+            var events = new List<string>();
+            toolbar.ItemTouchInteraction += (s, e) => events.Add(e.PointerActions + " " + e.ToolbarItem?.Text);
+
+            // Home is at 10-70 and Edit at 78-138: onto Home, straight onto Edit, then the gap after it.
+            foreach (var x in new[] { 40, 100, 142 })
+            {
+                ((ITouchListener)toolbar.ToolbarLayout).OnTouch(new Syncfusion.Maui.Core.Internals.PointerEventArgs(new Point(x, 24), PointerActions.Moved));
+            }
+
+            Assert.Equal(new[] { "Entered Home", "Exited Home", "Entered Edit", "Exited Edit" }, events);
         }
     }
 }
