@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using Microsoft.Maui.Headless;
+using Realms;
 using TemptaleApp.Models;
 using TemptaleApp.Services;
 using Xunit;
@@ -61,5 +62,39 @@ public class TagAlertDataServiceTests : IDisposable
 
         service.ClearDownloads();
         Assert.Empty(new TagAlertDataService().Downloads);
+    }
+
+    [Theory]
+    [InlineData("TagAlert NFC")]
+    [InlineData("TempTale Ultra BLE")]
+    public void UpdatedDownloadKeepsItsChangesAndItsPointCountAfterARestart(string type)
+    {
+        var service = new TagAlertDataService();
+        var download = service.GenerateTestData(type);
+        service.AddDownload(download);
+
+        download.IsUploadedToCloud = true;
+        service.UpdateDownload(download);
+        var reloaded = Assert.Single(new TagAlertDataService().Downloads);
+
+        Assert.True(reloaded.IsUploadedToCloud);
+        Assert.NotEqual(0UL, reloaded.NumberOfDataPoints);
+        Assert.Equal(download.NumberOfDataPoints, reloaded.NumberOfDataPoints);
+    }
+
+    [Fact]
+    public void ASummaryRowWithoutItsDataRecordStillLoadsAtTheNextStart()
+    {
+        var service = new TagAlertDataService();
+        var download = service.GenerateTestData("TagAlert NFC");
+        service.AddDownload(download);
+        var realm = Realm.GetInstance();
+        realm.Write(() => realm.RemoveAll<TagAlertDataRecord>());
+
+        var next = new TagAlertDataService();
+        var reloaded = Assert.Single(next.Downloads);
+        Assert.Equal(download.MonitorId, reloaded.MonitorId);
+        Assert.Equal("EFFN300Q01", reloaded.SerialNumber);
+        Assert.Same(reloaded, next.GetDownloadedRecordDetails(reloaded));
     }
 }
