@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using com.zenmera.protobuf.denalinextgen;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Headless;
@@ -10,6 +12,7 @@ using TemptaleApp;
 using TemptaleApp.Helpers;
 using TemptaleApp.Interfaces;
 using TemptaleApp.Models;
+using TemptaleApp.Models.Bluetooth;
 using TemptaleApp.ViewModels;
 using UglyToad.PdfPig;
 using Xunit;
@@ -180,6 +183,40 @@ public class ReportTests : IDisposable
         var sensor = monitor.Element("Sensors").Element("Sensor");
         Assert.Equal(new[] { "77", "14" }, sensor.Element("DownloadData").Elements("D").Select(d => d.Attribute("V").Value));
         Assert.Equal(6, sensor.Element("MultiAlarms").Elements("MultiAlarm").Count());
+    }
+
+    // A Bluetooth event handed to the details page's handler as the service raises it.
+    static void Raise(TagAlertAlarmDetailsPageViewModel vm, string handler, BLESummaryData summary) =>
+        typeof(TagAlertAlarmDetailsPageViewModel).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(vm, new object[] { null, summary });
+
+    [Fact]
+    public void UltraConfigurationReadOnTheDetailsGivesTemperatureLimitsInCelsiusAndHumidityAsSent()
+    {
+        var vm = ActivatorUtilities.CreateInstance<TagAlertAlarmDetailsPageViewModel>(AndroidHost.Application.Services);
+        var ultra = Sample();
+        ultra.Data.DeviceConfig = DataHelpers.GetDeviceConfig(DeviceType.TempTaleGeoUltraBLE);
+        vm.DownloadMonitor = ultra;
+        vm.IsBLEDownloadInProgress = true;
+        var summary = new BLESummaryData(ultra.Data.UniqueId) { DenaliDeviceInformation = new DeviceInformation() };
+        // 46.4 °F is 8 °C; a humidity limit of 65.5 % RH is sent as 655.
+        foreach (var (index, type, high) in new[] { (0u, TagAlertAlarmType.OutOfTemperatureRange, 464), (1u, TagAlertAlarmType.HighTempLimitSingle, 464), (2u, TagAlertAlarmType.AboveHumidity, 655) })
+            summary.DenaliConfigurations.Add(new DenaliNextGenConfiguration { ALARM_INDEX = index, ALARM_TYPE = (uint)type, ALARM_ENABLE = true, ALARM_LIMIT1_HIGH = high });
+        summary.DenaliConfigurations.Add(new DenaliNextGenConfiguration { LCD_DISPLAY_CURRENT_TEMP = 1 });
+
+        Raise(vm, "BleService_ConfigurationDownloadComplete", summary);
+
+        Assert.Equal(new[] { 8.0, 8.0, 65.5 }, ultra.Data.Alarms.Select(a => Math.Round(a.HighValue1, 2)));
+        Assert.True(ultra.Data.DeviceConfig.Display2DecimalPlacesForCelsius);
+    }
+
+    [Fact]
+    public void ALateBluetoothDownloadWithoutAMonitorIsIgnored()
+    {
+        var vm = ActivatorUtilities.CreateInstance<TagAlertAlarmDetailsPageViewModel>(AndroidHost.Application.Services);
+
+        Raise(vm, "BleService_DeviceDownloadComplete", new BLESummaryData(Guid.NewGuid()));
+
+        Assert.Null(vm.DownloadMonitor);
     }
 
     static void GoTo(string route, Dictionary<string, object> parameters)
