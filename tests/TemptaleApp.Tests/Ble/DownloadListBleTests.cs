@@ -95,6 +95,36 @@ public class DownloadListBleTests : IDisposable
     }
 
     [Fact]
+    public void StopChosenForOneMonitorLeavesTheOtherNearbyMonitorAlone()
+    {
+        // The GEO-X also advertises remote start (multi-use), so its stop offers the stop options.
+        var loggers = data + ".json";
+        File.WriteAllText(loggers, File.ReadAllText(Data("ble-two-loggers.json")).Replace("4B4E31424A30303031340102000005", "4B4E31424A30303031340102000017"));
+        try
+        {
+            var list = NearbyList(loggers);
+            AndroidHost.Tap("KN1BJ00014");
+            AndroidHost.Tap("Yes");
+            AndroidHost.Looper.RunUntil(() => AndroidHost.CurrentPage is TagAlertAlarmDetailsPage && list.DownloadVMs.Any(d => d.Data.SerialNumber == "KN1BJ00014"), TimeSpan.FromSeconds(20));
+            AndroidHost.Back();
+
+            var geoX = list.OrgBluetoothDevices.Single(d => d.Data.SerialNumber == "KN1BJ00014");
+            AndroidHost.Run(() => list.CardActionBarCommand.Execute(geoX));
+            AndroidHost.Tap("Stop Monitor");
+            AndroidHost.Looper.RunUntil(() => !list.ISPopUpInProgress, TimeSpan.FromSeconds(5));
+            AndroidHost.Looper.RunUntil(() => false, TimeSpan.FromSeconds(2));
+
+            Assert.Contains(list.OrgBluetoothDevices, d => d.Data.SerialNumber == "AU12345678");
+            Assert.False(list.IsActionQueueInProgress);
+            Assert.False(list.ISPopUpInProgress);
+        }
+        finally
+        {
+            File.Delete(loggers);
+        }
+    }
+
+    [Fact]
     public void LoggerThatNeverAnswersIsMarkedFailedWithTheListsMessage()
     {
         var list = NearbyList("ble-silent-logger.json");

@@ -83,6 +83,22 @@ public class Issue15DownloadListTests : IDisposable
     }
 
     [Fact]
+    public void MonitorFoundAfterTheSearchWasClearedIsShown()
+    {
+        var list = (TagAlertDownloadListPageViewModel)Assert.IsType<TagAlertDownloadsListPage>(AndroidHost.CurrentPage).BindingContext;
+        AndroidHost.Tap("NearbyTab");
+        AndroidHost.Type("SerialSearch", "AU123");
+        AndroidHost.Type("SerialSearch", "");
+
+        // Bluetooth off and on again with another logger in range: a new scan finds it.
+        AndroidHost.Run(() => CrossBluetoothLE.SetState(Plugin.BLE.Abstractions.BluetoothState.Off));
+        AndroidHost.Run(() => CrossBluetoothLE.LoadLoggers(Data("ble-silent-logger.json")));
+        AndroidHost.Looper.RunUntil(() => list.OrgBluetoothDevices.Any(d => d.Data.SerialNumber == "KN1BJ00099"), TimeSpan.FromSeconds(10));
+
+        Assert.True(list.OrgBluetoothDevices.Single(d => d.Data.SerialNumber == "KN1BJ00099").IsVisible);
+    }
+
+    [Fact]
     public void ReportOfTwoNearbyMonitorsIsWrittenWithBothSerialNumbers()
     {
         AndroidHost.Tap("NearbyTab");
