@@ -6,7 +6,7 @@ namespace Com.ST.Syroza.Command {
 
 	// The members of IIso15693CustomCommandInterface that the other parts of Iso15693CustomCommand
 	// lack; their callback fields are declared in Iso15693CustomCommand.cs, and the six-argument
-	// inventoryRead handler in Iso15693CustomCommand.4.cs.
+	// inventoryRead handler in Iso15693CustomCommand.Inventory.cs.
 	public partial class Iso15693CustomCommand {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.st.syroza.command']/class[@name='Iso15693CustomCommand']/method[@name='inventoryRead' and count(parameter)=6]"
