@@ -26,8 +26,7 @@ namespace AndroidHostExample;
 
 static class Program
 {
-    // The device events: each arrives with the issue that brings its device stand-in (NFC tag,
-    // BLE logger, camera). Until then the line is reported and skipped.
+    // The device events that hand a file on to a device stand-in (the camera's barcode image).
     static readonly Dictionary<string, Action<string>> deviceEvents = new Dictionary<string, Action<string>> { ["camera"] = ShowToCamera };
 
     static int dialogsSeen, recordsSeen, errorsSeen;

@@ -15,19 +15,19 @@ using Xunit;
 namespace TemptaleApp.Tests.Nfc;
 
 /// <summary>
-/// Issue 16: tags of example/AndroidHost/samples scanned on the download list, then their details
+/// Tags of example/AndroidHost/samples scanned on the download list, then their details
 /// opened: a stopped TagAlert's fired alarm shows its figures; a Denali tag is named by its own
-/// type and its details and graph show its readings. Issue 23: a Denali tag read after a TagAlert
-/// tag opens its details. Issue 29: a stopped Denali tag's stop time and duration; a TagAlert tag's
+/// type and its details and graph show its readings. A Denali tag read after a TagAlert
+/// tag opens its details. A stopped Denali tag's stop time and duration; a TagAlert tag's
 /// CSV gives the time remaining its details give.
 /// </summary>
 [Collection("Android host")]
-public class Issue16NfcAlarmAndDenaliTests : IDisposable
+public class NfcAlarmAndDenaliTests : IDisposable
 {
-    readonly string data = Path.Combine(Path.GetTempPath(), "temptale-issue16-" + Guid.NewGuid().ToString("N"));
+    readonly string data = Path.Combine(Path.GetTempPath(), "temptale-nfc-alarm-" + Guid.NewGuid().ToString("N"));
     readonly TagAlertDownloadListPageViewModel list;
 
-    public Issue16NfcAlarmAndDenaliTests()
+    public NfcAlarmAndDenaliTests()
     {
         NfcData.ForgetEarlierSubscribers();
         NfcAdapter.SetState(true, true);

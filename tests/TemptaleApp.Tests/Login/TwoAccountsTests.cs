@@ -13,17 +13,17 @@ using Xunit;
 namespace TemptaleApp.Tests.Login;
 
 /// <summary>
-/// Issue 24, on the Android host stand-in with the server stand-in: two accounts saved their
+/// On the Android host stand-in with the server stand-in: two accounts saved their
 /// profiles on one phone; the first signs in again and its cached profile is what the app reads.
-/// Issue 30: a save from her edit page replaces her own stored entry and keeps the other account's.
+/// A save from her edit page replaces her own stored entry and keeps the other account's.
 /// </summary>
 [Collection("Android host")]
-public class Issue24TwoAccountsTests : IClassFixture<ApiServerFixture>, IDisposable
+public class TwoAccountsTests : IClassFixture<ApiServerFixture>, IDisposable
 {
     readonly ApiServerFixture server;
-    readonly string data = Path.Combine(Path.GetTempPath(), "temptale-issue24-" + Guid.NewGuid().ToString("N"));
+    readonly string data = Path.Combine(Path.GetTempPath(), "temptale-two-accounts-" + Guid.NewGuid().ToString("N"));
 
-    public Issue24TwoAccountsTests(ApiServerFixture server)
+    public TwoAccountsTests(ApiServerFixture server)
     {
         this.server = server;
         AndroidHost.DataDirectory = data;

@@ -21,20 +21,20 @@ using Xunit;
 namespace TemptaleApp.Tests.Ble;
 
 /// <summary>
-/// Issue 17: the loggers of example/AndroidHost/samples/ble-readings.json downloaded by a
+/// The loggers of example/AndroidHost/samples/ble-readings.json downloaded by a
 /// signed-in user from the nearby list (server stand-in running): a stopped Ultra whose tap
 /// carries no readings but the count it holds and a triggered alarm, and a running GEO-X whose
 /// readings are tenths of °F.
 /// </summary>
 [Collection("Android host")]
-public class Issue17BleReadingsTests : IClassFixture<ApiServerFixture>, IDisposable
+public class BleReadingsTests : IClassFixture<ApiServerFixture>, IDisposable
 {
     readonly ApiServerFixture server;
-    readonly string data = Path.Combine(Path.GetTempPath(), "temptale-issue17-" + Guid.NewGuid().ToString("N"));
+    readonly string data = Path.Combine(Path.GetTempPath(), "temptale-ble-readings-" + Guid.NewGuid().ToString("N"));
     readonly TimeSpan quiet = BluetoothLEService.ReplyQuietTime;
     readonly TagAlertDownloadListPageViewModel list;
 
-    public Issue17BleReadingsTests(ApiServerFixture server)
+    public BleReadingsTests(ApiServerFixture server)
     {
         this.server = server;
         list = NearbySignIn.Start(server, data, "ble-readings.json");

@@ -21,20 +21,20 @@ using Xunit;
 namespace TemptaleApp.Tests.Ble;
 
 /// <summary>
-/// Issue 22, signed in with the server stand-in: a multi-drop GEO-X stopped from its details is
+/// Signed in with the server stand-in: a multi-drop GEO-X stopped from its details is
 /// downloaded again and stored Stopped; alarmed loggers get the alarm states their readers read.
-/// Issue 28 (samples/ble-stop-time-geox-counts.json): a stopped Ultra whose tap carries no readings
+/// With samples/ble-stop-time-geox-counts.json: a stopped Ultra whose tap carries no readings
 /// keeps its stop time; stored GEO-Xs count under Alarmed and OK.
 /// </summary>
 [Collection("Android host")]
-public class Issue22BleStopAndAlarmTests : IClassFixture<ApiServerFixture>, IDisposable
+public class BleStopAndAlarmTests : IClassFixture<ApiServerFixture>, IDisposable
 {
     readonly ApiServerFixture server;
-    readonly string data = Path.Combine(Path.GetTempPath(), "temptale-issue22-" + Guid.NewGuid().ToString("N"));
+    readonly string data = Path.Combine(Path.GetTempPath(), "temptale-ble-stop-" + Guid.NewGuid().ToString("N"));
     readonly TimeSpan quiet = BluetoothLEService.ReplyQuietTime;
     TagAlertDownloadListPageViewModel list;
 
-    public Issue22BleStopAndAlarmTests(ApiServerFixture server)
+    public BleStopAndAlarmTests(ApiServerFixture server)
     {
         this.server = server;
     }

@@ -13,16 +13,16 @@ using Xunit;
 namespace TemptaleApp.Tests.Login;
 
 /// <summary>
-/// Issue 18, on the Android host stand-in: the download list's Profile edits what the profile
+/// On the Android host stand-in: the download list's Profile edits what the profile
 /// stored; biometric sign-in with a fingerprint reader in the phone, against the server stand-in.
 /// </summary>
 [Collection("Android host")]
-public class Issue18ProfileBiometricTests : IClassFixture<ApiServerFixture>, IDisposable
+public class ProfileBiometricTests : IClassFixture<ApiServerFixture>, IDisposable
 {
     readonly ApiServerFixture server;
-    readonly string data = Path.Combine(Path.GetTempPath(), "temptale-issue18-" + Guid.NewGuid().ToString("N"));
+    readonly string data = Path.Combine(Path.GetTempPath(), "temptale-profile-" + Guid.NewGuid().ToString("N"));
 
-    public Issue18ProfileBiometricTests(ApiServerFixture server)
+    public ProfileBiometricTests(ApiServerFixture server)
     {
         this.server = server;
         AndroidHost.DataDirectory = data;

@@ -22,11 +22,11 @@ namespace TemptaleApp.Tests.DownloadList;
 /// signed in, location allowed, Bluetooth on with a running GEO-X and a not started Ultra in range.
 /// </summary>
 [Collection("Android host")]
-public class Issue15DownloadListTests : IDisposable
+public class DownloadListTests : IDisposable
 {
-    readonly string data = Path.Combine(Path.GetTempPath(), "temptale-issue15-" + Guid.NewGuid().ToString("N"));
+    readonly string data = Path.Combine(Path.GetTempPath(), "temptale-downloadlist-" + Guid.NewGuid().ToString("N"));
 
-    public Issue15DownloadListTests()
+    public DownloadListTests()
     {
         CrossBluetoothLE.Current.Adapter.ScanTimeout = 200;
         AndroidHost.DataDirectory = data;

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace TemptaleApp.Tests.PdfViewer
 {
-    public class Issue19UnloadTests
+    public class UnloadTests
     {
         // A page that leaves with a viewer that never loaded a document (the export preview of a
         // Bluetooth logger) unloads it: that returns at once, with no page loading to wait for.

@@ -17,16 +17,16 @@ using Xunit;
 namespace TemptaleApp.Tests.AppUI;
 
 /// <summary>
-/// Issue 25: an export request is exported once, with the monitors ticked, through the app started
+/// An export request is exported once, with the monitors ticked, through the app started
 /// on the Android host stand-in as a guest, Bluetooth on (the export ends with a scan).
 /// </summary>
 [Collection("Android host")]
-public class Issue25ExportReentryTests : IDisposable
+public class ExportReentryTests : IDisposable
 {
-    readonly string data = Path.Combine(Path.GetTempPath(), "temptale-issue25-" + Guid.NewGuid().ToString("N"));
+    readonly string data = Path.Combine(Path.GetTempPath(), "temptale-export-reentry-" + Guid.NewGuid().ToString("N"));
     readonly int scanTimeout = CrossBluetoothLE.Current.Adapter.ScanTimeout;
 
-    public Issue25ExportReentryTests()
+    public ExportReentryTests()
     {
         AndroidHost.DataDirectory = data;
         AndroidHost.OnPlatformReady = () =>
