@@ -50,8 +50,8 @@ public class DownloadListTests : IDisposable
         AndroidHost.OverlayPages = null;
         CrossBluetoothLE.LoadLoggers(Data("ble-silent-logger.json"));
         CrossBluetoothLE.SetState(Plugin.BLE.Abstractions.BluetoothState.Off);
-        if (Directory.Exists(data))
-            Directory.Delete(data, recursive: true);
+        // The report's PDF may still be written as the test ends; a folder left in /tmp does no harm.
+        try { Directory.Delete(data, recursive: true); } catch (IOException) { }
     }
 
     static string Data(string name, [CallerFilePath] string here = "") => Path.Combine(Path.GetDirectoryName(here), "..", "Ble", "data", name);
