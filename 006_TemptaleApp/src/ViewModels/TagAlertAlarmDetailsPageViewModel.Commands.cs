@@ -71,7 +71,7 @@ namespace TemptaleApp.ViewModels
                     Console.WriteLine("-------progressValue---------------{0}", progressValue);
                     // The percentage is capped at 100 and DownloadProgress at 1, so a downloaded
                     // count above the total still shows a full bar.
-                    DownloadProgressVal = (uint)((progressValue * 100) > 100 ? 100 : (uint)(progressValue * 100));
+                    DownloadProgressVal = (progressValue * 100) > 100 ? 100 : (uint)(progressValue * 100);
                     DownloadProgressLabel = DownloadProgressVal.ToString();
                     DownloadProgress = progressValue > 1 ? 1 : progressValue;
                     if (!IsUltraBLEDownloading && (CurrentVM != null))

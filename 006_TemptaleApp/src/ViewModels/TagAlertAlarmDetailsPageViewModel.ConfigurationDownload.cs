@@ -148,9 +148,9 @@ namespace TemptaleApp.ViewModels
                                 if (alarmData is not null)
                                 {
                                     // Counters that the device did not specify are stored as 0.
-                                    data.NumberOfEvents1 = (uint)(alarmData.number_of_eventsSpecified ? alarmData.number_of_events : 0);
-                                    data.TotalCount1 = (uint)(alarmData.total_time_alarmedSpecified ? alarmData.total_time_alarmed : 0);
-                                    data.LongestTimeLimit1 = (uint)(alarmData.longest_time_alarmedSpecified ? alarmData.longest_time_alarmed : 0);
+                                    data.NumberOfEvents1 = alarmData.number_of_eventsSpecified ? alarmData.number_of_events : 0;
+                                    data.TotalCount1 = alarmData.total_time_alarmedSpecified ? alarmData.total_time_alarmed : 0;
+                                    data.LongestTimeLimit1 = alarmData.longest_time_alarmedSpecified ? alarmData.longest_time_alarmed : 0;
 
                                     // Both the specified flag and the value must be true. An unset
                                     // triggered field therefore never marks the alarm.
@@ -407,7 +407,7 @@ namespace TemptaleApp.ViewModels
                             // what CalculateThresholdValue returns for the current sampling
                             // interval. SamplingInterval must therefore already be set on ble.Data
                             // before this handler runs.
-                            data.TimeThreshold1 = (uint)data.CalculateThresholdValue(ble.Data.SamplingInterval);
+                            data.TimeThreshold1 = data.CalculateThresholdValue(ble.Data.SamplingInterval);
 
 
                             data.LowValue1 = DataHelpers.GetFtoC((float)item.ALARM_LIMIT1_LOW / 10);
@@ -418,8 +418,8 @@ namespace TemptaleApp.ViewModels
 
                             if (alarmData is not null)
                             {
-                                data.NumberOfEvents1 = (uint)(alarmData.number_of_eventsSpecified ? alarmData.number_of_events : 0);
-                                data.TotalCount1 = (uint)(alarmData.total_time_alarmedSpecified ? alarmData.total_time_alarmed : 0);
+                                data.NumberOfEvents1 = alarmData.number_of_eventsSpecified ? alarmData.number_of_events : 0;
+                                data.TotalCount1 = alarmData.total_time_alarmedSpecified ? alarmData.total_time_alarmed : 0;
 
                                 if (alarmData.triggeredSpecified && alarmData.triggered)
                                 {

@@ -119,15 +119,15 @@ public partial class TagAlertDownloadListPageViewModel : ViewModelBase, INotifyP
                                 // Counters the statistics leave unspecified read as 0. This branch
                                 // also fills LongestTimeLimit1, which the other branch leaves
                                 // untouched.
-                                temp.NumberOfEvents1 = (uint)(alarm_data.number_of_eventsSpecified ? alarm_data.number_of_events : 0);
-                                temp.TotalCount1 = (uint)(alarm_data.total_time_alarmedSpecified ? alarm_data.total_time_alarmed : 0);
-                                temp.LongestTimeLimit1 = (uint)(alarm_data.longest_time_alarmedSpecified ? alarm_data.longest_time_alarmed : 0);
+                                temp.NumberOfEvents1 = alarm_data.number_of_eventsSpecified ? alarm_data.number_of_events : 0;
+                                temp.TotalCount1 = alarm_data.total_time_alarmedSpecified ? alarm_data.total_time_alarmed : 0;
+                                temp.LongestTimeLimit1 = alarm_data.longest_time_alarmedSpecified ? alarm_data.longest_time_alarmed : 0;
                                 if (alarm_data.triggeredSpecified && alarm_data.triggered == true)
                                 {
                                     temp.State = TagAlertAlarmStatus.Alarmed;
                                     // A missing triggered timestamp is passed as 0 seconds rather
                                     // than leaving TriggeredTime unset.
-                                    temp.TriggeredTime = TimeUtilities.SecondsToDateTimeUtc((uint)(alarm_data.triggered_timestampSpecified ? alarm_data.triggered_timestamp : 0));
+                                    temp.TriggeredTime = TimeUtilities.SecondsToDateTimeUtc(alarm_data.triggered_timestampSpecified ? alarm_data.triggered_timestamp : 0);
                                 }
                             }
                             ble.Data.Alarms.Add(temp);
@@ -356,18 +356,18 @@ public partial class TagAlertDownloadListPageViewModel : ViewModelBase, INotifyP
                             // CalculateThresholdValue overwrites the raw ALARM_THRESHOLD stored at
                             // 315, so TimeThreshold1 ends up holding the computed value. Keep this
                             // call after the threshold and unit assignments on temp.
-                            temp.TimeThreshold1 = (uint)temp.CalculateThresholdValue(ble.Data.SamplingInterval);
+                            temp.TimeThreshold1 = temp.CalculateThresholdValue(ble.Data.SamplingInterval);
                             temp.LowValue1 = DataHelpers.GetFtoC(item.ALARM_LIMIT1_LOW / 10F);
                             temp.LowValue2 = DataHelpers.GetFtoC(item.ALARM_LIMIT2_LOW / 10F);
                             temp.State = (TagAlertAlarmStatus)(ble.Data.OperatingState.Equals(TagAlert.TagAlertOperatingState.NotStarted) ? 0 : 2);
                             if (alarm_data != null)
                             {
-                                temp.NumberOfEvents1 = (uint)(alarm_data.number_of_eventsSpecified ? alarm_data.number_of_events : 0);
-                                temp.TotalCount1 = (uint)(alarm_data.total_time_alarmedSpecified ? alarm_data.total_time_alarmed : 0);
+                                temp.NumberOfEvents1 = alarm_data.number_of_eventsSpecified ? alarm_data.number_of_events : 0;
+                                temp.TotalCount1 = alarm_data.total_time_alarmedSpecified ? alarm_data.total_time_alarmed : 0;
                                 if (alarm_data.triggeredSpecified && alarm_data.triggered == true)
                                 {
                                     temp.State = TagAlertAlarmStatus.Alarmed;
-                                    temp.TriggeredTime = TimeUtilities.SecondsToDateTimeUtc((uint)(alarm_data.triggered_timestampSpecified ? alarm_data.triggered_timestamp : 0));
+                                    temp.TriggeredTime = TimeUtilities.SecondsToDateTimeUtc(alarm_data.triggered_timestampSpecified ? alarm_data.triggered_timestamp : 0);
                                 }
                             }
 

@@ -173,7 +173,7 @@ namespace TemptaleApp.ViewModels
                 // SENSOR_ENABLE as seven binary digits: bit 0 the internal sensor, bits 1, 2 and
                 // 5 the external ones; the reference sensor is always read. Android 14 and later
                 // read the CPN channels.
-                var bits = Convert.ToString((long)sensorConfiguration.SENSOR_ENABLE, 2).PadLeft(7, '0');
+                var bits = Convert.ToString(sensorConfiguration.SENSOR_ENABLE, 2).PadLeft(7, '0');
                 bool cpn = DeviceInfo.Platform == DevicePlatform.Android && DeviceInfo.Version.Major >= 14;
                 SensorIndexes.Clear();
                 if (bits[6] == '1')

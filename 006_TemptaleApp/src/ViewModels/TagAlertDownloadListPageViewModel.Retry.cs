@@ -191,7 +191,7 @@ public partial class TagAlertDownloadListPageViewModel : ViewModelBase, INotifyP
                             // padded to "0000101": bits 0 and 2 are set.
                             var crc = Convert
                                 .ToString(
-                                    (long)bleDevice
+                                    bleDevice
                                         .Data.BLEData.DenaliConfigurations[0]
                                         .SENSOR_ENABLE,
                                     2

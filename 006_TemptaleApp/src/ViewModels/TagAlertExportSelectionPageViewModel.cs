@@ -78,7 +78,7 @@ namespace TemptaleApp.ViewModels
         {
             // A missing "supportedTypes" key gives an empty list, so no downloads are listed and
             // the selection restore below is skipped.
-            List<DeviceType> supportedTypes = parameters != null && ((IDictionary<string, object>)parameters).ContainsKey("supportedTypes")
+            List<DeviceType> supportedTypes = parameters != null && parameters.ContainsKey("supportedTypes")
                 ? (List<DeviceType>)parameters["supportedTypes"]
                 : new List<DeviceType>();
             foreach (TagAlertNfcDownload tagAlertNfcDownload in DataService.Downloads)
@@ -86,9 +86,9 @@ namespace TemptaleApp.ViewModels
                 if (supportedTypes.Contains(tagAlertNfcDownload.DeviceConfig.DeviceType))
                     DownloadVMs.Add(new TagAlertNfcDownloadViewModel(tagAlertNfcDownload, true, tagAlertNfcDownload.IsDownload));
             }
-            if (parameters != null && ((IDictionary<string, object>)parameters).ContainsKey("selectedItems") && DownloadVMs.Count != 0)
+            if (parameters != null && parameters.ContainsKey("selectedItems") && DownloadVMs.Count != 0)
             {
-                MainThread.BeginInvokeOnMainThread((Action)(() =>
+                MainThread.BeginInvokeOnMainThread(() =>
                 {
                     // Previously selected items are matched by UniqueId, not by reference. Each is
                     // applied to the first matching row only, and unmatched entries are ignored.
@@ -104,7 +104,7 @@ namespace TemptaleApp.ViewModels
                             }
                         }
                     }
-                }));
+                });
             }
             UpdateSelectedmonitors();
         }
@@ -114,12 +114,12 @@ namespace TemptaleApp.ViewModels
         {
             get
             {
-                return new RelayCommand((Action)(async () =>
+                return new RelayCommand(async () =>
                 {
                     List<TagAlertNfcDownloadViewModel> source = new List<TagAlertNfcDownloadViewModel>();
                     // Only items whose Checked is true are exported; null and false are both left
                     // out.
-                    source = System.Linq.Enumerable.ToList(System.Linq.Enumerable.Where(DownloadVMs, (Func<TagAlertNfcDownloadViewModel, bool>)(x =>  x.Checked.GetValueOrDefault())));
+                    source = System.Linq.Enumerable.ToList(System.Linq.Enumerable.Where(DownloadVMs, x =>  x.Checked.GetValueOrDefault()));
                     if (source.Count > 0)
                     {
                         // The selection is published before navigating back so the previous page
@@ -130,7 +130,7 @@ namespace TemptaleApp.ViewModels
                     }
                     else 
                         await TemptaleApp.App.Current.MainPage.DisplayAlert(TemptaleApp.Resources.Resx.Resources.NoSelectionTitle, TemptaleApp.Resources.Resx.Resources.NoSelectionDescription, TemptaleApp.Resources.Resx.Resources.OK);
-                }));
+                });
             }
         }
 
@@ -139,19 +139,19 @@ namespace TemptaleApp.ViewModels
             // Disabling happens only when the checked count equals BLE_Limit exactly. For example,
             // with a limit of 5 and 5 checked, every unchecked item is disabled; unchecking one
             // drops the count to 4 and re-enables them all.
-            if (System.Linq.Enumerable.ToList(DownloadVMs).FindAll((Predicate<TagAlertNfcDownloadViewModel>)(X =>  X.Checked.GetValueOrDefault())).Count == this.BLE_Limit)
+            if (System.Linq.Enumerable.ToList(DownloadVMs).FindAll(X =>  X.Checked.GetValueOrDefault()).Count == this.BLE_Limit)
             {
                 // Items whose Checked is null are neither counted above nor disabled here; only an
                 // explicit false is locked.
-                System.Linq.Enumerable.ToList(DownloadVMs).FindAll((Predicate<TagAlertNfcDownloadViewModel>)(X =>  X.Checked == new bool?(false))).ForEach((Action<TagAlertNfcDownloadViewModel>)(X => X.IsEnabled = false));
+                System.Linq.Enumerable.ToList(DownloadVMs).FindAll(X =>  X.Checked == new bool?(false)).ForEach(X => X.IsEnabled = false);
             }
             else
             {
-                if (!System.Linq.Enumerable.Any(DownloadVMs, (Func<TagAlertNfcDownloadViewModel, bool>)(X => !X.IsEnabled)))
+                if (!System.Linq.Enumerable.Any(DownloadVMs, X => !X.IsEnabled))
                     return;
                 // Re-enables every disabled item once the count is below the limit. It returns
                 // early when nothing is disabled, which avoids needless property changes.
-                System.Linq.Enumerable.ToList(DownloadVMs).FindAll((Predicate<TagAlertNfcDownloadViewModel>)(X => !X.IsEnabled)).ForEach((Action<TagAlertNfcDownloadViewModel>)(X => X.IsEnabled = true));
+                System.Linq.Enumerable.ToList(DownloadVMs).FindAll(X => !X.IsEnabled).ForEach(X => X.IsEnabled = true);
             }
         }
 
@@ -159,7 +159,7 @@ namespace TemptaleApp.ViewModels
         {
             get
             {
-                return new RelayCommand<TagAlertNfcDownloadViewModel>((Action<TagAlertNfcDownloadViewModel>)(vm =>
+                return new RelayCommand<TagAlertNfcDownloadViewModel>(vm =>
                 {
                     // Disabled items ignore taps, so once the limit is reached the only allowed
                     // action is unchecking a checked item.
@@ -168,7 +168,7 @@ namespace TemptaleApp.ViewModels
                     // A null Checked stays null, so that item can never count toward the limit.
                     vm.Checked = vm.Checked.HasValue ? new bool?(!vm.Checked.GetValueOrDefault()) : new bool?();
                     this.UpdateSelectedmonitors();
-                }));
+                });
             }
         }
 
@@ -176,10 +176,10 @@ namespace TemptaleApp.ViewModels
         {
             get
             {
-                return new RelayCommand((Action)(async () =>
+                return new RelayCommand(async () =>
                 {
                     await navigationService.GoBack();
-                }));
+                });
             }
         }
 

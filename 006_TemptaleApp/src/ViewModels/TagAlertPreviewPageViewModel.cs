@@ -349,10 +349,10 @@ namespace TemptaleApp.ViewModels
         {
             get
             {
-                return new RelayCommand((Action)(async () =>
+                return new RelayCommand(async () =>
                 {
                     await _navigation.GoBack();
-                }));
+                });
             }
         }
 
@@ -360,10 +360,10 @@ namespace TemptaleApp.ViewModels
         {
             get
             {
-                return new RelayCommand((Action)(async () =>
+                return new RelayCommand(async () =>
                 {
                     await _navigation.GoBack();
-                }));
+                });
             }
         }
 
