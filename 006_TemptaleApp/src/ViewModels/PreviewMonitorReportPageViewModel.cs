@@ -358,8 +358,7 @@ public class PreviewMonitorReportPageViewModel : ViewModelBase, IQueryAttributab
             var names = Name.Split(' ');
             if (names.Length == 2)
             {
-                string output = $"< {names[1]},{names[0]} >";
-                return output;
+                return $"< {names[1]},{names[0]} >";
             }
             return "";
         }
