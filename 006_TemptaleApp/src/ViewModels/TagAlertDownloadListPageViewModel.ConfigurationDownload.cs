@@ -113,7 +113,7 @@ public partial class TagAlertDownloadListPageViewModel : ViewModelBase, INotifyP
                             // The state starts as 0 before the monitor is started and 2 otherwise.
                             // It is raised to Alarmed below only when the statistics report
                             // triggered as true.
-                            temp.State = (TagAlertAlarmStatus)(ble.Data.OperatingState.Equals(TagAlert.TagAlertOperatingState.NotStarted) ? 0 : 2);
+                            temp.State = ble.Data.OperatingState.Equals(TagAlert.TagAlertOperatingState.NotStarted) ? TagAlertAlarmStatus.NotStarted : TagAlertAlarmStatus.OK;
                             if (alarm_data != null)
                             {
                                 // Counters the statistics leave unspecified read as 0. This branch
@@ -359,7 +359,7 @@ public partial class TagAlertDownloadListPageViewModel : ViewModelBase, INotifyP
                             temp.TimeThreshold1 = temp.CalculateThresholdValue(ble.Data.SamplingInterval);
                             temp.LowValue1 = DataHelpers.GetFtoC(item.ALARM_LIMIT1_LOW / 10F);
                             temp.LowValue2 = DataHelpers.GetFtoC(item.ALARM_LIMIT2_LOW / 10F);
-                            temp.State = (TagAlertAlarmStatus)(ble.Data.OperatingState.Equals(TagAlert.TagAlertOperatingState.NotStarted) ? 0 : 2);
+                            temp.State = ble.Data.OperatingState.Equals(TagAlert.TagAlertOperatingState.NotStarted) ? TagAlertAlarmStatus.NotStarted : TagAlertAlarmStatus.OK;
                             if (alarm_data != null)
                             {
                                 temp.NumberOfEvents1 = alarm_data.number_of_eventsSpecified ? alarm_data.number_of_events : 0;

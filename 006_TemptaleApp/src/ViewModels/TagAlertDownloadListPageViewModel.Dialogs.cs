@@ -350,7 +350,7 @@ public partial class TagAlertDownloadListPageViewModel : ViewModelBase, INotifyP
             await BleService.StopScanning();
             // Hidden, failed and already downloaded monitors are excluded, as are the NotStarted,
             // Unconfigured and zero states.
-            var TempBLE = OrgBluetoothDevices.Where(x => x.IsVisible && !x.IsDownloadFailed && !x.Data.IsDownload && x.Data.DeviceState != TagAlertOperatingState.NotStarted && x.Data.DeviceState != TagAlertOperatingState.Unconfigured && x.Data.DeviceState != 0).ToObservableCollection();
+            var TempBLE = OrgBluetoothDevices.Where(x => x.IsVisible && !x.IsDownloadFailed && !x.Data.IsDownload && x.Data.DeviceState != TagAlertOperatingState.NotStarted && x.Data.DeviceState != TagAlertOperatingState.Unconfigured && x.Data.DeviceState != TagAlertOperatingState.Unknown).ToObservableCollection();
             IspopUpSelected = true;
             if (CheckMixedMonitoirs(TempBLE.ToList()))
             {

@@ -112,7 +112,7 @@ public class TagAlertExportDataPageViewModel : ViewModelBase, IQueryAttributable
             {
                 case 0: //PDF
                     // The description is reset here only for device types 2 and 3.
-                    if (ViewModelBase.FromDeviceType == 2 || ViewModelBase.FromDeviceType == 3)
+                    if (ViewModelBase.FromDeviceType == (int)DeviceType.TempTaleUltraBLE || ViewModelBase.FromDeviceType == (int)DeviceType.TempTaleGeoUltraBLE)
                     {
                         ExportDescription = Resources.Resx.Resources.ExportPDFDescription; 
                     }
@@ -123,7 +123,7 @@ public class TagAlertExportDataPageViewModel : ViewModelBase, IQueryAttributable
                     FileNameVMs = GetFileNameViewModels(typeString);
                     break;
                 case 1: //CSV for TagAlert || TTV for TempTale Ultra
-                    if (ViewModelBase.FromDeviceType == 2 || ViewModelBase.FromDeviceType == 3)
+                    if (ViewModelBase.FromDeviceType == (int)DeviceType.TempTaleUltraBLE || ViewModelBase.FromDeviceType == (int)DeviceType.TempTaleGeoUltraBLE)
                     {
                         ExportDescription = Resources.Resx.Resources.ExportTTVDescription;
                         typeString = "ttv";
@@ -161,8 +161,8 @@ public class TagAlertExportDataPageViewModel : ViewModelBase, IQueryAttributable
         // value leaves ExportTypeCollection null.
         switch (ViewModelBase.FromDeviceType)
         {
-            case 0:
-            case 1:
+            case (int)DeviceType.TagAlertNFC:
+            case (int)DeviceType.TempTaleGeoUltra:
                 ExportTypeCollection = new ObservableCollection<SfSegmentItem>
                 {
                     new SfSegmentItem() { Text = "PDF"},
@@ -170,8 +170,8 @@ public class TagAlertExportDataPageViewModel : ViewModelBase, IQueryAttributable
                     new SfSegmentItem() { Text = "COC"},
                 };
                 break;
-            case 2:
-            case 3:
+            case (int)DeviceType.TempTaleUltraBLE:
+            case (int)DeviceType.TempTaleGeoUltraBLE:
                 ExportTypeCollection = new ObservableCollection<SfSegmentItem>
                 {
                     new SfSegmentItem() { Text = "PDF"},
