@@ -31,7 +31,7 @@ public class PreviewMonitorReportPageViewModel : ViewModelBase, IQueryAttributab
     private IShareService ShareService;
     private INavigationService navigationService;
     private string titleLabel;
-    private bool bnu;
+    private bool showActivityOverlay;
     private List<TagAlertNfcDownloadViewModel> VMS;
     private PdfFont fontTitle;
     private PdfFont fontTitleBold;
@@ -80,15 +80,15 @@ public class PreviewMonitorReportPageViewModel : ViewModelBase, IQueryAttributab
 
     public bool ShowActivityOverlay
     {
-        get => bnu;
+        get => showActivityOverlay;
         set
         {
-            if (bnu == value)
+            if (showActivityOverlay == value)
             {
                 return;
             }
 
-            bnu = value;
+            showActivityOverlay = value;
             OnPropertyChanged(nameof(ShowActivityOverlay));
         }
     }
