@@ -226,15 +226,15 @@ public partial class TagAlertAlarmDetailsPageViewModel : ViewModelBase
     /// </summary>
     public string ReadTemp
     {
-        get => buo;
+        get => readTemp;
         set
         {
-            if (string.Equals(buo, value, StringComparison.Ordinal))
+            if (string.Equals(readTemp, value, StringComparison.Ordinal))
             {
                 return;
             }
 
-            buo = value;
+            readTemp = value;
             OnPropertyChanged(nameof(SwipeTagAlertDetailCommand));
             OnPropertyChanged(nameof(ReadTemp));
         }
@@ -242,30 +242,30 @@ public partial class TagAlertAlarmDetailsPageViewModel : ViewModelBase
 
     public string ReadTempLabel
     {
-        get => bup;
+        get => readTempLabel;
         private set
         {
-            if (string.Equals(bup, value, StringComparison.Ordinal))
+            if (string.Equals(readTempLabel, value, StringComparison.Ordinal))
             {
                 return;
             }
 
-            bup = value;
+            readTempLabel = value;
             OnPropertyChanged(nameof(ReadTempLabel));
         }
     }
 
     public string AverageTemp
     {
-        get => buq;
+        get => averageTemp;
         set
         {
-            if (string.Equals(buq, value, StringComparison.Ordinal))
+            if (string.Equals(averageTemp, value, StringComparison.Ordinal))
             {
                 return;
             }
 
-            buq = value;
+            averageTemp = value;
             OnPropertyChanged(nameof(SwipeTagAlertDetailCommand));
             OnPropertyChanged(nameof(AverageTemp));
         }
@@ -273,15 +273,15 @@ public partial class TagAlertAlarmDetailsPageViewModel : ViewModelBase
 
     public string MinimumTemp
     {
-        get => bur;
+        get => minimumTemp;
         set
         {
-            if (string.Equals(bur, value, StringComparison.Ordinal))
+            if (string.Equals(minimumTemp, value, StringComparison.Ordinal))
             {
                 return;
             }
 
-            bur = value;
+            minimumTemp = value;
             OnPropertyChanged(nameof(SwipeTagAlertDetailCommand));
             OnPropertyChanged(nameof(MinimumTemp));
         }
@@ -289,15 +289,15 @@ public partial class TagAlertAlarmDetailsPageViewModel : ViewModelBase
 
     public string MaximumTemp
     {
-        get => bus;
+        get => maximumTemp;
         set
         {
-            if (string.Equals(bus, value, StringComparison.Ordinal))
+            if (string.Equals(maximumTemp, value, StringComparison.Ordinal))
             {
                 return;
             }
 
-            bus = value;
+            maximumTemp = value;
             OnPropertyChanged(nameof(SwipeTagAlertDetailCommand));
             OnPropertyChanged(nameof(MaximumTemp));
         }
@@ -305,45 +305,45 @@ public partial class TagAlertAlarmDetailsPageViewModel : ViewModelBase
 
     public string MeanKineticTemp
     {
-        get => but;
+        get => meanKineticTemp;
         set
         {
-            if (string.Equals(but, value, StringComparison.Ordinal))
+            if (string.Equals(meanKineticTemp, value, StringComparison.Ordinal))
             {
                 return;
             }
 
-            but = value;
+            meanKineticTemp = value;
             OnPropertyChanged(nameof(MeanKineticTemp));
         }
     }
 
     public string Sensor1CurrentReadingString
     {
-        get => buu;
+        get => sensor1CurrentReadingString;
         set
         {
-            if (string.Equals(buu, value, StringComparison.Ordinal))
+            if (string.Equals(sensor1CurrentReadingString, value, StringComparison.Ordinal))
             {
                 return;
             }
 
-            buu = value;
+            sensor1CurrentReadingString = value;
             OnPropertyChanged(nameof(Sensor1CurrentReadingString));
         }
     }
 
     public string Sensor1AverageString
     {
-        get => buv;
+        get => sensor1AverageString;
         set
         {
-            if (string.Equals(buv, value, StringComparison.Ordinal))
+            if (string.Equals(sensor1AverageString, value, StringComparison.Ordinal))
             {
                 return;
             }
 
-            buv = value;
+            sensor1AverageString = value;
             OnPropertyChanged(nameof(SwipeTagAlertDetailCommand));
             OnPropertyChanged(nameof(Sensor1AverageString));
         }
@@ -351,30 +351,30 @@ public partial class TagAlertAlarmDetailsPageViewModel : ViewModelBase
 
     public string Sensor1STDDev
     {
-        get => buw;
+        get => sensor1STDDev;
         set
         {
-            if (string.Equals(buw, value, StringComparison.Ordinal))
+            if (string.Equals(sensor1STDDev, value, StringComparison.Ordinal))
             {
                 return;
             }
 
-            buw = value;
+            sensor1STDDev = value;
             OnPropertyChanged(nameof(SwipeTagAlertDetailCommand));
             OnPropertyChanged(nameof(Sensor1STDDev));
         }
     }
     public string Sensor1MinimumString
     {
-        get => bux;
+        get => sensor1MinimumString;
         set
         {
-            if (string.Equals(bux, value, StringComparison.Ordinal))
+            if (string.Equals(sensor1MinimumString, value, StringComparison.Ordinal))
             {
                 return;
             }
 
-            bux = value;
+            sensor1MinimumString = value;
             OnPropertyChanged(nameof(SwipeTagAlertDetailCommand));
             OnPropertyChanged(nameof(Sensor1MinimumString));
         }
@@ -382,15 +382,15 @@ public partial class TagAlertAlarmDetailsPageViewModel : ViewModelBase
 
     public string Sensor1MaximumString
     {
-        get => buy;
+        get => sensor1MaximumString;
         set
         {
-            if (string.Equals(buy, value, StringComparison.Ordinal))
+            if (string.Equals(sensor1MaximumString, value, StringComparison.Ordinal))
             {
                 return;
             }
 
-            buy = value;
+            sensor1MaximumString = value;
             OnPropertyChanged(nameof(SwipeTagAlertDetailCommand));
             OnPropertyChanged(nameof(Sensor1MaximumString));
         }
@@ -398,15 +398,15 @@ public partial class TagAlertAlarmDetailsPageViewModel : ViewModelBase
 
     public string FullTripMKTString
     {
-        get => buz;
+        get => fullTripMKTString;
         set
         {
-            if (string.Equals(buz, value, StringComparison.Ordinal))
+            if (string.Equals(fullTripMKTString, value, StringComparison.Ordinal))
             {
                 return;
             }
 
-            buz = value;
+            fullTripMKTString = value;
             OnPropertyChanged(nameof(SwipeTagAlertDetailCommand));
             OnPropertyChanged(nameof(FullTripMKTString));
         }
@@ -414,15 +414,15 @@ public partial class TagAlertAlarmDetailsPageViewModel : ViewModelBase
 
     public string Sensor2AverageString
     {
-        get => bva;
+        get => sensor2AverageString;
         set
         {
-            if (string.Equals(bva, value, StringComparison.Ordinal))
+            if (string.Equals(sensor2AverageString, value, StringComparison.Ordinal))
             {
                 return;
             }
 
-            bva = value;
+            sensor2AverageString = value;
             OnPropertyChanged(nameof(SwipeTagAlertDetailCommand));
             OnPropertyChanged(nameof(Sensor2AverageString));
         }
@@ -430,30 +430,30 @@ public partial class TagAlertAlarmDetailsPageViewModel : ViewModelBase
 
     public string Sensor2STDDev
     {
-        get => bvb;
+        get => sensor2STDDev;
         set
         {
-            if (string.Equals(bvb, value, StringComparison.Ordinal))
+            if (string.Equals(sensor2STDDev, value, StringComparison.Ordinal))
             {
                 return;
             }
 
-            bvb = value;
+            sensor2STDDev = value;
             OnPropertyChanged(nameof(SwipeTagAlertDetailCommand));
             OnPropertyChanged(nameof(Sensor2STDDev));
         }
     }
     public string Sensor2MinimumString
     {
-        get => bvc;
+        get => sensor2MinimumString;
         set
         {
-            if (string.Equals(bvc, value, StringComparison.Ordinal))
+            if (string.Equals(sensor2MinimumString, value, StringComparison.Ordinal))
             {
                 return;
             }
 
-            bvc = value;
+            sensor2MinimumString = value;
             OnPropertyChanged(nameof(SwipeTagAlertDetailCommand));
             OnPropertyChanged(nameof(Sensor2MinimumString));
         }
@@ -461,45 +461,45 @@ public partial class TagAlertAlarmDetailsPageViewModel : ViewModelBase
 
     public string Sensor2MaximumString
     {
-        get => bvd;
+        get => sensor2MaximumString;
         set
         {
-            if (string.Equals(bvd, value, StringComparison.Ordinal))
+            if (string.Equals(sensor2MaximumString, value, StringComparison.Ordinal))
             {
                 return;
             }
 
-            bvd = value;
+            sensor2MaximumString = value;
             OnPropertyChanged(nameof(SwipeTagAlertDetailCommand));
             OnPropertyChanged(nameof(Sensor2MaximumString));
         }
     }
     public string Sensor1MKTVal
     {
-        get => bve;
+        get => sensor1MKTVal;
         set
         {
-            if (string.Equals(bve, value, StringComparison.Ordinal))
+            if (string.Equals(sensor1MKTVal, value, StringComparison.Ordinal))
             {
                 return;
             }
 
-            bve = value;
+            sensor1MKTVal = value;
             OnPropertyChanged(nameof(SwipeTagAlertDetailCommand));
             OnPropertyChanged(nameof(Sensor1MKTVal));
         }
     }
     public string Sensor2MKTVal
     {
-        get => bvf;
+        get => sensor2MKTVal;
         set
         {
-            if (string.Equals(bvf, value, StringComparison.Ordinal))
+            if (string.Equals(sensor2MKTVal, value, StringComparison.Ordinal))
             {
                 return;
             }
 
-            bvf = value;
+            sensor2MKTVal = value;
             OnPropertyChanged(nameof(SwipeTagAlertDetailCommand));
             OnPropertyChanged(nameof(Sensor2MKTVal));
         }
