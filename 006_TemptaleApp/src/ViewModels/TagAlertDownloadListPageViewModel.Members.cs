@@ -18,15 +18,15 @@ namespace TemptaleApp.ViewModels
     {
         #region Backing fields
 
-        private bool cfb;
-        private App cfc = (App)Application.Current;
-        private ObservableCollection<TagAlertNfcDownloadViewModel> cfe = new ObservableCollection<TagAlertNfcDownloadViewModel>();
-        private ObservableCollection<TagAlertNfcDownloadViewModel> cff = new ObservableCollection<TagAlertNfcDownloadViewModel>();
-        private ObservableCollection<TagAlertNfcDownloadViewModel> cfh = new ObservableCollection<TagAlertNfcDownloadViewModel>();
-        private ObservableCollection<FilterItemInfo> cfi = new ObservableCollection<FilterItemInfo>();
-        private ObservableCollection<FilterItemInfo> cfj = new ObservableCollection<FilterItemInfo>();
-        private bool cgp = true;
-        private MenuType cgq = MenuType.None;
+        private bool noBleAvailable;
+        private App currentApp = (App)Application.Current;
+        private ObservableCollection<TagAlertNfcDownloadViewModel> downloadVMs = new ObservableCollection<TagAlertNfcDownloadViewModel>();
+        private ObservableCollection<TagAlertNfcDownloadViewModel> orgDownloadVMs = new ObservableCollection<TagAlertNfcDownloadViewModel>();
+        private ObservableCollection<TagAlertNfcDownloadViewModel> queueActionFailedBluetoothDevices = new ObservableCollection<TagAlertNfcDownloadViewModel>();
+        private ObservableCollection<FilterItemInfo> nearBLEFilterItemList = new ObservableCollection<FilterItemInfo>();
+        private ObservableCollection<FilterItemInfo> myDownloadFilterItemList = new ObservableCollection<FilterItemInfo>();
+        private bool isSameMonitor = true;
+        private MenuType downloadConfirmationType = MenuType.None;
 
         #endregion
 

@@ -178,16 +178,16 @@ public partial class TagAlertDownloadListPageViewModel : ViewModelBase, INotifyP
     }
     public bool NoBleAvailable
     {
-        get => cfb;
+        get => noBleAvailable;
 
         set
         {
-            if (cfb == value)
+            if (noBleAvailable == value)
             {
                 return;
             }
 
-            cfb = value;
+            noBleAvailable = value;
             OnPropertyChanged(nameof(NoBleAvailable));
         }
     }
@@ -198,16 +198,16 @@ public partial class TagAlertDownloadListPageViewModel : ViewModelBase, INotifyP
     /// </summary>
     public App App
     {
-        get => cfc;
+        get => currentApp;
 
         set
         {
-            if (Equals(cfc, value))
+            if (Equals(currentApp, value))
             {
                 return;
             }
 
-            cfc = value;
+            currentApp = value;
             OnPropertyChanged(nameof(CancelScanCommand));
             OnPropertyChanged(nameof(DoneCommand));
             OnPropertyChanged(nameof(App));
@@ -237,16 +237,16 @@ public partial class TagAlertDownloadListPageViewModel : ViewModelBase, INotifyP
     /// </summary>
     public ObservableCollection<TagAlertNfcDownloadViewModel> DownloadVMs
     {
-        get => cfe;
+        get => downloadVMs;
 
         set
         {
-            if (Equals(cfe, value))
+            if (Equals(downloadVMs, value))
             {
                 return;
             }
 
-            cfe = value;
+            downloadVMs = value;
             OnPropertyChanged(nameof(IsDownloadEmptyListView));
             OnPropertyChanged(nameof(DoneCommand));
             OnPropertyChanged(nameof(DownloadSearchCommand));
@@ -259,16 +259,16 @@ public partial class TagAlertDownloadListPageViewModel : ViewModelBase, INotifyP
     /// </summary>
     private ObservableCollection<TagAlertNfcDownloadViewModel> OrgDownloadVMs
     {
-        get => cff;
+        get => orgDownloadVMs;
 
         set
         {
-            if (Equals(cff, value))
+            if (Equals(orgDownloadVMs, value))
             {
                 return;
             }
 
-            cff = value;
+            orgDownloadVMs = value;
             OnPropertyChanged(nameof(IsOrgDownloadEmptyListView));
             OnPropertyChanged(nameof(DoneCommand));
             OnPropertyChanged(nameof(DownloadSearchCommand));
@@ -306,16 +306,16 @@ public partial class TagAlertDownloadListPageViewModel : ViewModelBase, INotifyP
     /// </summary>
     public ObservableCollection<TagAlertNfcDownloadViewModel> QueueActionFailedBluetoothDevices
     {
-        get => cfh;
+        get => queueActionFailedBluetoothDevices;
 
         set
         {
-            if (Equals(cfh, value))
+            if (Equals(queueActionFailedBluetoothDevices, value))
             {
                 return;
             }
 
-            cfh = value;
+            queueActionFailedBluetoothDevices = value;
             OnPropertyChanged(nameof(QueueActionFailedBluetoothDevices));
         }
     }
@@ -326,16 +326,16 @@ public partial class TagAlertDownloadListPageViewModel : ViewModelBase, INotifyP
     /// </summary>
     public ObservableCollection<FilterItemInfo> NearBLEFilterItemList
     {
-        get => cfi;
+        get => nearBLEFilterItemList;
 
         set
         {
-            if (Equals(cfi, value))
+            if (Equals(nearBLEFilterItemList, value))
             {
                 return;
             }
 
-            cfi = value;
+            nearBLEFilterItemList = value;
             OnPropertyChanged(nameof(DoneCommand));
             OnPropertyChanged(nameof(DownloadSearchCommand));
             OnPropertyChanged(nameof(NearBLEFilterItemList));
@@ -343,16 +343,16 @@ public partial class TagAlertDownloadListPageViewModel : ViewModelBase, INotifyP
     }
     public ObservableCollection<FilterItemInfo> MyDownloadFilterItemList
     {
-        get => cfj;
+        get => myDownloadFilterItemList;
 
         set
         {
-            if (Equals(cfj, value))
+            if (Equals(myDownloadFilterItemList, value))
             {
                 return;
             }
 
-            cfj = value;
+            myDownloadFilterItemList = value;
             OnPropertyChanged(nameof(DoneCommand));
             OnPropertyChanged(nameof(DownloadSearchCommand));
             OnPropertyChanged(nameof(MyDownloadFilterItemList));
@@ -856,16 +856,16 @@ public partial class TagAlertDownloadListPageViewModel : ViewModelBase, INotifyP
     private bool IsSameMonitor
 
     {
-        get => cgp;
+        get => isSameMonitor;
         set
 
         {
-            if (cgp == value)
+            if (isSameMonitor == value)
             {
                 return;
             }
 
-            cgp = value;
+            isSameMonitor = value;
             OnPropertyChanged(nameof(IsSameMonitor));
         }
     }
@@ -919,14 +919,14 @@ public partial class TagAlertDownloadListPageViewModel : ViewModelBase, INotifyP
     /// </summary>
     private MenuType DownloadConfirmationType
     {
-        get => cgq;
+        get => downloadConfirmationType;
         set
         {
-            if (cgq == value)
+            if (downloadConfirmationType == value)
             {
                 return;
             }
-            cgq = value;
+            downloadConfirmationType = value;
             OnPropertyChanged(nameof(DownloadConfirmationType));
         }
     }
