@@ -186,10 +186,10 @@ public partial class TagAlertDownloadListPageViewModel : ViewModelBase, INotifyP
                             ) != null
                         )
                         {
-                            // SENSOR_ENABLE is written as a 7-character binary string, so crc[6]
-                            // is bit 0 and crc[0] is bit 6. For example, a value of 5 gives "101",
-                            // padded to "0000101": bits 0 and 2 are set.
-                            var crc = Convert
+                            // SENSOR_ENABLE is written as a 7-character binary string, so
+                            // enableBits[6] is bit 0 and enableBits[0] is bit 6. For example, a value
+                            // of 5 gives "101", padded to "0000101": bits 0 and 2 are set.
+                            var enableBits = Convert
                                 .ToString(
                                     bleDevice
                                         .Data.BLEData.DenaliConfigurations[0]
@@ -202,30 +202,30 @@ public partial class TagAlertDownloadListPageViewModel : ViewModelBase, INotifyP
                             // Each set bit adds one sensor. On Android 14 and later the CPN
                             // variant of the same sensor is used. Bit 0 selects the internal
                             // sensor.
-                            if (int.Parse(crc[6].ToString()) == 1)
+                            if (int.Parse(enableBits[6].ToString()) == 1)
                                 SensorIndexes.Add(
                                     DeviceInfo.Platform == DevicePlatform.Android
                                     && DeviceInfo.Version.Major >= 14
                                         ? SensorIndex.InternalCPN
                                         : SensorIndex.Internal1
                                 );
-                            if (int.Parse(crc[5].ToString()) == 1)
+                            if (int.Parse(enableBits[5].ToString()) == 1)
                                 SensorIndexes.Add(
                                     DeviceInfo.Platform == DevicePlatform.Android
                                     && DeviceInfo.Version.Major >= 14
                                         ? SensorIndex.External4CPN
                                         : SensorIndex.External4
                                 );
-                            if (int.Parse(crc[4].ToString()) == 1)
+                            if (int.Parse(enableBits[4].ToString()) == 1)
                                 SensorIndexes.Add(
                                     DeviceInfo.Platform == DevicePlatform.Android
                                     && DeviceInfo.Version.Major >= 14
                                         ? SensorIndex.ExternalCPN
                                         : SensorIndex.External3
                                 );
-                            // Only crc[6], crc[5], crc[4] and crc[1] (bits 0, 1, 2 and 5) are
-                            // read. Bits 3, 4 and 6 never add a sensor.
-                            if (int.Parse(crc[1].ToString()) == 1)
+                            // Only enableBits[6], enableBits[5], enableBits[4] and enableBits[1]
+                            // (bits 0, 1, 2 and 5) are read. Bits 3, 4 and 6 never add a sensor.
+                            if (int.Parse(enableBits[1].ToString()) == 1)
                                 SensorIndexes.Add(
                                     DeviceInfo.Platform == DevicePlatform.Android
                                     && DeviceInfo.Version.Major >= 14
