@@ -82,8 +82,8 @@ public partial class TagAlertDownloadListPageViewModel : ViewModelBase, INotifyP
                         temp.AlarmNumber = (int)item.ALARM_INDEX + 1;
                         // Duplicate alarm indexes within one download are resolved first-wins. A
                         // later item with an AlarmNumber already in the list is dropped.
-                        var alr = ble.Data.Alarms.FirstOrDefault(Alarms => Alarms.AlarmNumber.Equals(temp.AlarmNumber));
-                        if (alr == null)
+                        var existingAlarm = ble.Data.Alarms.FirstOrDefault(Alarms => Alarms.AlarmNumber.Equals(temp.AlarmNumber));
+                        if (existingAlarm == null)
                         {
                             temp.SensorType = 0; // 0: Primary Temperature 1: Secondary Temperature 2: Primary Humidity 3 Secondary Humidity
                             temp.AlarmType = (TagAlertAlarmType)(int)item.ALARM_TYPE;
@@ -342,8 +342,8 @@ public partial class TagAlertDownloadListPageViewModel : ViewModelBase, INotifyP
                         var temp = new TagAlertAlarmData();
                         temp.AlarmEnabled = Convert.ToBoolean(item.ALARM_ENABLE);
                         temp.AlarmNumber = (int)item.ALARM_INDEX + 1;
-                        var alr = ble.Data.Alarms.FirstOrDefault(Alarms => Alarms.AlarmNumber.Equals(temp.AlarmNumber));
-                        if (alr == null)
+                        var existingAlarm = ble.Data.Alarms.FirstOrDefault(Alarms => Alarms.AlarmNumber.Equals(temp.AlarmNumber));
+                        if (existingAlarm == null)
                         {
                             temp.SensorType = 0; // 0: Primary Temperature 1: Secondary Temperature 2: Primary Humidity 3 Secondary Humidity
                             temp.AlarmType = (TagAlertAlarmType)(int)item.ALARM_TYPE;
