@@ -601,9 +601,9 @@ namespace TemptaleApp.ViewModels
                         // below.
                         await Task.WhenAll(tasks);
                     }
-                    catch (Exception bg)
+                    catch (Exception ex)
                     {
-                        Console.WriteLine(bg);
+                        Console.WriteLine(ex);
                     }
                     bool anyDeviceIsDownloaded = false;
                     // Each entry is stored again by deleting by MonitorId and then adding. BLE
