@@ -244,16 +244,16 @@ namespace TemptaleApp.ViewModels
 				return;
 			}
 
-			var c = OrgBluetoothDevices.FirstOrDefault(x => x.Data.UniqueId == e.Uuid);
+			var lostDevice = OrgBluetoothDevices.FirstOrDefault(x => x.Data.UniqueId == e.Uuid);
 
-            if(c is null && IsActionQueueInProgress)
+            if(lostDevice is null && IsActionQueueInProgress)
             {
 				return;
 			}
 
-			if (c is not null)
+			if (lostDevice is not null)
             {
-                if(c.IsUIUpdateInProgress)
+                if(lostDevice.IsUIUpdateInProgress)
 				{
 					Task.Run(() =>
 					{
@@ -266,13 +266,13 @@ namespace TemptaleApp.ViewModels
 
 				// The entry is marked as a failed download with zero progress before removal, so a
 				// copy kept in the failed list shows that state.
-				SetCommandInProgress(c.Data.UniqueId, false);
-                c.IsDownloading = false;
-                c.IsDownloadFailed = true;
-                c.DownloadProgressPercent = 0;
-                c.UpdateUIProperties();
-                CheckAndAddQueueActionFailedMonitors(c);
-                RemoveBLEFromNearByList(c);
+				SetCommandInProgress(lostDevice.Data.UniqueId, false);
+                lostDevice.IsDownloading = false;
+                lostDevice.IsDownloadFailed = true;
+                lostDevice.DownloadProgressPercent = 0;
+                lostDevice.UpdateUIProperties();
+                CheckAndAddQueueActionFailedMonitors(lostDevice);
+                RemoveBLEFromNearByList(lostDevice);
 
                 // Outside a queue the badge and tab state are refreshed here. Inside one,
                 // CheckDownloadAllPressed takes over.
@@ -472,11 +472,11 @@ namespace TemptaleApp.ViewModels
             // DeviceStateChanged is not cleared here.
             if (bleDevice.Data.DeviceStateChanged && !IsBLEDownloadInProgress)
             {
-                var c = OrgBluetoothDevices.FirstOrDefault(x => x.Data.UniqueId == e.Uuid);
+                var listedDevice = OrgBluetoothDevices.FirstOrDefault(x => x.Data.UniqueId == e.Uuid);
 
-                if (c is not null)
+                if (listedDevice is not null)
                 {
-                    RemoveBLEFromNearByList(c);
+                    RemoveBLEFromNearByList(listedDevice);
                     Task.Delay(500);
                     insertAtIndex(e, priorDownload);
                 }
