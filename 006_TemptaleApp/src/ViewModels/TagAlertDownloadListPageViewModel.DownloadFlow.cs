@@ -497,27 +497,27 @@ namespace TemptaleApp.ViewModels
             }
         }
 
-        private async Task UploadIndividualMonitor(TagAlertNfcDownload d)
+        private async Task UploadIndividualMonitor(TagAlertNfcDownload download)
         {
             // Skipped when the service is not connected; the record stays not uploaded for a later
             // batch upload. Device types outside these three are ignored.
             if (UploadDeviceDataToSWPService.Instance.IsConnected)
             {
                 // Without IOT support Denali and CSS need the type to be a downloadviewmodel so here we will use fromnew item
-                switch (d.DeviceConfig.DeviceType)
+                switch (download.DeviceConfig.DeviceType)
                 {
                     case DeviceType.TempTaleGeoUltra:
-                        TagAlertNfcDownloadViewModel downloadGeoData = new TagAlertNfcDownloadViewModel(d, true, true);
+                        TagAlertNfcDownloadViewModel downloadGeoData = new TagAlertNfcDownloadViewModel(download, true, true);
                         await Task.Run(async ()
                         => { await UploadDenaliDataToSWPSerivceCall(downloadGeoData); UpdateDownload(downloadGeoData.Data); });
                         break;
                     case DeviceType.TempTaleUltraBLE:
-                        TagAlertNfcDownloadViewModel downloadData = new TagAlertNfcDownloadViewModel(d, true, true);
+                        TagAlertNfcDownloadViewModel downloadData = new TagAlertNfcDownloadViewModel(download, true, true);
                         await Task.Run(async ()
                         => { await UploadDataToCSSSerivceCall(downloadData.Data); UpdateDownload(downloadData.Data); });
                         break;
                     case DeviceType.TempTaleGeoUltraBLE:
-                        TagAlertNfcDownloadViewModel downloadGeoNextGenData = new TagAlertNfcDownloadViewModel(d, true, true);
+                        TagAlertNfcDownloadViewModel downloadGeoNextGenData = new TagAlertNfcDownloadViewModel(download, true, true);
                         await Task.Run(async ()
                         => { await UploadDenaliNextGenDataToSWPSerivceCall(downloadGeoNextGenData); UpdateDownload(downloadGeoNextGenData.Data); });
                         break;
