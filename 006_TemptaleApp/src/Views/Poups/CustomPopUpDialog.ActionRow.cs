@@ -2,7 +2,7 @@ namespace TemptaleApp.Views.Poups;
 
 public partial class CustomPopUpDialog : Mopups.Pages.PopupPage
 {
-	private sealed partial class dz
+	private sealed partial class ActionRowTemplate
 	{
 		internal object LoadDataTemplate()
 		{
