@@ -8,7 +8,7 @@ namespace TemptaleApp.Views;
     [global::Microsoft.Maui.Controls.Xaml.XamlFilePathAttribute("Views/TagAlertExportDataPage.xaml")]
     public partial class TagAlertExportDataPage : global::Microsoft.Maui.Controls.ContentPage
     {
-        private sealed partial class df
+        private sealed partial class FileRowTemplate
         {
             internal object LoadDataTemplate()
             {

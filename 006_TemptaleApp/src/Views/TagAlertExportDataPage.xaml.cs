@@ -143,7 +143,7 @@ namespace TemptaleApp.Views
                 MinimumHeightRequest = 60,
                 BackgroundColor = Colors.White,
                 SelectionMode = Microsoft.Maui.Controls.SelectionMode.Single,
-                ItemTemplate = new DataTemplate(new df().LoadDataTemplate)
+                ItemTemplate = new DataTemplate(new FileRowTemplate().LoadDataTemplate)
             };
             downloadCollectionView.SetBinding(ItemsView.ItemsSourceProperty, new Binding("FileNameVMs"));
             downloadCollectionView.SetBinding(VisualElement.HeightRequestProperty, new Binding("ListViewHeight"));
