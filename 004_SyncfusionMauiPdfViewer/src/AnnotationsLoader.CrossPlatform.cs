@@ -1729,7 +1729,7 @@ namespace Syncfusion.Maui.PdfViewer
                 if (loadedAnnotation is PdfLoadedStyledAnnotation loadedStyledAnnotation)
                 {
                     startBounds = ConversionUtil.ConvertRectangleFToRectF(loadedStyledAnnotation.ObtainBounds());
-                    startBounds = (Microsoft.Maui.Graphics.RectF)ConversionUtil.AdjustForRotation(loadedStyledAnnotation.Page.Size.Width, loadedStyledAnnotation.Page.Size.Height, loadedStyledAnnotation.Page.Rotation, startBounds);
+                    startBounds = ConversionUtil.AdjustForRotation(loadedStyledAnnotation.Page.Size.Width, loadedStyledAnnotation.Page.Size.Height, loadedStyledAnnotation.Page.Rotation, startBounds);
                 }
                 PdfTextMarkupAnnotationType textMarkupType = textMarkupAnnotation.TextMarkupAnnotationType;
                 List<Syncfusion.Drawing.RectangleF> boundsCollection = textMarkupAnnotation.BoundsCollection;
@@ -1739,7 +1739,7 @@ namespace Syncfusion.Maui.PdfViewer
                 foreach (Syncfusion.Drawing.RectangleF rect in boundsCollection)
                 {
                     Microsoft.Maui.Graphics.RectF newRect = ConversionUtil.ConvertRectangleFToRectF(rect);
-                    newRect = (Microsoft.Maui.Graphics.RectF)ConversionUtil.AdjustForRotation(pageSize.Width, pageSize.Height, page.Rotation, newRect);
+                    newRect = ConversionUtil.AdjustForRotation(pageSize.Width, pageSize.Height, page.Rotation, newRect);
                     Point loc = new Point(newRect.X, newRect.Y);
                     Microsoft.Maui.Graphics.RectF theRect = new Microsoft.Maui.Graphics.RectF((float)loc.X, (float)loc.Y, newRect.Width, newRect.Height);
                     rects.Add(theRect);
@@ -1747,7 +1747,7 @@ namespace Syncfusion.Maui.PdfViewer
                 List<Microsoft.Maui.Graphics.RectF> rect1 = new List<Microsoft.Maui.Graphics.RectF>();
                 for (int r = 0; r < rects.Count; r++)
                 {
-                    Microsoft.Maui.Graphics.RectF newRect = new Microsoft.Maui.Graphics.RectF((float)rects[r].X, (float)rects[r].Y, rects[r].Width, (float)rects[r].Height);
+                    Microsoft.Maui.Graphics.RectF newRect = new Microsoft.Maui.Graphics.RectF(rects[r].X, rects[r].Y, rects[r].Width, rects[r].Height);
                     rect1.Add(newRect);
                 }
                 // A text markup annotation's bounds are the union of its rotated text rectangles.
@@ -1835,7 +1835,7 @@ namespace Syncfusion.Maui.PdfViewer
                         freeTextAnnotation.FreeTextRotation = 0;
                     freeTextAnnotation.IsNewlyAdded = false;
                     freeTextAnnotation.SetBorderThickness(e.Border.Width);
-                    freeTextAnnotation.SetTextSize((float)loadedFreeTextAnnotation.Font.Size);
+                    freeTextAnnotation.SetTextSize(loadedFreeTextAnnotation.Font.Size);
                     // Typewriter free text has no fill or border, so only the text colour is
                     // applied. For other free text, the annotation colour is used as the fill.
                     if (loadedFreeTextAnnotation.AnnotationIntent == PdfAnnotationIntent.FreeTextTypeWriter)

@@ -216,8 +216,8 @@ namespace Syncfusion.Maui.PdfViewer
             // Page numbers start at 1, so index 0 holds the first page; a missing page gives
             // Rect.Zero and so a page size of zero.
             Rect documentBoundsInDips = viewportManager?.PagesBoundsInfo?[freeText!.PageNumber - 1] ?? Rect.Zero;
-            double pageWidth = (double)documentBoundsInDips.Width / PageSizeMultiplier;
-            double pageHeight = (double)documentBoundsInDips.Height / PageSizeMultiplier;
+            double pageWidth = documentBoundsInDips.Width / PageSizeMultiplier;
+            double pageHeight = documentBoundsInDips.Height / PageSizeMultiplier;
 
             Rect freeTextAnnotationBounds = rect;
 
@@ -261,7 +261,7 @@ namespace Syncfusion.Maui.PdfViewer
                         // units, then scaled back for display. Each call multiplies the label's
                         // size by PageSizeMultiplier x zoomFactor again.
                         label.FontSize = annotation.FontSize;
-                        size = label.Measure((double)annotation.Bounds.Width, double.PositiveInfinity);
+                        size = label.Measure(annotation.Bounds.Width, double.PositiveInfinity);
                         label.FontSize = label.FontSize * (PageSizeMultiplier * zoomFactor);
                         height = size.Height;
                         width = size.Width;

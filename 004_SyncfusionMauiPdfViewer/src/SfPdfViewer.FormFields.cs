@@ -138,7 +138,7 @@ namespace Syncfusion.Maui.PdfViewer
                 RectF bounds = new RectF(loadedField.Bounds.X, loadedField.Bounds.Y, loadedField.Bounds.Width, loadedField.Bounds.Height);
                 // PDF bounds are turned into display coordinates according to the page rotation
                 // before the widget stores them.
-                bounds = (RectF)ConversionUtil.AdjustForRotation(loadedField.Page.Size.Width, loadedField.Page.Size.Height, loadedField.Page.Rotation, bounds);
+                bounds = ConversionUtil.AdjustForRotation(loadedField.Page.Size.Width, loadedField.Page.Size.Height, loadedField.Page.Rotation, bounds);
                 Widget widget = new Widget(this, bounds, index);
                 widget.SetBorderColor(new Color(loadedField.BorderColor.R, loadedField.BorderColor.G, loadedField.BorderColor.B, loadedField.BorderColor.A));
                 widget.SetBorderWidth(loadedField.BorderWidth);
@@ -156,7 +156,7 @@ namespace Syncfusion.Maui.PdfViewer
                     }
 
                     RectF bounds = new RectF(fieldItem.Bounds.X, fieldItem.Bounds.Y, fieldItem.Bounds.Width, fieldItem.Bounds.Height);
-                    bounds = (RectF)ConversionUtil.AdjustForRotation(fieldItem.Page.Size.Width, fieldItem.Page.Size.Height, fieldItem.Page.Rotation, bounds);
+                    bounds = ConversionUtil.AdjustForRotation(fieldItem.Page.Size.Width, fieldItem.Page.Size.Height, fieldItem.Page.Rotation, bounds);
                     Widget widget = new Widget(this, bounds, fieldItem.PageIndex);
                     widget.SetBorderColor(new Color(loadedField.BorderColor.R, loadedField.BorderColor.G, loadedField.BorderColor.B, loadedField.BorderColor.A));
                     widget.SetBorderWidth(fieldItem.BorderWidth);
@@ -258,7 +258,7 @@ namespace Syncfusion.Maui.PdfViewer
                 Rect oldRect = new Rect(0, 0, x1 - x, y1 - y);
 
                 // Getting new bounding rect
-                Rect newRect = (Rect)this.Widgets[0].Bounds;
+                Rect newRect = this.Widgets[0].Bounds;
 
 
 
@@ -335,7 +335,7 @@ namespace Syncfusion.Maui.PdfViewer
                 Rect oldRect = new Rect(0, 0, custom.BoundingBox.Width, custom.BoundingBox.Height);
 
                 // Getting new bounding rect
-                Rect newRect = (Rect)this.Widgets[0].Bounds;
+                Rect newRect = this.Widgets[0].Bounds;
 
 
 
@@ -480,7 +480,7 @@ namespace Syncfusion.Maui.PdfViewer
             if (loadedField.Items.Count == 0)
             {
                 RectF bounds = new RectF(loadedField.Bounds.X, loadedField.Bounds.Y, loadedField.Bounds.Width, loadedField.Bounds.Height);
-                bounds = (RectF)ConversionUtil.AdjustForRotation(loadedField.Page.Size.Width, loadedField.Page.Size.Height, loadedField.Page.Rotation, bounds);
+                bounds = ConversionUtil.AdjustForRotation(loadedField.Page.Size.Width, loadedField.Page.Size.Height, loadedField.Page.Rotation, bounds);
                 Widget widget = new Widget(this, bounds, index);
                 widget.SetBorderColor(new Color(loadedField.BorderColor.R, loadedField.BorderColor.G, loadedField.BorderColor.B, loadedField.BorderColor.A));
                 widget.SetBorderWidth(loadedField.BorderWidth);
@@ -501,7 +501,7 @@ namespace Syncfusion.Maui.PdfViewer
 
                     {
                         RectF bounds = new RectF(fieldItem.Bounds.X, fieldItem.Bounds.Y, fieldItem.Bounds.Width, fieldItem.Bounds.Height);
-                        bounds = (RectF)ConversionUtil.AdjustForRotation(fieldItem.Page.Size.Width, fieldItem.Page.Size.Height, fieldItem.Page.Rotation, bounds);
+                        bounds = ConversionUtil.AdjustForRotation(fieldItem.Page.Size.Width, fieldItem.Page.Size.Height, fieldItem.Page.Rotation, bounds);
                         Widget widget = new Widget(this, bounds, fieldItem.PageIndex);
                         widget.SetBorderColor(new Color(loadedField.BorderColor.R, loadedField.BorderColor.G, loadedField.BorderColor.B, loadedField.BorderColor.A));
                         widget.SetBorderWidth(loadedField.BorderWidth);

@@ -57,7 +57,7 @@ namespace Syncfusion.Maui.PdfViewer
         {
             get
             {
-                return (double)Math.Floor((double)GetValue(ExtentHeightProperty));
+                return Math.Floor((double)GetValue(ExtentHeightProperty));
             }
             private set
             {
@@ -70,7 +70,7 @@ namespace Syncfusion.Maui.PdfViewer
         {
             get
             {
-                return (double)Math.Floor((double)GetValue(ExtentWidthProperty));
+                return Math.Floor((double)GetValue(ExtentWidthProperty));
             }
             private set
             {
