@@ -33,11 +33,11 @@ public partial class TagAlertAlarmDetailView : ContentView
         }
         set
         {
-            if (object.Equals((object)this.ToggleMoreDataCommand, (object)value))
+            if (object.Equals(this.ToggleMoreDataCommand, value))
             {
                 return;
             }
-            this.SetValue(TagAlertAlarmDetailView.ToggleMoreDataCommandProperty, (object)value);
+            this.SetValue(TagAlertAlarmDetailView.ToggleMoreDataCommandProperty, value);
             this.OnPropertyChanged();
         }
     }
@@ -67,7 +67,7 @@ public partial class TagAlertAlarmDetailView : ContentView
             {
                 return;
             }
-            this.SetValue(TagAlertAlarmDetailView.ShowMoreDataProperty, (object)value);
+            this.SetValue(TagAlertAlarmDetailView.ShowMoreDataProperty, value);
             this.OnPropertyChanged();
         }
     }
@@ -96,7 +96,7 @@ public partial class TagAlertAlarmDetailView : ContentView
             {
                 return;
             }
-            this.SetValue(TagAlertAlarmDetailView.ShowOriginatorNotesProperty, (object)value);
+            this.SetValue(TagAlertAlarmDetailView.ShowOriginatorNotesProperty, value);
             this.OnPropertyChanged();
         }
     }
@@ -123,11 +123,11 @@ public partial class TagAlertAlarmDetailView : ContentView
         }
         set
         {
-            if (object.Equals((object)this.OriginatorNotesCommandParameter, (object)value))
+            if (object.Equals(this.OriginatorNotesCommandParameter, value))
             {
                 return;
             }
-            this.SetValue(TagAlertAlarmDetailView.OriginatorNotesCommandParameterProperty, (object)value);
+            this.SetValue(TagAlertAlarmDetailView.OriginatorNotesCommandParameterProperty, value);
             this.OnPropertyChanged();
         }
     }
