@@ -456,8 +456,7 @@ namespace Syncfusion.Maui.PdfViewer
                 }
                 else
                 {
-                    StampAnnotation typeSignatureAnnotation = new StampAnnotation(e, new Point(i.X, i.Y), typeSignatureItem.Text, typeSignatureItem.FontFamily, typeSignatureItem.TextColor);
-                    annotation = typeSignatureAnnotation;
+                    annotation = new StampAnnotation(e, new Point(i.X, i.Y), typeSignatureItem.Text, typeSignatureItem.FontFamily, typeSignatureItem.TextColor);
                 }
             }
             else if (SignatureHelper.CurrentSignatureItem is ImageSignatureItem imageSignatureItem)
@@ -1526,8 +1525,7 @@ namespace Syncfusion.Maui.PdfViewer
                             {
                                 if (dictionaryItem.Value is not PdfReferenceHolder storedCustomBookmarkValue || storedCustomBookmarkValue.Object is not PdfString storedCustomBookmarkName || storedCustomBookmarkName.Value == null)
                                     continue;
-                                string customBookmarkStringValue = storedCustomBookmarkName.Value;
-                                List<string> customBookmarkValues = customBookmarkStringValue.Split(',').ToList();
+                                List<string> customBookmarkValues = storedCustomBookmarkName.Value.Split(',').ToList();
                                 foreach (string customBookmark in customBookmarkValues)
                                 {
                                     List<string> combinedValues = customBookmark.Split("/").ToList();
@@ -1741,8 +1739,7 @@ namespace Syncfusion.Maui.PdfViewer
                     Microsoft.Maui.Graphics.RectF newRect = ConversionUtil.ConvertRectangleFToRectF(rect);
                     newRect = ConversionUtil.AdjustForRotation(pageSize.Width, pageSize.Height, page.Rotation, newRect);
                     Point loc = new Point(newRect.X, newRect.Y);
-                    Microsoft.Maui.Graphics.RectF theRect = new Microsoft.Maui.Graphics.RectF((float)loc.X, (float)loc.Y, newRect.Width, newRect.Height);
-                    rects.Add(theRect);
+                    rects.Add(new Microsoft.Maui.Graphics.RectF((float)loc.X, (float)loc.Y, newRect.Width, newRect.Height));
                 }
                 List<Microsoft.Maui.Graphics.RectF> rect1 = new List<Microsoft.Maui.Graphics.RectF>();
                 for (int r = 0; r < rects.Count; r++)
@@ -1751,8 +1748,7 @@ namespace Syncfusion.Maui.PdfViewer
                     rect1.Add(newRect);
                 }
                 // A text markup annotation's bounds are the union of its rotated text rectangles.
-                Microsoft.Maui.Graphics.RectF setBounds = ConversionUtil.GetBoundingBox(rect1);
-                bounds = setBounds;
+                bounds = ConversionUtil.GetBoundingBox(rect1);
                 switch (textMarkupType)
                 {
                     case PdfTextMarkupAnnotationType.Highlight:
