@@ -775,8 +775,7 @@ namespace Syncfusion.Maui.Toolbar
                             {
                                 if (this.toolbar != null)
                                 {
-                                    var customToolbarItemView = new CustomToolbarItemView(toolbarItem, this.toolbar);
-                                    toolbarItem.DefaultView = customToolbarItemView;
+                                    toolbarItem.DefaultView = new CustomToolbarItemView(toolbarItem, this.toolbar);
                                     this.Add(toolbarItem.DefaultView);
                                 }
                             }
@@ -1500,8 +1499,7 @@ namespace Syncfusion.Maui.Toolbar
             }
             else
             {
-                var item = this.toolbar?.ToolbarItems?.OfType<SfToolbarItem>().FirstOrDefault(x => ((x.View?.IsVisible ?? false) && x.View.Bounds.Contains(selectedPoint)) || ((x.DefaultView?.IsVisible ?? false) && x.DefaultView.Bounds.Contains(selectedPoint)));
-                return item;
+                return this.toolbar?.ToolbarItems?.OfType<SfToolbarItem>().FirstOrDefault(x => ((x.View?.IsVisible ?? false) && x.View.Bounds.Contains(selectedPoint)) || ((x.DefaultView?.IsVisible ?? false) && x.DefaultView.Bounds.Contains(selectedPoint)));
             }
         }
 
