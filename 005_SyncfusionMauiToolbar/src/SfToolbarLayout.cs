@@ -1120,12 +1120,12 @@ namespace Syncfusion.Maui.Toolbar
 
                 if (isHorizontal)
                 {
-                    var toolbarWidth = finalRect.Width - (separatorCount * 10);
+                    var toolbarWidth = finalRect.Width - (separatorCount * SeparatorView.SeparatorLength);
                     toolbarItemWidth = toolbarWidth / outerAvailableSize;
                 }
                 else
                 {
-                    var toolbarHeight = finalRect.Height - (separatorCount * 10);
+                    var toolbarHeight = finalRect.Height - (separatorCount * SeparatorView.SeparatorLength);
                     toolbarItemWidth = toolbarHeight / outerAvailableSize;
                 }
             }
