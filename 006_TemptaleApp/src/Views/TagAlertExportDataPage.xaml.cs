@@ -199,7 +199,7 @@ namespace TemptaleApp.Views
                 FontSize = 14,
                 Placeholder = AppResources.Optional,
                 PlaceholderColor = (Color)Application.Current.Resources["DarkGrayColor"],
-                MaxLength = 250
+                MaxLength = MaxNotesLength
             };
             notesEditor.SetBinding(Editor.TextProperty, new Binding("UserComment", BindingMode.TwoWay));
             notesEditor.TextChanged += Editor_TextChanged;
