@@ -348,29 +348,29 @@ namespace Syncfusion.Maui.PdfViewer
         /// <summary>
         /// Waits for parsing to complete for the specified page annotations.
         /// </summary>
-        /// <param name="e">The <see cref="PdfPageView"/> representing the annotations to wait for.</param>
-        async void WaitForParsingPageAnnotations(PdfPageView e)
+        /// <param name="pageView">The <see cref="PdfPageView"/> representing the annotations to wait for.</param>
+        async void WaitForParsingPageAnnotations(PdfPageView pageView)
         {
             // Polls once per millisecond until another call to LoadAnnotations records this page
             // as parsed. If that call returns early on cancellation, this loop keeps polling until
             // a later call parses the page; a null list after Dispose ends the loop.
-            while (this.parsedAnnotationPageNumbers != null && !this.parsedAnnotationPageNumbers.Contains(e.PageNumber))
+            while (this.parsedAnnotationPageNumbers != null && !this.parsedAnnotationPageNumbers.Contains(pageView.PageNumber))
             {
                 await Task.Delay(1);
             }
             // Runs only after the page has been parsed, so the page view gets that page's
             // annotations instead of an empty set.
-            this.HandleAnnotationRendering(e);
+            this.HandleAnnotationRendering(pageView);
         }
 
         /// <summary>
         /// Requests a change in the pan mode. Scroll bar drag can initiate it.
         /// </summary>
-        /// <param name="e">if set to <c>true</c> [isRequired].</param>
-        /// <param name="i">The pointer device type.</param>
-        internal void RequestPanModeChange(bool e, Syncfusion.Maui.Core.Internals.PointerDeviceType i)
+        /// <param name="isPanEnabled">if set to <c>true</c> [isRequired].</param>
+        /// <param name="pointerType">The pointer device type.</param>
+        internal void RequestPanModeChange(bool isPanEnabled, Syncfusion.Maui.Core.Internals.PointerDeviceType pointerType)
         {
-            PanModeChangeRequested?.Invoke(this, new PanModeChangeRequestedEventArgs(e, i));
+            PanModeChangeRequested?.Invoke(this, new PanModeChangeRequestedEventArgs(isPanEnabled, pointerType));
         }
 
         /// <summary>
@@ -403,25 +403,25 @@ namespace Syncfusion.Maui.PdfViewer
         /// <summary>
         /// Handles the <see cref="PageTapped"/> event of the PDF document view.
         /// </summary>
-        /// <param name="e">The <see cref="PdfPageView"/> instance containing the event data.</param>
-        internal void OnPageTapped(PdfPageView e)
+        /// <param name="pageView">The <see cref="PdfPageView"/> instance containing the event data.</param>
+        internal void OnPageTapped(PdfPageView pageView)
         {
-            this.PageTapped?.Invoke(e, EventArgs.Empty);
+            this.PageTapped?.Invoke(pageView, EventArgs.Empty);
         }
 
         /// <summary>
         /// Handles the <see cref="PageTapped"/> event of the PDF document view.
         /// </summary>
-        /// <param name="e">The tapped page number in the signature.</param>
-        /// <param name="i">The tapped point in the signature.</param>
-        internal void OnTapToAddSignature(int e, Syncfusion.Drawing.PointF i)
+        /// <param name="pageNumber">The tapped page number in the signature.</param>
+        /// <param name="tappedPoint">The tapped point in the signature.</param>
+        internal void OnTapToAddSignature(int pageNumber, Syncfusion.Drawing.PointF tappedPoint)
         {
             Annotation? annotation = null;
             if (SignatureHelper.CurrentSignatureItem is DrawSignatureItem drawSignatureItem)
             {
                 // The drawn ink is moved so that it is centred on the tapped point and scaled down
                 // if it is larger than the maximum signature size.
-                List<List<float>> inkcollection = ConvertInkPointOriginToTappedPoint(drawSignatureItem.InkPoints, i);
+                List<List<float>> inkcollection = ConvertInkPointOriginToTappedPoint(drawSignatureItem.InkPoints, tappedPoint);
                 // A signature item that already carries an annotation is reused and moved to the
                 // tapped page, so no duplicate annotation is created. If that annotation has
                 // another type, the result stays null.
@@ -429,14 +429,14 @@ namespace Syncfusion.Maui.PdfViewer
                 {
                     if (SignatureHelper.CurrentSignatureItem.Annotation is InkAnnotation inkAnnotation)
                     {
-                        inkAnnotation.PageNumber = e;
+                        inkAnnotation.PageNumber = pageNumber;
                         inkAnnotation.PointsCollection = inkcollection;
                         annotation = inkAnnotation;
                     }
                 }
                 else
                 {
-                    var inkAnnotation = new InkAnnotation(inkcollection, e);
+                    var inkAnnotation = new InkAnnotation(inkcollection, pageNumber);
                     inkAnnotation.IsSignature = true;
                     inkAnnotation.Color = drawSignatureItem.Color;
                     inkAnnotation.BorderWidth = AnnotationConstants.SignatureInkStrokeSize;
@@ -449,14 +449,14 @@ namespace Syncfusion.Maui.PdfViewer
                 {
                     if (SignatureHelper.CurrentSignatureItem.Annotation is StampAnnotation stampAnnotation)
                     {
-                        stampAnnotation.PageNumber = e;
-                        stampAnnotation.Position = new Point(i.X, i.Y);
+                        stampAnnotation.PageNumber = pageNumber;
+                        stampAnnotation.Position = new Point(tappedPoint.X, tappedPoint.Y);
                         annotation = stampAnnotation;
                     }
                 }
                 else
                 {
-                    annotation = new StampAnnotation(e, new Point(i.X, i.Y), typeSignatureItem.Text, typeSignatureItem.FontFamily, typeSignatureItem.TextColor);
+                    annotation = new StampAnnotation(pageNumber, new Point(tappedPoint.X, tappedPoint.Y), typeSignatureItem.Text, typeSignatureItem.FontFamily, typeSignatureItem.TextColor);
                 }
             }
             else if (SignatureHelper.CurrentSignatureItem is ImageSignatureItem imageSignatureItem)
@@ -466,20 +466,20 @@ namespace Syncfusion.Maui.PdfViewer
                     // Moves the origin back by half the image size so the image is centred on the
                     // tapped point. For example, a 100x40 image tapped at (300, 200) gets its
                     // top-left corner at (250, 180).
-                    double x = i.X - imageSignatureItem.ImageSize.Width / 2;
-                    double y = i.Y - imageSignatureItem.ImageSize.Height / 2;                    
+                    double x = tappedPoint.X - imageSignatureItem.ImageSize.Width / 2;
+                    double y = tappedPoint.Y - imageSignatureItem.ImageSize.Height / 2;                    
                     if (SignatureHelper.CurrentSignatureItem.Annotation is not null)
                     {
                         if (SignatureHelper.CurrentSignatureItem.Annotation is StampAnnotation stampAnnotation)
                         {
-                            stampAnnotation.PageNumber = e;
+                            stampAnnotation.PageNumber = pageNumber;
                             stampAnnotation.SetBounds((RectF)new Rect(x, y, imageSignatureItem.ImageSize.Width, imageSignatureItem.ImageSize.Height));
                             annotation = stampAnnotation;
                         }
                     }
                     else
                     {
-                        StampAnnotation imageSignatureAnnotation = new StampAnnotation(imageSignatureItem.ImageStream, e, (RectF)new Rect(x, y, imageSignatureItem.ImageSize.Width, imageSignatureItem.ImageSize.Height));
+                        StampAnnotation imageSignatureAnnotation = new StampAnnotation(imageSignatureItem.ImageStream, pageNumber, (RectF)new Rect(x, y, imageSignatureItem.ImageSize.Width, imageSignatureItem.ImageSize.Height));
                         imageSignatureAnnotation.IsSignature = true;
                         annotation = imageSignatureAnnotation;
                     }
@@ -584,21 +584,21 @@ namespace Syncfusion.Maui.PdfViewer
         /// <summary>
         /// Adds the specified annotation.
         /// </summary>
-        /// <param name="e">The <see cref="Annotation"/> instance containing the event data.</param>
-        internal void OnAnnotationAdded(Annotation e)
+        /// <param name="annotation">The <see cref="Annotation"/> instance containing the event data.</param>
+        internal void OnAnnotationAdded(Annotation annotation)
         {
-            e.PropertyChanging += Annotation_PropertyChanging;
-            e.PropertyChanged += Annotation_PropertyChanged;
+            annotation.PropertyChanging += Annotation_PropertyChanging;
+            annotation.PropertyChanged += Annotation_PropertyChanged;
             // Ink is kept as unconfirmed only when strokes are aggregated; it is handed over when
             // EndInkSession raises InkSessionEnded.
-            if (e is InkAnnotation inkAnnotation && this.Settings != null && this.Settings.Ink.AggregateInkStrokes)
+            if (annotation is InkAnnotation inkAnnotation && this.Settings != null && this.Settings.Ink.AggregateInkStrokes)
                 this.UnconfirmedInks?.Add(inkAnnotation);
             // The annotation is added to both the observable collection and the backing list.
             // LoadAnnotations rebuilds Annotations from that list, so an annotation missing from
             // the list would be lost after the next page parse.
-            this.Annotations?.Add(e);
-            this.AddToAnnotationsList(e);
-            AnnotationEventArgs args = new AnnotationEventArgs(e);
+            this.Annotations?.Add(annotation);
+            this.AddToAnnotationsList(annotation);
+            AnnotationEventArgs args = new AnnotationEventArgs(annotation);
             this.AnnotationAdded?.Invoke(this, args);
         }
 
@@ -685,11 +685,11 @@ namespace Syncfusion.Maui.PdfViewer
         /// <summary>
         /// Ends the current inking session.
         /// </summary>
-        internal void EndInkSession(int e = -1)
+        internal void EndInkSession(int pageNumber = -1)
         {
             if (this.UnconfirmedInks != null)
             {
-                InkSessionEndedEventArgs args = new InkSessionEndedEventArgs(this.UnconfirmedInks, e);
+                InkSessionEndedEventArgs args = new InkSessionEndedEventArgs(this.UnconfirmedInks, pageNumber);
                 this.InkSessionEnded?.Invoke(this, args);
             }
         }
@@ -697,16 +697,16 @@ namespace Syncfusion.Maui.PdfViewer
         /// <summary>
         /// Raises a property changed event.
         /// </summary>
-        private void OnPropertyChanged(string e)
+        private void OnPropertyChanged(string propertyName)
         {
-            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(e));
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
         }
 
         /// <summary>
         /// Saves the PdfDocument through stream.
         /// </summary>
-        /// <param name="e">The Stream object which indicates the stream to save the PdfDocument.</param>
-        internal void Save(Stream e, CancellationToken i = default)
+        /// <param name="outputStream">The Stream object which indicates the stream to save the PdfDocument.</param>
+        internal void Save(Stream outputStream, CancellationToken cancellationToken = default)
         {
             // Background annotation parsing is cancelled first, so the collections do not change
             // while they are being written out.
@@ -728,24 +728,24 @@ namespace Syncfusion.Maui.PdfViewer
             }
             // While the flatten flag is set, SaveAnnotations writes into the copy instead of the
             // open document, so this order must stay: set the flag, create the copy, then save.
-            this.SaveAnnotations(i);
+            this.SaveAnnotations(cancellationToken);
             this.SaveCustomBookmarks();
             this.PreserveUnsupportedAnnotations();
             if (this.isFlattenRequiredOnSave)
                 this.FlattenRelevantFormFieldsOnSave();
             if (this.isFlattenRequiredOnSave)
-                this.pdfLoadedDocument?.Save(e);
+                this.pdfLoadedDocument?.Save(outputStream);
             else
             {
                 if (documentManager != null)
-                    this.documentManager.LoadedDocument?.Save(e);
+                    this.documentManager.LoadedDocument?.Save(outputStream);
             }
             // The flag is reset and the copy is released on every successful save, so the next
             // save starts with no leftover state.
             this.isFlattenRequiredOnSave = false;
             // The output stream is rewound so the caller can read it from the start. The stream
             // must be seekable.
-            e.Position = 0;
+            outputStream.Position = 0;
             this.pdfLoadedDocument?.Dispose();
             this.pdfLoadedDocument = null;
         }
@@ -809,8 +809,8 @@ namespace Syncfusion.Maui.PdfViewer
         /// <summary>
         /// Saves the PdfDocument through stream for printing.
         /// </summary>
-        /// <param name="e">The Stream object which indicates the stream to save the PdfDocument.</param>
-        internal void SaveDocumentForPrinting(Stream e, CancellationToken i = default)
+        /// <param name="outputStream">The Stream object which indicates the stream to save the PdfDocument.</param>
+        internal void SaveDocumentForPrinting(Stream outputStream, CancellationToken cancellationToken = default)
         {
             // Printing always works on a copy, so flattening form fields for print never changes
             // the open document.
@@ -836,7 +836,7 @@ namespace Syncfusion.Maui.PdfViewer
                 // While isPrinting is set, SaveAnnotations and PreserveUnsupportedAnnotations
                 // target the copy, so it must be set before those calls and cleared afterwards.
                 this.isPrinting = true;
-                this.SaveAnnotations(i);
+                this.SaveAnnotations(cancellationToken);
                 this.PreserveUnsupportedAnnotations();
                 if (this.pdfLoadedDocument.Form is not null)
                 {
@@ -845,8 +845,8 @@ namespace Syncfusion.Maui.PdfViewer
                     this.pdfLoadedDocument.Form.FlattenFields();
                 }
                 this.isPrinting = false;
-                this.pdfLoadedDocument.Save(e);
-                e.Position = 0;
+                this.pdfLoadedDocument.Save(outputStream);
+                outputStream.Position = 0;
                 this.pdfLoadedDocument.Dispose();
                 stream.Dispose();
             }
@@ -895,7 +895,7 @@ namespace Syncfusion.Maui.PdfViewer
         /// <summary>
         /// Saves the annotations on existing document.
         /// </summary>
-        internal void SaveAnnotations(CancellationToken i)
+        internal void SaveAnnotations(CancellationToken cancellationToken)
         {
             //if the user modified ink annotation might be  in edit mode so end that edit session while save.
             if (annotationMode == AnnotationMode.Ink)
@@ -904,7 +904,7 @@ namespace Syncfusion.Maui.PdfViewer
             {
                 foreach (var annotation in this.Annotations)
                 {
-                    if (i.IsCancellationRequested)
+                    if (cancellationToken.IsCancellationRequested)
                         return;
                     // The PDF page collection is zero-based while PageNumber is one-based.
                     var pageIndex = annotation.PageNumber - 1;
@@ -1003,18 +1003,18 @@ namespace Syncfusion.Maui.PdfViewer
         /// <summary>
         /// Method to update removed annotation list on the changes in the annotation.
         /// </summary>
-        /// <param name="e">The <see cref="Annotation"/>.</param>
-        /// <param name="i">The value to add or remove.</param>
-        internal void UpdateRemovedAnnotationCollection(Annotation e, bool i)
+        /// <param name="annotation">The <see cref="Annotation"/>.</param>
+        /// <param name="isRemoved">The value to add or remove.</param>
+        internal void UpdateRemovedAnnotationCollection(Annotation annotation, bool isRemoved)
         {
             // Only annotations that already exist in the PDF need tracking. An annotation that was
             // never saved has nothing to remove from the document.
-            if (this.PdfAnnotationMap != null && this.PdfAnnotationMap.ContainsKey(e))
+            if (this.PdfAnnotationMap != null && this.PdfAnnotationMap.ContainsKey(annotation))
             {
-                PdfAnnotation pdfAnnot = this.PdfAnnotationMap[e];
-                // i = true marks the annotation for removal; false cancels a pending removal, for
+                PdfAnnotation pdfAnnot = this.PdfAnnotationMap[annotation];
+                // isRemoved = true marks the annotation for removal; false cancels a pending removal, for
                 // example after an undo.
-                if (i)
+                if (isRemoved)
                 {
                     if (this.removedPdfAnnotations != null && !this.removedPdfAnnotations.Contains(pdfAnnot))
                         this.removedPdfAnnotations?.Add(pdfAnnot);
@@ -1030,10 +1030,10 @@ namespace Syncfusion.Maui.PdfViewer
         /// <summary>
         /// Export the annotations through stream.
         /// </summary>
-        /// <param name="e">The Stream object which indicates the stream to save the PdfDocument.</param>
-        /// <param name="i">The annotation dataformat.</param>
+        /// <param name="outputStream">The Stream object which indicates the stream to save the PdfDocument.</param>
+        /// <param name="dataFormat">The annotation dataformat.</param>
         /// <param name="annotations">It contains the exported annotations.</param>
-        internal void ExportAnnotations(Stream e, AnnotationDataFormat i, CancellationToken p, List<Annotation> annotations)
+        internal void ExportAnnotations(Stream outputStream, AnnotationDataFormat dataFormat, CancellationToken cancellationToken, List<Annotation> annotations)
         {
             using (MemoryStream stream = new MemoryStream())
             {
@@ -1053,13 +1053,13 @@ namespace Syncfusion.Maui.PdfViewer
                     {
                         foreach (PdfLoadedPage page in document.Pages)
                         {
-                            if (p.IsCancellationRequested)
+                            if (cancellationToken.IsCancellationRequested)
                                 return;
                             page.Annotations.Clear();
                         }
                         foreach (var annotation in annotations)
                         {
-                            if (p.IsCancellationRequested)
+                            if (cancellationToken.IsCancellationRequested)
                                 return;
                             // PageNumber is one-based, and an annotation whose page number is
                             // outside the document makes this indexer throw.
@@ -1073,7 +1073,7 @@ namespace Syncfusion.Maui.PdfViewer
                 {
                     // With no selection, all current annotations are written into the open
                     // document and exported from a fresh copy of it.
-                    this.SaveAnnotations(p);
+                    this.SaveAnnotations(cancellationToken);
                     this.documentManager?.LoadedDocument?.Save(stream);
                 }
                 if (stream.Length > 0)
@@ -1082,21 +1082,21 @@ namespace Syncfusion.Maui.PdfViewer
                     using (PdfLoadedDocument document = new PdfLoadedDocument(stream))
                     {
                         // On cancellation the method returns before rewinding the output stream.
-                        if (p.IsCancellationRequested)
+                        if (cancellationToken.IsCancellationRequested)
                             return;
-                        document.ExportAnnotations(e, i);
+                        document.ExportAnnotations(outputStream, dataFormat);
                     }
                 }
             }
-            e.Position = 0;
+            outputStream.Position = 0;
         }
 
         /// <summary>
         /// Export the form data through stream.
         /// </summary>
-        /// <param name="e">The Stream object which indicates the stream to export the form data.</param>
-        /// <param name="i">The data format to export the form data.</param>
-        internal void ExportFormData(Stream e, DataFormat i, CancellationToken p)
+        /// <param name="outputStream">The Stream object which indicates the stream to export the form data.</param>
+        /// <param name="dataFormat">The data format to export the form data.</param>
+        internal void ExportFormData(Stream outputStream, DataFormat dataFormat, CancellationToken cancellationToken)
         {
             using (MemoryStream stream = new MemoryStream())
             {
@@ -1110,31 +1110,31 @@ namespace Syncfusion.Maui.PdfViewer
                     stream.Position = 0;
                     using (PdfLoadedDocument document = new PdfLoadedDocument(stream))
                     {
-                        if (p.IsCancellationRequested)
+                        if (cancellationToken.IsCancellationRequested)
                             return;
                         // The export uses a fresh copy, so field values committed by SaveForm are
                         // included.
-                        document.Form.ExportData(e, i, "");
+                        document.Form.ExportData(outputStream, dataFormat, "");
                     }
                 }
             }
-            e.Position = 0;
+            outputStream.Position = 0;
         }
 
         /// <summary>
         /// Import the form data through stream.
         /// </summary>
-        /// <param name="e">The Stream object which indicates the stream to import the form data.</param>
-        /// <param name="i">The data format to import the form data.</param>
-        /// <param name="p">The boolean value to throw or skip the errors occurs during import.</param>
-        internal void ImportFormData(Stream e, DataFormat i, bool p, CancellationToken s)
+        /// <param name="inputStream">The Stream object which indicates the stream to import the form data.</param>
+        /// <param name="dataFormat">The data format to import the form data.</param>
+        /// <param name="ignoreErrors">The boolean value to throw or skip the errors occurs during import.</param>
+        internal void ImportFormData(Stream inputStream, DataFormat dataFormat, bool ignoreErrors, CancellationToken cancellationToken)
         {
             // Import reads from the start of the stream regardless of its current position.
-            e.Position = 0;
+            inputStream.Position = 0;
             ImportFormSettings settings = new ImportFormSettings();
-            settings.DataFormat = i;
-            settings.IgnoreErrors = p;
-            this.documentManager?.LoadedDocument?.Form.ImportData(e, settings);
+            settings.DataFormat = dataFormat;
+            settings.IgnoreErrors = ignoreErrors;
+            this.documentManager?.LoadedDocument?.Form.ImportData(inputStream, settings);
             if (this.FormFields != null)
             {
                 // Each field view reloads its value, because importing changes only the underlying
@@ -1147,22 +1147,22 @@ namespace Syncfusion.Maui.PdfViewer
         /// <summary>
         /// Imports the annotations from the annotation stream.
         /// </summary>
-        /// <param name="e">The stream containing the annotations to import.</param>
-        /// <param name="i">The annotation data format of the stream to be imported.</param>
-        internal List<Annotation> ImportAndGetAnnotations(Stream e, AnnotationDataFormat i, CancellationToken p)
+        /// <param name="inputStream">The stream containing the annotations to import.</param>
+        /// <param name="dataFormat">The annotation data format of the stream to be imported.</param>
+        internal List<Annotation> ImportAndGetAnnotations(Stream inputStream, AnnotationDataFormat dataFormat, CancellationToken cancellationToken)
         {
             List<Annotation> importedAnnotations = new List<Annotation>();
             // Imported annotations are added to the open document, then each page is scanned and
             // the annotations that were already mapped before the import are skipped.
-            this.documentManager?.LoadedDocument?.ImportAnnotations(e, i);
+            this.documentManager?.LoadedDocument?.ImportAnnotations(inputStream, dataFormat);
             PdfLoadedPageCollection? pages = this.documentManager?.LoadedDocument?.Pages;
             for (int pageIndex = 0; pageIndex < pages?.Count; pageIndex++)
             {
                 PdfPageBase? page = pages?[pageIndex];
                 if (page != null)
                 {
-                    var previousannotations = this.GetImportedAnnotationsFromPage(page, pageIndex + 1, p);
-                    if (p.IsCancellationRequested)
+                    var previousannotations = this.GetImportedAnnotationsFromPage(page, pageIndex + 1, cancellationToken);
+                    if (cancellationToken.IsCancellationRequested)
                         return importedAnnotations;
                     if (previousannotations.Count > 0)
                         importedAnnotations.AddRange(previousannotations);
@@ -1174,20 +1174,20 @@ namespace Syncfusion.Maui.PdfViewer
         /// <summary>
         /// Gets the imported annotations from a page.
         /// </summary>
-        /// <param name="e">The <see cref="PdfPageBase"/> instance containing the page.</param>
-        /// <param name="i">The page number of annotations.</param>
+        /// <param name="page">The <see cref="PdfPageBase"/> instance containing the page.</param>
+        /// <param name="pageNumber">The page number of annotations.</param>
         /// <returns>A List of <see cref="Annotation"/> instance from the page.</returns>
-        internal List<Annotation> GetImportedAnnotationsFromPage(PdfPageBase e, int i, CancellationToken p)
+        internal List<Annotation> GetImportedAnnotationsFromPage(PdfPageBase page, int pageNumber, CancellationToken cancellationToken)
         {
             List<Annotation> annotations = new List<Annotation>();
-            var pageAnnotations = e.Annotations;
+            var pageAnnotations = page.Annotations;
             foreach (PdfAnnotation annotation in pageAnnotations)
             {
                 // Links are handled as LinkView objects, not as editable annotations.
                 if (!IsLinkAnnotation(annotation) && !IsExistentBeforeImporting(annotation))
                 {
-                    Annotation? annotationObject = CreateExistingAnnotation(annotation, i);
-                    if (p.IsCancellationRequested)
+                    Annotation? annotationObject = CreateExistingAnnotation(annotation, pageNumber);
+                    if (cancellationToken.IsCancellationRequested)
                         return annotations;
                     if (annotationObject != null && !annotationObject.Hidden)
                     {
@@ -1201,9 +1201,9 @@ namespace Syncfusion.Maui.PdfViewer
         /// <summary>
         /// Determines whether the given PDF annotation existed before importing or not.
         /// </summary>
-        /// <param name="e">The PDF annotation to check.</param>
+        /// <param name="pdfAnnotation">The PDF annotation to check.</param>
         /// <returns><c>true</c> if the PDF annotation existed before importing; otherwise, <c>false</c>.</returns>
-        private bool IsExistentBeforeImporting(PdfAnnotation e)
+        private bool IsExistentBeforeImporting(PdfAnnotation pdfAnnotation)
         {
             if (this.PdfAnnotationMap != null)
             {
@@ -1211,7 +1211,7 @@ namespace Syncfusion.Maui.PdfViewer
                 {
                     // Entries are compared by their underlying PDF dictionary, because the wrapper
                     // objects for the same annotation can be different instances.
-                    if (annotationMap.Value.Dictionary == e.Dictionary)
+                    if (annotationMap.Value.Dictionary == pdfAnnotation.Dictionary)
                         return true;
                 }
             }
@@ -1221,32 +1221,32 @@ namespace Syncfusion.Maui.PdfViewer
         /// <summary>
         /// Get the form field from PdfLoadedField based on its type.
         /// </summary>
-        /// <param name="e">The <see cref="PdfLoadedField"/> to convert.</param>
-        /// <param name="i">The page index of field.</param>
+        /// <param name="loadedField">The <see cref="PdfLoadedField"/> to convert.</param>
+        /// <param name="pageIndex">The page index of field.</param>
         /// <returns>A <see cref="FormField"/> based on the <see cref="PdfLoadedField"/></returns>
-        private FormField? GetFormField(PdfLoadedField e, int i, CancellationToken p)
+        private FormField? GetFormField(PdfLoadedField loadedField, int pageIndex, CancellationToken cancellationToken)
         {
             // When no document manager is set, the default multiplier from AnnotationConstants is
             // used.
             double pageMultiplier = (this.documentManager != null) ? documentManager.PageSizeMultiplier : AnnotationConstants.PageSizeMultiplier;
             // The cases are checked in order, so a field type derived from another type must be
             // listed before its base type to be matched.
-            switch (e)
+            switch (loadedField)
             {
                 case PdfLoadedTextBoxField textBox:
-                    return new TextFormField(textBox, i, pageMultiplier, p);
+                    return new TextFormField(textBox, pageIndex, pageMultiplier, cancellationToken);
                 case PdfLoadedComboBoxField comboBox:
-                    return new ComboBoxFormField(comboBox, i, pageMultiplier, p);
+                    return new ComboBoxFormField(comboBox, pageIndex, pageMultiplier, cancellationToken);
                 case PdfLoadedRadioButtonListField radioButton:
-                    return new RadioButtonFormField(radioButton, i, pageMultiplier, p);
+                    return new RadioButtonFormField(radioButton, pageIndex, pageMultiplier, cancellationToken);
                 case PdfLoadedCheckBoxField checkBox:
-                    return new CheckboxFormField(checkBox, i, pageMultiplier, p);
+                    return new CheckboxFormField(checkBox, pageIndex, pageMultiplier, cancellationToken);
                 case PdfLoadedListBoxField listBox:
-                    return new ListBoxFormField(listBox, i, pageMultiplier, p);
+                    return new ListBoxFormField(listBox, pageIndex, pageMultiplier, cancellationToken);
                 case PdfLoadedSignatureField signature:
-                    return new SignatureFormField(signature, i, pageMultiplier, p);
+                    return new SignatureFormField(signature, pageIndex, pageMultiplier, cancellationToken);
                 case PdfLoadedButtonField button:
-                    return new ButtonFormField(button, i, pageMultiplier, p);
+                    return new ButtonFormField(button, pageIndex, pageMultiplier, cancellationToken);
             }
 
             return null;
@@ -1255,22 +1255,22 @@ namespace Syncfusion.Maui.PdfViewer
         /// <summary>
         /// Load the form fields for specified pages.
         /// </summary>
-        /// <param name="e">The document to retrieve form fields.</param>
-        internal void LoadFormFields(PdfLoadedDocument e, CancellationToken i)
+        /// <param name="loadedDocument">The document to retrieve form fields.</param>
+        internal void LoadFormFields(PdfLoadedDocument loadedDocument, CancellationToken cancellationToken)
         {
-            if (!i.IsCancellationRequested)
+            if (!cancellationToken.IsCancellationRequested)
             {
-                if (e.Form != null)
+                if (loadedDocument.Form != null)
                 {
-                    PdfLoadedFormFieldCollection? loadedFields = e.Form.Fields;
+                    PdfLoadedFormFieldCollection? loadedFields = loadedDocument.Form.Fields;
                     foreach (PdfLoadedField loadedField in loadedFields)
                     {
-                        if (i.IsCancellationRequested)
+                        if (cancellationToken.IsCancellationRequested)
                             return;
                         // The page index is zero-based. A field whose page is not in the document
                         // gets -1.
-                        int pageIndex = e.Pages.IndexOf(loadedField.Page);
-                        var formField = this.GetFormField(loadedField, pageIndex, i);
+                        int pageIndex = loadedDocument.Pages.IndexOf(loadedField.Page);
+                        var formField = this.GetFormField(loadedField, pageIndex, cancellationToken);
                         if (formField is not null)
                         {
                             formField.PropertyChanged += FormField_PropertyChanged;
@@ -1366,11 +1366,11 @@ namespace Syncfusion.Maui.PdfViewer
         /// <summary>
         /// Loads annotations from a given page and adds them to page view.
         /// </summary>
-        /// <param name="e">The <see cref="PdfPageBase"/> to load the annotations.</param>
-        /// <param name="i">The page number for loading annotations.</param>
-        internal void LoadAnnotations(PdfPageBase e, int i, CancellationToken p = default(CancellationToken))
+        /// <param name="page">The <see cref="PdfPageBase"/> to load the annotations.</param>
+        /// <param name="requestedPageNumber">The page number for loading annotations.</param>
+        internal void LoadAnnotations(PdfPageBase page, int requestedPageNumber, CancellationToken cancellationToken = default(CancellationToken))
         {
-            var pageNumber = i;
+            var pageNumber = requestedPageNumber;
             // A page is parsed only once: a page that is already parsed, or being parsed, is
             // skipped. The check and the add run under one lock, so only one thread can pass it.
             lock (this.loackForAnnotationParsing)
@@ -1393,11 +1393,11 @@ namespace Syncfusion.Maui.PdfViewer
                 // annotation gets z-order 3.
                 int zOrder = widgetCollection.Where(x => x.PageIndex == pageNumber - 1).Count();
 
-                foreach (PdfAnnotation annotation in e.Annotations)
+                foreach (PdfAnnotation annotation in page.Annotations)
                 {
                     // On cancellation the page leaves the parsing list without being marked as
                     // parsed, so a later RenderAnnotations call parses it again.
-                    if (p.IsCancellationRequested)
+                    if (cancellationToken.IsCancellationRequested)
                     {
                         lock (this.loackForAnnotationParsing)
                         {
@@ -1479,27 +1479,27 @@ namespace Syncfusion.Maui.PdfViewer
         /// <summary>
         /// Adds the annotation to annotations list.
         /// </summary>
-        /// <param name="e">The <see cref="Annotation"/> to add annotations list.</param>
-        internal void AddToAnnotationsList(Annotation e)
+        /// <param name="annotation">The <see cref="Annotation"/> to add annotations list.</param>
+        internal void AddToAnnotationsList(Annotation annotation)
         {
             // Duplicates are ignored, so repeated calls leave one entry for each annotation.
             lock (this.loackForAnnotationParsing)
             {
-                if (!this.annotationsList.Contains(e))
-                    this.annotationsList.Add(e);
+                if (!this.annotationsList.Contains(annotation))
+                    this.annotationsList.Add(annotation);
             }
         }
 
         /// <summary>
         /// Removes the annotation from the annotations list.
         /// </summary>
-        /// <param name="e">The <see cref="Annotation"/> to remove from annotations list.</param>
-        internal void RemoveFromAnnotationsList(Annotation e)
+        /// <param name="annotation">The <see cref="Annotation"/> to remove from annotations list.</param>
+        internal void RemoveFromAnnotationsList(Annotation annotation)
         {
             lock (this.loackForAnnotationParsing)
             {
-                if (this.annotationsList.Contains(e))
-                    this.annotationsList.Remove(e);
+                if (this.annotationsList.Contains(annotation))
+                    this.annotationsList.Remove(annotation);
             }
         }
 
@@ -1547,35 +1547,35 @@ namespace Syncfusion.Maui.PdfViewer
         /// <summary>
         /// Map the given <see cref="PdfAnnotation"/> to <see cref="Annotation"/>.
         /// </summary>
-        /// <param name="e">The <see cref="Annotation"/> to map.</param>
-        /// <param name="i">The PdfAnnotation to map.</param>
-        internal void MapAnnotationToPdfAnnotation(Annotation e, PdfAnnotation i)
+        /// <param name="annotation">The <see cref="Annotation"/> to map.</param>
+        /// <param name="pdfAnnotation">The PdfAnnotation to map.</param>
+        internal void MapAnnotationToPdfAnnotation(Annotation annotation, PdfAnnotation pdfAnnotation)
         {
             // Dictionary.Add throws if the annotation is already mapped.
-            this.PdfAnnotationMap?.Add(e, i);
+            this.PdfAnnotationMap?.Add(annotation, pdfAnnotation);
         }
 
         /// <summary>
         /// To check whether annotation is Link annotation or not.
         /// </summary>
-        /// <param name="e">The <see cref="PdfAnnotation"/> which is checkinging.</param>
-        private bool IsLinkAnnotation(PdfAnnotation e)
+        /// <param name="pdfAnnotation">The <see cref="PdfAnnotation"/> which is checkinging.</param>
+        private bool IsLinkAnnotation(PdfAnnotation pdfAnnotation)
         {
             // These types are excluded from editable annotations. Links are rendered separately
             // through GetLinkViews.
-            return (e is PdfLoadedDocumentLinkAnnotation) || (e is PdfLoadedWebLinkAnnotation) || (e is PdfLoadedTextWebLinkAnnotation) || (e is PdfLoadedFileLinkAnnotation) ||
-                (e is PdfUriAnnotation) || (e is PdfLoadedUriAnnotation);
+            return (pdfAnnotation is PdfLoadedDocumentLinkAnnotation) || (pdfAnnotation is PdfLoadedWebLinkAnnotation) || (pdfAnnotation is PdfLoadedTextWebLinkAnnotation) || (pdfAnnotation is PdfLoadedFileLinkAnnotation) ||
+                (pdfAnnotation is PdfUriAnnotation) || (pdfAnnotation is PdfLoadedUriAnnotation);
         }
 
         /// <summary>
         /// Creates a new instance of the <see cref="Annotation"/> class based on an existing <see cref="PdfLoadedAnnotation"/>.
         /// </summary>
-        /// <param name="e">The existing <see cref="PdfLoadedAnnotation"/>.</param>
-        /// <param name="i">The page number of the <see cref="Annotation"/> object.</param>
-        private Annotation? CreateExistingAnnotation(PdfAnnotation e, int i)
+        /// <param name="pdfAnnotation">The existing <see cref="PdfLoadedAnnotation"/>.</param>
+        /// <param name="pageNumber">The page number of the <see cref="Annotation"/> object.</param>
+        private Annotation? CreateExistingAnnotation(PdfAnnotation pdfAnnotation, int pageNumber)
         {
             Annotation? annotation = null;
-            PdfLoadedAnnotation? loadedAnnotation = e as PdfLoadedAnnotation;
+            PdfLoadedAnnotation? loadedAnnotation = pdfAnnotation as PdfLoadedAnnotation;
             if (loadedAnnotation == null)
                 return null;
             Microsoft.Maui.Graphics.RectF bounds = new Microsoft.Maui.Graphics.RectF(loadedAnnotation.Bounds.X, loadedAnnotation.Bounds.Y, loadedAnnotation.Bounds.Width, loadedAnnotation.Bounds.Height);
@@ -1588,11 +1588,11 @@ namespace Syncfusion.Maui.PdfViewer
             bounds = ConversionUtil.AdjustForRotation(loadedAnnotation.Page.Size.Width, loadedAnnotation.Page.Size.Height, loadedAnnotation.Page.Rotation, bounds);
             if (loadedAnnotation is PdfLoadedRectangleAnnotation || loadedAnnotation is PdfLoadedSquareAnnotation)
             {
-                annotation = new SquareAnnotation(bounds, i);
+                annotation = new SquareAnnotation(bounds, pageNumber);
             }
             else if (loadedAnnotation is PdfLoadedCircleAnnotation || loadedAnnotation is PdfLoadedEllipseAnnotation)
             {
-                annotation = new CircleAnnotation(bounds, i);
+                annotation = new CircleAnnotation(bounds, pageNumber);
             }
             else if (loadedAnnotation is PdfLoadedLineAnnotation lineAnnotation)
             {
@@ -1615,9 +1615,9 @@ namespace Syncfusion.Maui.PdfViewer
                 startEndPoints[2] = (float)tapPoint2.X;
                 startEndPoints[3] = (float)tapPoint2.Y;
                 if (lineAnnotation.EndLineStyle == PdfLineEndingStyle.OpenArrow)
-                    annotation = new LineAnnotation(startEndPoints, i, bounds, LineEndingStyle.Open);
+                    annotation = new LineAnnotation(startEndPoints, pageNumber, bounds, LineEndingStyle.Open);
                 else
-                    annotation = new LineAnnotation(startEndPoints, i, bounds, LineEndingStyle.None);
+                    annotation = new LineAnnotation(startEndPoints, pageNumber, bounds, LineEndingStyle.None);
             }
             else if (loadedAnnotation is PdfLoadedPolyLineAnnotation polyLineAnnotation)
             {
@@ -1638,7 +1638,7 @@ namespace Syncfusion.Maui.PdfViewer
                 // with closed or double-clicked ends.
                 if (linePoints.Count >= 2 && linePoints[linePoints.Count - 1] == linePoints[linePoints.Count - 2])
                     linePoints.RemoveAt(linePoints.Count - 1);
-                annotation = new PolylineAnnotation(linePoints, i, polyLineAnnotation.Border.Width);
+                annotation = new PolylineAnnotation(linePoints, pageNumber, polyLineAnnotation.Border.Width);
             }
             else if (loadedAnnotation is PdfLoadedPolygonAnnotation polygonAnnotation)
             {
@@ -1659,7 +1659,7 @@ namespace Syncfusion.Maui.PdfViewer
                     if (!linePoints.Contains(tappedPoint))
                         linePoints.Add(tappedPoint);
                 }
-                annotation = new PolygonAnnotation(linePoints, i, polygonAnnotation.Border.BorderLineWidth);
+                annotation = new PolygonAnnotation(linePoints, pageNumber, polygonAnnotation.Border.BorderLineWidth);
             }
             else if (loadedAnnotation is PdfLoadedInkAnnotation inkAnnotation)
             {
@@ -1669,7 +1669,7 @@ namespace Syncfusion.Maui.PdfViewer
                 {
                     bounds.Y = 0;
                 }
-                annotation = new InkAnnotation(inkAnnotation.BorderWidth, inkAnnotation.InkPointsCollection, i, inkAnnotation.Page.Size.Height);
+                annotation = new InkAnnotation(inkAnnotation.BorderWidth, inkAnnotation.InkPointsCollection, pageNumber, inkAnnotation.Page.Size.Height);
                 PdfLoadedPage page = inkAnnotation.Page;
                 // Unrotated pages keep the points produced by the InkAnnotation constructor; other
                 // pages get each point rotated.
@@ -1705,7 +1705,7 @@ namespace Syncfusion.Maui.PdfViewer
                 {
                     if (images[0] != null)
                     {
-                        annotation = new StampAnnotation(images[0], i, bounds);
+                        annotation = new StampAnnotation(images[0], pageNumber, bounds);
                     }
                 }
                 else
@@ -1716,7 +1716,7 @@ namespace Syncfusion.Maui.PdfViewer
                         var value = rubberStamp.Dictionary.Items[new PdfName("Name")].ToString();
                         if (value != null && IsValidIconName(value))
                         {
-                            annotation = new StampAnnotation(bounds, i, rubberStamp);
+                            annotation = new StampAnnotation(bounds, pageNumber, rubberStamp);
                         }
                     }
                 }
@@ -1741,27 +1741,27 @@ namespace Syncfusion.Maui.PdfViewer
                     Point loc = new Point(newRect.X, newRect.Y);
                     rects.Add(new Microsoft.Maui.Graphics.RectF((float)loc.X, (float)loc.Y, newRect.Width, newRect.Height));
                 }
-                List<Microsoft.Maui.Graphics.RectF> rect1 = new List<Microsoft.Maui.Graphics.RectF>();
+                List<Microsoft.Maui.Graphics.RectF> markupRects = new List<Microsoft.Maui.Graphics.RectF>();
                 for (int r = 0; r < rects.Count; r++)
                 {
                     Microsoft.Maui.Graphics.RectF newRect = new Microsoft.Maui.Graphics.RectF(rects[r].X, rects[r].Y, rects[r].Width, rects[r].Height);
-                    rect1.Add(newRect);
+                    markupRects.Add(newRect);
                 }
                 // A text markup annotation's bounds are the union of its rotated text rectangles.
-                bounds = ConversionUtil.GetBoundingBox(rect1);
+                bounds = ConversionUtil.GetBoundingBox(markupRects);
                 switch (textMarkupType)
                 {
                     case PdfTextMarkupAnnotationType.Highlight:
-                        annotation = new HighlightAnnotation(i, rects, bounds) { Rotation = page.Rotation };
+                        annotation = new HighlightAnnotation(pageNumber, rects, bounds) { Rotation = page.Rotation };
                         break;
                     case PdfTextMarkupAnnotationType.Underline:
-                        annotation = new UnderlineAnnotation(i, rects, bounds) { Rotation = page.Rotation };
+                        annotation = new UnderlineAnnotation(pageNumber, rects, bounds) { Rotation = page.Rotation };
                         break;
                     case PdfTextMarkupAnnotationType.Squiggly:
-                        annotation = new SquigglyAnnotation(i, rects, bounds) { Rotation = page.Rotation };
+                        annotation = new SquigglyAnnotation(pageNumber, rects, bounds) { Rotation = page.Rotation };
                         break;
                     case PdfTextMarkupAnnotationType.StrikeOut:
-                        annotation = new StrikeOutAnnotation(i, rects, bounds) { Rotation = page.Rotation };
+                        annotation = new StrikeOutAnnotation(pageNumber, rects, bounds) { Rotation = page.Rotation };
                         break;
                 }
             }
@@ -1774,7 +1774,7 @@ namespace Syncfusion.Maui.PdfViewer
                 }
                 PdfLoadedPage page = popupAnnotation.Page;
                 bounds = AdjustForStickyRotation(page.Size.Width, page.Size.Height, page.Rotation, bounds);
-                annotation = new StickyNoteAnnotation(i, bounds, popupAnnotation.Text, popupAnnotation.Icon);
+                annotation = new StickyNoteAnnotation(pageNumber, bounds, popupAnnotation.Text, popupAnnotation.Icon);
                 var culture = System.Globalization.CultureInfo.CurrentCulture;
                 string dateTimePattern = culture.DateTimeFormat.ShortDatePattern + " " + culture.DateTimeFormat.ShortTimePattern;
                 (annotation as StickyNoteAnnotation).DateTime = popupAnnotation.ModifiedDate.ToString(dateTimePattern, culture);
@@ -1788,13 +1788,13 @@ namespace Syncfusion.Maui.PdfViewer
                     bounds = new Microsoft.Maui.Graphics.RectF(currentBounds.X, currentBounds.Y, currentBounds.Width, currentBounds.Height);
                 }
                 bounds = AdjustForFreeTextRotation(freeTextAnnotation.Page.Size.Width, freeTextAnnotation.Page.Size.Height, freeTextAnnotation.Page.Rotation, bounds);
-                annotation = new FreeTextAnnotation(freeTextAnnotation.Text, i, bounds);
+                annotation = new FreeTextAnnotation(freeTextAnnotation.Text, pageNumber, bounds);
             }
             else
             {
                 // Unsupported annotations are kept so they can be written back on save and print
                 // without being shown in the viewer.
-                unsupportedPdfAnnotations?.Add(e);
+                unsupportedPdfAnnotations?.Add(pdfAnnotation);
             }
             if (annotation != null)
             {
@@ -1802,24 +1802,24 @@ namespace Syncfusion.Maui.PdfViewer
                 // passes through both gets its events raised twice.
                 annotation.PropertyChanging += Annotation_PropertyChanging;
                 annotation.PropertyChanged += Annotation_PropertyChanged;
-                if (e.Dictionary.ContainsKey("CustomData"))
+                if (pdfAnnotation.Dictionary.ContainsKey("CustomData"))
                 {
                     annotation.CustomData = loadedAnnotation.GetValues("CustomData").FirstOrDefault();
                 }
-                annotation.SetName(e.Name);
+                annotation.SetName(pdfAnnotation.Name);
                 if (annotation is InkAnnotation inkAnnotation)
-                    inkAnnotation.SetThickness(e.Border.Width);
+                    inkAnnotation.SetThickness(pdfAnnotation.Border.Width);
                 else if (annotation is ShapeAnnotation shapeAnnotation)
                 {
-                    shapeAnnotation.SetThickness(e.Border.Width);
+                    shapeAnnotation.SetThickness(pdfAnnotation.Border.Width);
                     SetBorderStyle(shapeAnnotation, loadedAnnotation);
                 }
-                annotation.SetColor(new Microsoft.Maui.Graphics.Color(e.Color.R, e.Color.G, e.Color.B, e.Color.A));
-                annotation.SetFillColor(new Microsoft.Maui.Graphics.Color(e.InnerColor.R, e.InnerColor.G, e.InnerColor.B, e.InnerColor.A));
-                annotation.SetOpacity(e.Opacity);
+                annotation.SetColor(new Microsoft.Maui.Graphics.Color(pdfAnnotation.Color.R, pdfAnnotation.Color.G, pdfAnnotation.Color.B, pdfAnnotation.Color.A));
+                annotation.SetFillColor(new Microsoft.Maui.Graphics.Color(pdfAnnotation.InnerColor.R, pdfAnnotation.InnerColor.G, pdfAnnotation.InnerColor.B, pdfAnnotation.InnerColor.A));
+                annotation.SetOpacity(pdfAnnotation.Opacity);
                 // Locking is recognized only when the flags are exactly Print and Locked; any
                 // extra flag leaves the annotation unlocked.
-                if (e.AnnotationFlags == (PdfAnnotationFlags.Print | PdfAnnotationFlags.Locked))
+                if (pdfAnnotation.AnnotationFlags == (PdfAnnotationFlags.Print | PdfAnnotationFlags.Locked))
                     annotation.SetIsLocked(true);
                 if (annotation is FreeTextAnnotation freeTextAnnotation && loadedAnnotation is PdfLoadedFreeTextAnnotation loadedFreeTextAnnotation)
                 {
@@ -1830,7 +1830,7 @@ namespace Syncfusion.Maui.PdfViewer
                     else
                         freeTextAnnotation.FreeTextRotation = 0;
                     freeTextAnnotation.IsNewlyAdded = false;
-                    freeTextAnnotation.SetBorderThickness(e.Border.Width);
+                    freeTextAnnotation.SetBorderThickness(pdfAnnotation.Border.Width);
                     freeTextAnnotation.SetTextSize(loadedFreeTextAnnotation.Font.Size);
                     // Typewriter free text has no fill or border, so only the text colour is
                     // applied. For other free text, the annotation colour is used as the fill.
@@ -1841,23 +1841,23 @@ namespace Syncfusion.Maui.PdfViewer
                     else
                     {
                         annotation.SetColor(new Microsoft.Maui.Graphics.Color(loadedFreeTextAnnotation.TextMarkupColor.R, loadedFreeTextAnnotation.TextMarkupColor.G, loadedFreeTextAnnotation.TextMarkupColor.B, loadedFreeTextAnnotation.TextMarkupColor.A)); ;
-                        annotation.SetFillColor(new Microsoft.Maui.Graphics.Color(e.Color.R, e.Color.G, e.Color.B, e.Color.A));
+                        annotation.SetFillColor(new Microsoft.Maui.Graphics.Color(pdfAnnotation.Color.R, pdfAnnotation.Color.G, pdfAnnotation.Color.B, pdfAnnotation.Color.A));
                         freeTextAnnotation.SetBorderColor(new Microsoft.Maui.Graphics.Color(loadedFreeTextAnnotation.BorderColor.R, loadedFreeTextAnnotation.BorderColor.G, loadedFreeTextAnnotation.BorderColor.B, loadedFreeTextAnnotation.BorderColor.A));
                     }
                 }
                 if (annotation is StickyNoteAnnotation)
                 {
-                    if (e.AnnotationFlags == (PdfAnnotationFlags.Print | PdfAnnotationFlags.NoZoom | PdfAnnotationFlags.NoRotate | PdfAnnotationFlags.Locked))
+                    if (pdfAnnotation.AnnotationFlags == (PdfAnnotationFlags.Print | PdfAnnotationFlags.NoZoom | PdfAnnotationFlags.NoRotate | PdfAnnotationFlags.Locked))
                         annotation.SetIsLocked(true);
-                    if (e.AnnotationFlags == (PdfAnnotationFlags.Hidden | PdfAnnotationFlags.NoZoom | PdfAnnotationFlags.NoRotate))
+                    if (pdfAnnotation.AnnotationFlags == (PdfAnnotationFlags.Hidden | PdfAnnotationFlags.NoZoom | PdfAnnotationFlags.NoRotate))
                         annotation.Hidden = true;
                 }
                 // Only annotations whose flags are exactly Hidden are treated as hidden.
-                if (e.AnnotationFlags == PdfAnnotationFlags.Hidden)
+                if (pdfAnnotation.AnnotationFlags == PdfAnnotationFlags.Hidden)
                     annotation.Hidden = true;
                 // Every created annotation is mapped, including hidden ones, so saving updates it
                 // in place instead of adding a copy.
-                MapAnnotationToPdfAnnotation(annotation, e);
+                MapAnnotationToPdfAnnotation(annotation, pdfAnnotation);
             }
             return annotation;
         }
@@ -1943,27 +1943,27 @@ namespace Syncfusion.Maui.PdfViewer
         /// <summary>
         /// Sets the border style for the specified <see cref="ShapeAnnotation"/> based on the provided <see cref="PdfLoadedAnnotation"/>.
         /// </summary>
-        /// <param name="e">The <see cref="ShapeAnnotation"/> where the border style is to be set.</param>
-        /// <param name="i">The <see cref="PdfLoadedAnnotation"/> representing the loaded annotation.</param>
-        private void SetBorderStyle(ShapeAnnotation e, PdfLoadedAnnotation i)
+        /// <param name="shapeAnnotation">The <see cref="ShapeAnnotation"/> where the border style is to be set.</param>
+        /// <param name="loadedAnnotation">The <see cref="PdfLoadedAnnotation"/> representing the loaded annotation.</param>
+        private void SetBorderStyle(ShapeAnnotation shapeAnnotation, PdfLoadedAnnotation loadedAnnotation)
         {
-            if (e != null && i != null)
+            if (shapeAnnotation != null && loadedAnnotation != null)
             {
-                if (e is SquareAnnotation squareAnnotation)
+                if (shapeAnnotation is SquareAnnotation squareAnnotation)
                 {
                     BorderStyle borderStyle = squareAnnotation.BorderStyle;
-                    if (i is PdfLoadedRectangleAnnotation loadedRectangleAnnotation)
+                    if (loadedAnnotation is PdfLoadedRectangleAnnotation loadedRectangleAnnotation)
                         borderStyle = (BorderStyle)loadedRectangleAnnotation.BorderEffect.Style;
-                    else if (i is PdfLoadedSquareAnnotation loadedSquareAnnotation)
+                    else if (loadedAnnotation is PdfLoadedSquareAnnotation loadedSquareAnnotation)
                         borderStyle = (BorderStyle)loadedSquareAnnotation.BorderEffect.Style;
                     // The style is set without raising change events, so loading a document does
                     // not look like a user edit.
                     squareAnnotation.SetBorderStyleWithoutNotification(borderStyle);
                 }
-                else if (e is PolygonAnnotation polygonAnnotation)
+                else if (shapeAnnotation is PolygonAnnotation polygonAnnotation)
                 {
                     BorderStyle borderStyle = polygonAnnotation.BorderStyle;
-                    if (i is PdfLoadedPolygonAnnotation loadedPolygonAnnotation)
+                    if (loadedAnnotation is PdfLoadedPolygonAnnotation loadedPolygonAnnotation)
                         borderStyle = (BorderStyle)loadedPolygonAnnotation.BorderEffect.Style;
                     polygonAnnotation.SetBorderStyleWithoutNotification(borderStyle);
                 }
@@ -1974,29 +1974,29 @@ namespace Syncfusion.Maui.PdfViewer
         /// <summary>
         /// Renders annotations on a specific <see cref="PdfPageView"/>.
         /// </summary>
-        /// <param name="e">The <see cref="PdfPageView"/> on which the annotations are to be rendered.</param>
-        internal void RenderAnnotations(PdfPageView e)
+        /// <param name="pageView">The <see cref="PdfPageView"/> on which the annotations are to be rendered.</param>
+        internal void RenderAnnotations(PdfPageView pageView)
         {
             // A page that has not been parsed is either waited on, when another caller is parsing
             // it, or parsed here. Rendering then continues with whatever has been collected so
             // far.
-            if (this.parsedAnnotationPageNumbers != null && !this.parsedAnnotationPageNumbers.Contains(e.PageNumber))
+            if (this.parsedAnnotationPageNumbers != null && !this.parsedAnnotationPageNumbers.Contains(pageView.PageNumber))
             {
-                if (this.parsingAnnotationPageNumbers != null && parsingAnnotationPageNumbers.Contains(e.PageNumber))
-                    WaitForParsingPageAnnotations(e);
+                if (this.parsingAnnotationPageNumbers != null && parsingAnnotationPageNumbers.Contains(pageView.PageNumber))
+                    WaitForParsingPageAnnotations(pageView);
                 else if (this.documentManager?.LoadedDocument != null)
-                    this.LoadAnnotations(documentManager.LoadedDocument.Pages[e.PageNumber - 1], e.PageNumber);
+                    this.LoadAnnotations(documentManager.LoadedDocument.Pages[pageView.PageNumber - 1], pageView.PageNumber);
             }
-            HandleAnnotationRendering(e);
+            HandleAnnotationRendering(pageView);
         }
 
         /// <summary>
         /// Handles the rendering of annotations on a <see cref="PdfPageView"/>.
         /// </summary>
-        /// <param name="e">The <see cref="PdfPageView"/> on which annotations are to be rendered.</param>
-        internal void HandleAnnotationRendering(PdfPageView e)
+        /// <param name="pageView">The <see cref="PdfPageView"/> on which annotations are to be rendered.</param>
+        internal void HandleAnnotationRendering(PdfPageView pageView)
         {
-            PdfPageView page = e;
+            PdfPageView page = pageView;
             // Once every page has been parsed, the current Annotations collection is used, so it
             // includes user edits. Until then, the per-page lists collected during parsing are
             // used.
@@ -2040,10 +2040,10 @@ namespace Syncfusion.Maui.PdfViewer
         /// <summary>
         /// Renders form fields for a given page.
         /// </summary>
-        /// <param name="e">The <see cref="PdfPageView"/> instance to render the form fields on.</param>
-        internal void RenderFormFields(PdfPageView e)
+        /// <param name="pageView">The <see cref="PdfPageView"/> instance to render the form fields on.</param>
+        internal void RenderFormFields(PdfPageView pageView)
         {
-            PdfPageView page = e;
+            PdfPageView page = pageView;
             if (this.FormWidgets != null)
             {
                 List<Widget> widgetCollection = new List<Widget>();
@@ -2068,13 +2068,13 @@ namespace Syncfusion.Maui.PdfViewer
         /// <summary>
         /// Sets the document manager for this loader to access current document.
         /// </summary>
-        /// <param name="e">The document manager.</param>
-        internal void SetDocumentManager(PdfDocumentManager e)
+        /// <param name="manager">The document manager.</param>
+        internal void SetDocumentManager(PdfDocumentManager manager)
         {
             // A null manager is ignored, so the current one stays in place.
-            if (e != null)
+            if (manager != null)
             {
-                this.documentManager = e;
+                this.documentManager = manager;
             }
         }
 
@@ -2139,14 +2139,14 @@ namespace Syncfusion.Maui.PdfViewer
         /// <summary>
         /// Method to render PdfPageLink on visible page
         /// </summary>
-        internal void RenderLinkAnnotations(PdfPageView e)
+        internal void RenderLinkAnnotations(PdfPageView pageView)
         {
             double multiplier = 1;
             if (this.documentManager != null)
             {
                 multiplier = this.documentManager.PageSizeMultiplier;
             }
-            List<LinkView> linkViews = GetLinkViews(e.PageNumber - 1);
+            List<LinkView> linkViews = GetLinkViews(pageView.PageNumber - 1);
             if (linkViews != null && linkViews.Any())
             {
                 foreach (LinkView linkView in linkViews)
@@ -2160,7 +2160,7 @@ namespace Syncfusion.Maui.PdfViewer
                     var height = linkView.UnscaledBounds.Height * multiplier;
                     var bounds = new Rect(x, y, width, height);
                     Microsoft.Maui.Controls.AbsoluteLayout.SetLayoutBounds(linkView, bounds);
-                    e.Children.Add(linkView);
+                    pageView.Children.Add(linkView);
                 }
             }
         }
@@ -2168,46 +2168,46 @@ namespace Syncfusion.Maui.PdfViewer
         /// <summary>
         /// Handles the <see cref="FormFieldTapped"/> event of the <see cref="Widget"/> class.
         /// </summary>
-        /// <param name="e">The <see cref="Widget"/> instance containing the event data.</param>
-        internal void OnFormFieldTapped(Widget e)
+        /// <param name="widget">The <see cref="Widget"/> instance containing the event data.</param>
+        internal void OnFormFieldTapped(Widget widget)
         {
-            this.FormFieldTapped?.Invoke(this, new FormFieldEventArgs(e));
+            this.FormFieldTapped?.Invoke(this, new FormFieldEventArgs(widget));
         }
 
         /// <summary>
         /// Handles the <see cref="OnLinkTapped"/> event of the <see cref="LinkAnnotation"/> class.
         /// </summary>
-        /// <param name="e">The <see cref="LinkAnnotation"/> instance containing the event data.</param>
-        internal void OnLinkTapped(LinkView e)
+        /// <param name="linkView">The <see cref="LinkAnnotation"/> instance containing the event data.</param>
+        internal void OnLinkTapped(LinkView linkView)
         {
-            this.LinkTapped?.Invoke(this, new LinkTappedEventArgs(e));
+            this.LinkTapped?.Invoke(this, new LinkTappedEventArgs(linkView));
         }
 
         /// <summary>
         /// Handles the <see cref="StickyNoteDoubleTapped"/> event of the <see cref="Annotation"/> class.
         /// </summary>
-        /// <param name="e">The <see cref="AnnotationEventArgs"/> instance containing the event data.</param>
-        internal void OnStickyNoteDoubleTapped(Annotation e)
+        /// <param name="annotation">The <see cref="AnnotationEventArgs"/> instance containing the event data.</param>
+        internal void OnStickyNoteDoubleTapped(Annotation annotation)
         {
-            this.StickyNoteDoubleTapped?.Invoke(this, new AnnotationEventArgs(e));
+            this.StickyNoteDoubleTapped?.Invoke(this, new AnnotationEventArgs(annotation));
         }
 
         /// <summary>
         /// Handles the <see cref="FreeTextAnnotationDoubleTapped"/> event of the <see cref="Annotation"/> class.
         /// </summary>
-        /// <param name="e">The <see cref="AnnotationEventArgs"/> instance containing the event data.</param>
-        internal void OnFreeTextDoubleTapped(Annotation e)
+        /// <param name="annotation">The <see cref="AnnotationEventArgs"/> instance containing the event data.</param>
+        internal void OnFreeTextDoubleTapped(Annotation annotation)
         {
-            this.FreeTextAnnotationDoubleTapped?.Invoke(this, new AnnotationEventArgs(e));
+            this.FreeTextAnnotationDoubleTapped?.Invoke(this, new AnnotationEventArgs(annotation));
         }
 
         /// <summary>
         /// Method renders Links present in visible pages.
         /// </summary>
-        internal List<LinkView> GetLinkViews(int e)
+        internal List<LinkView> GetLinkViews(int pageIndex)
         {
             List<LinkView> Links = new List<LinkView>();
-            PdfLoadedPage? page = this.documentManager?.LoadedDocument?.Pages[e] as PdfLoadedPage;
+            PdfLoadedPage? page = this.documentManager?.LoadedDocument?.Pages[pageIndex] as PdfLoadedPage;
             if (page != null)
             {
                 foreach (PdfAnnotation annotation in page.Annotations)
@@ -2219,25 +2219,25 @@ namespace Syncfusion.Maui.PdfViewer
                         // Links with zero or negative size are skipped.
                         if (bounds.Height > 0 && bounds.Width > 0)
                         {
-                            Rect r1 = new Rect(bounds.X, bounds.Y, bounds.Width, bounds.Height);
+                            Rect linkRect = new Rect(bounds.X, bounds.Y, bounds.Width, bounds.Height);
                             // Links that extend past the page bottom or above its top are clipped
                             // to the page. A link that crosses both edges is only clipped at the
                             // bottom.
                             if (bounds.Bottom > page.Size.Height)
                             {
-                                r1.Height = r1.Height - (bounds.Bottom - page.Size.Height);
+                                linkRect.Height = linkRect.Height - (bounds.Bottom - page.Size.Height);
                             }
                             else if (bounds.Top < 0)
                             {
-                                r1 = new Rect(bounds.X, 0, bounds.Width, bounds.Height + bounds.Top);
+                                linkRect = new Rect(bounds.X, 0, bounds.Width, bounds.Height + bounds.Top);
                             }
 
                             LinkView linkView = new LinkView
                             {
                                 BackgroundColor = Colors.Transparent,
                                 Opacity = 0.25,
-                                PageNumber = e + 1,
-                                UnscaledBounds = annotation is PdfUriAnnotation ? r1 : ConversionUtil.AdjustForRotation(page.Size.Width, page.Size.Height, page.Rotation, r1)
+                                PageNumber = pageIndex + 1,
+                                UnscaledBounds = annotation is PdfUriAnnotation ? linkRect : ConversionUtil.AdjustForRotation(page.Size.Width, page.Size.Height, page.Rotation, linkRect)
                             };
                             switch (annotation)
                             {

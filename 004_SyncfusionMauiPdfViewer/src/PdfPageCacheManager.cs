@@ -74,14 +74,14 @@ namespace Syncfusion.Maui.PdfViewer
         /// <summary>
         /// Sets the content manager for cache operations and ensures the worker task is running.
         /// </summary>
-        /// <param name="e">The PDF page content manager.</param>
-        internal void SetContentManager(PdfPageContentManager e)
+        /// <param name="contentManager">The PDF page content manager.</param>
+        internal void SetContentManager(PdfPageContentManager contentManager)
         {
             // Only the first content manager is taken; a second call is ignored until Unload or
             // Dispose clears it back to null.
             if (this.PdfPageContentManager == null)
             {
-                this.PdfPageContentManager = e;
+                this.PdfPageContentManager = contentManager;
                 EnsureWorker();
             }
         }

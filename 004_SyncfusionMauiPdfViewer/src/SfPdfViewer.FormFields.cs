@@ -112,10 +112,10 @@ namespace Syncfusion.Maui.PdfViewer
         /// This sets the signature without the read-only check, the flags, the scaling or a change
         /// notification. It is meant for attaching an annotation that already belongs to the field.
         /// </summary>
-        internal void SetSignature(Annotation? e)
+        internal void SetSignature(Annotation? signature)
         {
-            this.signature = e;
-            this.AssociatedSignature = e;
+            this.signature = signature;
+            this.AssociatedSignature = signature;
         }
         /// <summary>
         /// Initializes a new instance of the <see cref="SignatureFormField" /> class.
@@ -781,24 +781,24 @@ namespace Syncfusion.Maui.PdfViewer
         /// These Set methods change the backing fields without raising PropertyChanged. They are
         /// used while loading, before any view is bound.
         /// </summary>
-        internal void SetBackgroundColor(Color e)
+        internal void SetBackgroundColor(Color color)
         {
-            this.backgroundColor = e;
+            this.backgroundColor = color;
         }
 
-        internal void SetBorderColor(Color e)
+        internal void SetBorderColor(Color color)
         {
-            this.borderColor = e;
+            this.borderColor = color;
         }
 
-        internal void SetBorderWidth(float e)
+        internal void SetBorderWidth(float width)
         {
-            this.borderWidth = e;
+            this.borderWidth = width;
         }
 
-        internal void SetForegroundColor(Color e)
+        internal void SetForegroundColor(Color color)
         {
-            this.foregroundColor = e;
+            this.foregroundColor = color;
         }
 
         #endregion Internal

@@ -82,17 +82,17 @@ namespace Syncfusion.Maui.PdfViewer
         /// this method is visible at a time. The first call for a toolbar adds its view to the
         /// mobile grid. Later calls only toggle its visibility using isVisible.
         /// </summary>
-        internal void RenderToolbarView(Toolbar? e, bool isVisible)
+        internal void RenderToolbarView(Toolbar? toolbar, bool isVisible)
         {
             // Nothing changes when the viewer's toolbars are turned off, or when the toolbar
             // object itself is marked not visible. In both cases previousToolbar is also left as
             // it was.
-            if ((e != null && !e.IsVisible) || !ShowToolbars)
+            if ((toolbar != null && !toolbar.IsVisible) || !ShowToolbars)
             {
                 return;
             }
 
-            // The previous toolbar is hidden before the new one is added or shown. If e is the
+            // The previous toolbar is hidden before the new one is added or shown. If toolbar is the
             // same toolbar as before, the else branch below sets it visible again from isVisible.
             if (previousToolbar != null)
             {
@@ -101,27 +101,27 @@ namespace Syncfusion.Maui.PdfViewer
 
             // IsAddedInView makes sure a toolbar's view is added to the grid only once. Adding the
             // same view twice would put it under two parents.
-            if (e != null && !e.IsAddedInView)
+            if (toolbar != null && !toolbar.IsAddedInView)
             {
                 // The flag is set even if BottomToolbarGridViewMobile is null and nothing is
                 // really added. A later call then goes to the toggle branch and never retries the
                 // add.
-                e.IsAddedInView = true;
+                toolbar.IsAddedInView = true;
                 // An overlay toolbar, when present, is used instead of the scrollable one. Only
                 // one of the two views is placed in the grid.
-                if (e.OverlayToolbar != null)
+                if (toolbar.OverlayToolbar != null)
                 {
-                    BottomToolbarGridViewMobile?.Children.Add(e.OverlayToolbar);
+                    BottomToolbarGridViewMobile?.Children.Add(toolbar.OverlayToolbar);
                 }
                 else
                 {
-                    BottomToolbarGridViewMobile?.Children.Add(e.ScrollableToolbar);
+                    BottomToolbarGridViewMobile?.Children.Add(toolbar.ScrollableToolbar);
                 }
 
                 // A newly added secondary annotation toolbar gets its Edit, Delete and separator
                 // items set from the current selection. Unlike the toggle branch below, this path
                 // does not run the polygon border-style check and does not apply isVisible.
-                if (e is SecondaryAnnotationToolbarView)
+                if (toolbar is SecondaryAnnotationToolbarView)
                 {
                     if (SelectedAnnotation != null)
                     {
@@ -132,7 +132,7 @@ namespace Syncfusion.Maui.PdfViewer
                             // Items are found by their Name string, so renaming an item in the
                             // toolbar definition silently turns off this toggling. A missing item
                             // is skipped.
-                            View? editView = e?.ScrollableToolbar?.Items?.OfType<SfToolbarItem>().FirstOrDefault(p => p.Name == "Edit")?.View;
+                            View? editView = toolbar?.ScrollableToolbar?.Items?.OfType<SfToolbarItem>().FirstOrDefault(p => p.Name == "Edit")?.View;
 
                             if (editView != null)
                             {
@@ -140,13 +140,13 @@ namespace Syncfusion.Maui.PdfViewer
                             }
                         }
 
-                        View? deleteView = e?.ScrollableToolbar?.Items?.OfType<SfToolbarItem>().FirstOrDefault(s => s.Name == "Delete")?.View;
+                        View? deleteView = toolbar?.ScrollableToolbar?.Items?.OfType<SfToolbarItem>().FirstOrDefault(s => s.Name == "Delete")?.View;
                         if (deleteView != null)
                         {
                             deleteView.IsVisible = true;
                         }
 
-                        View? deleteSeparator = e?.ScrollableToolbar?.Items?.OfType<SfToolbarItem>().FirstOrDefault(t => t.Name == "DeleteSeparator")?.View;
+                        View? deleteSeparator = toolbar?.ScrollableToolbar?.Items?.OfType<SfToolbarItem>().FirstOrDefault(t => t.Name == "DeleteSeparator")?.View;
                         if (deleteSeparator != null)
                         {
                             deleteSeparator.IsVisible = true;
@@ -156,19 +156,19 @@ namespace Syncfusion.Maui.PdfViewer
                     {
                         // With no annotation selected, Edit, Delete and the separator are all
                         // hidden, because there is nothing to act on.
-                        View? editView = e?.ScrollableToolbar?.Items?.OfType<SfToolbarItem>().FirstOrDefault(x => x.Name == "Edit")?.View;
+                        View? editView = toolbar?.ScrollableToolbar?.Items?.OfType<SfToolbarItem>().FirstOrDefault(x => x.Name == "Edit")?.View;
                         if (editView != null)
                         {
                             editView.IsVisible = false;
                         }
 
-                        View? deleteView = e?.ScrollableToolbar?.Items?.OfType<SfToolbarItem>().FirstOrDefault(y => y.Name == "Delete")?.View;
+                        View? deleteView = toolbar?.ScrollableToolbar?.Items?.OfType<SfToolbarItem>().FirstOrDefault(y => y.Name == "Delete")?.View;
                         if (deleteView != null)
                         {
                             deleteView.IsVisible = false;
                         }
 
-                        View? deleteSeparator = e?.ScrollableToolbar?.Items?.OfType<SfToolbarItem>().FirstOrDefault(item => item.Name == "DeleteSeparator")?.View;
+                        View? deleteSeparator = toolbar?.ScrollableToolbar?.Items?.OfType<SfToolbarItem>().FirstOrDefault(item => item.Name == "DeleteSeparator")?.View;
                         if (deleteSeparator != null)
                         {
                             deleteSeparator.IsVisible = false;
@@ -180,20 +180,20 @@ namespace Syncfusion.Maui.PdfViewer
             {
                 // Visibility is applied to the overlay view when present, otherwise to the
                 // scrollable view. This matches which view was added to the grid above.
-                if (e?.OverlayToolbar != null)
+                if (toolbar?.OverlayToolbar != null)
                 {
-                    e.OverlayToolbar.IsVisible = isVisible;
+                    toolbar.OverlayToolbar.IsVisible = isVisible;
                 }
-                else if (e?.ScrollableToolbar != null)
+                else if (toolbar?.ScrollableToolbar != null)
                 {
-                    e.ScrollableToolbar.IsVisible = isVisible;
+                    toolbar.ScrollableToolbar.IsVisible = isVisible;
                 }
-                if (e is SecondaryAnnotationToolbarView secondaryEditToolbar)
+                if (toolbar is SecondaryAnnotationToolbarView secondaryEditToolbar)
                 {
                     // For a polygon toolbar the border-style icons are updated first, even when no
                     // annotation is selected. The default polygon settings still decide which icon
                     // shows.
-                    if(e is PolygonSecondaryAnnotationToolbarView)
+                    if(toolbar is PolygonSecondaryAnnotationToolbarView)
                     {
                         VisibleOrInVisibleBorderStyleIcon(secondaryEditToolbar);
                     }
@@ -201,7 +201,7 @@ namespace Syncfusion.Maui.PdfViewer
                     {
                         if (SelectedAnnotation is StickyNoteAnnotation)
                         {
-                            View? editView = e?.ScrollableToolbar?.Items?.OfType<SfToolbarItem>().FirstOrDefault(item => item.Name == "Edit")?.View;
+                            View? editView = toolbar?.ScrollableToolbar?.Items?.OfType<SfToolbarItem>().FirstOrDefault(item => item.Name == "Edit")?.View;
                             if (editView != null)
                             {
                                 editView.IsVisible = true;
@@ -215,13 +215,13 @@ namespace Syncfusion.Maui.PdfViewer
                             VisibleOrInVisibleBorderStyleIcon(secondaryEditToolbar);
                         }
 
-                        View? deleteView = e?.ScrollableToolbar?.Items?.OfType<SfToolbarItem>().FirstOrDefault(item => item.Name == "Delete")?.View;
+                        View? deleteView = toolbar?.ScrollableToolbar?.Items?.OfType<SfToolbarItem>().FirstOrDefault(item => item.Name == "Delete")?.View;
                         if (deleteView != null)
                         {
                             deleteView.IsVisible = true;
                         }
 
-                        View? deleteSeparator = e?.ScrollableToolbar?.Items?.OfType<SfToolbarItem>().FirstOrDefault(item => item.Name == "DeleteSeparator")?.View;
+                        View? deleteSeparator = toolbar?.ScrollableToolbar?.Items?.OfType<SfToolbarItem>().FirstOrDefault(item => item.Name == "DeleteSeparator")?.View;
                         if (deleteSeparator != null)
                         {
                             deleteSeparator.IsVisible = true;
@@ -229,19 +229,19 @@ namespace Syncfusion.Maui.PdfViewer
                     }
                     else
                     {
-                        View? editView = e?.ScrollableToolbar?.Items?.OfType<SfToolbarItem>().FirstOrDefault(item => item.Name == "Edit")?.View;
+                        View? editView = toolbar?.ScrollableToolbar?.Items?.OfType<SfToolbarItem>().FirstOrDefault(item => item.Name == "Edit")?.View;
                         if (editView != null)
                         {
                             editView.IsVisible = false;
                         }
 
-                        View? deleteView = e?.ScrollableToolbar?.Items?.OfType<SfToolbarItem>().FirstOrDefault(item => item.Name == "Delete")?.View;
+                        View? deleteView = toolbar?.ScrollableToolbar?.Items?.OfType<SfToolbarItem>().FirstOrDefault(item => item.Name == "Delete")?.View;
                         if (deleteView != null)
                         {
                             deleteView.IsVisible = false;
                         }
 
-                        View? deleteSeparator = e?.ScrollableToolbar?.Items?.OfType<SfToolbarItem>().FirstOrDefault(item => item.Name == "DeleteSeparator")?.View;
+                        View? deleteSeparator = toolbar?.ScrollableToolbar?.Items?.OfType<SfToolbarItem>().FirstOrDefault(item => item.Name == "DeleteSeparator")?.View;
                         if (deleteSeparator != null)
                         {
                             deleteSeparator.IsVisible = false;
@@ -249,15 +249,15 @@ namespace Syncfusion.Maui.PdfViewer
                     }
                 }
             }
-            // The view remembered here is the one hidden at the start of the next call. With e
+            // The view remembered here is the one hidden at the start of the next call. With toolbar
             // null, previousToolbar keeps the old value even though that toolbar was just hidden.
-            if (e?.OverlayToolbar != null)
+            if (toolbar?.OverlayToolbar != null)
             {
-                previousToolbar = e?.OverlayToolbar;
+                previousToolbar = toolbar?.OverlayToolbar;
             }
-            else if (e?.ScrollableToolbar != null)
+            else if (toolbar?.ScrollableToolbar != null)
             {
-                previousToolbar = e?.ScrollableToolbar;
+                previousToolbar = toolbar?.ScrollableToolbar;
             }
         }
 
@@ -266,10 +266,10 @@ namespace Syncfusion.Maui.PdfViewer
         /// BorderStyle and hides AnnotationType. Any other style shows AnnotationType and hides
         /// BorderStyle.
         /// </summary>
-        private void VisibleOrInVisibleBorderStyleIcon(SecondaryAnnotationToolbarView e)
+        private void VisibleOrInVisibleBorderStyleIcon(SecondaryAnnotationToolbarView secondaryToolbar)
         {
-            View? annotationTypeSelected = e.ScrollableToolbar?.Items?.OfType<SfToolbarItem>().FirstOrDefault(i => i.Name == "AnnotationType")?.View;
-            View? borderStyle = e.ScrollableToolbar?.Items?.OfType<SfToolbarItem>().FirstOrDefault(i => i.Name == "BorderStyle")?.View;
+            View? annotationTypeSelected = secondaryToolbar.ScrollableToolbar?.Items?.OfType<SfToolbarItem>().FirstOrDefault(i => i.Name == "AnnotationType")?.View;
+            View? borderStyle = secondaryToolbar.ScrollableToolbar?.Items?.OfType<SfToolbarItem>().FirstOrDefault(i => i.Name == "BorderStyle")?.View;
 
             // The cloudy case applies if the selected polygon is cloudy, or if the default polygon
             // setting is cloudy. Because of this, a non-cloudy selection still shows the
