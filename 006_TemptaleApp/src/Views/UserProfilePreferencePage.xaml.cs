@@ -52,11 +52,11 @@ public partial class UserProfilePreferencePage : ContentPage
     }
     public void EmailInputLayout_Unfocused(object sender, FocusEventArgs e)
     {
-        UserProfilePreferencePageViewModel u = (UserProfilePreferencePageViewModel)this.BindingContext;
+        UserProfilePreferencePageViewModel viewModel = (UserProfilePreferencePageViewModel)this.BindingContext;
         // Red only if the view model has already flagged the address. Typing clears that flag, so
         // the border goes grey until validation sets it again.
         if ((sender as Entry).Parent is Syncfusion.Maui.Core.SfTextInputLayout inputLayout)
-            if(u.HasEmailError)
+            if(viewModel.HasEmailError)
         {   inputLayout.Stroke = Color.FromArgb("#ea0029"); }
             else
         { inputLayout.Stroke = Color.FromArgb("#999999"); }
@@ -68,9 +68,9 @@ public partial class UserProfilePreferencePage : ContentPage
     }
     public void ConfirmEmailInputLayout_Unfocused(object sender, FocusEventArgs e)
     {
-        UserProfilePreferencePageViewModel u = (UserProfilePreferencePageViewModel)this.BindingContext;
+        UserProfilePreferencePageViewModel viewModel = (UserProfilePreferencePageViewModel)this.BindingContext;
         if ((sender as Entry).Parent is Syncfusion.Maui.Core.SfTextInputLayout inputLayout)
-            if (u.HasConfirmError)
+            if (viewModel.HasConfirmError)
             { inputLayout.Stroke = Color.FromArgb("#ea0029"); }
             else
             { inputLayout.Stroke = Color.FromArgb("#999999"); }
