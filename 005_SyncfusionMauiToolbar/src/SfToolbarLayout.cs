@@ -619,12 +619,12 @@ namespace Syncfusion.Maui.Toolbar
             var availableHeight = double.IsFinite(heightConstraint) ? heightConstraint : this.availableSize.Height;
             var desiredWidth = 0.0;
             var desiredHeight = 0.0;
-            var temp = this.defaultPadding;
+            var padding = this.defaultPadding;
 
             // The default padding is counted once on the main axis only; the arrange pass then
             // puts half of it before the first item.
-            desiredWidth = isHorizontal ? desiredWidth + temp : desiredWidth;
-            desiredHeight = isHorizontal ? desiredHeight : desiredHeight + temp;
+            desiredWidth = isHorizontal ? desiredWidth + padding : desiredWidth;
+            desiredHeight = isHorizontal ? desiredHeight : desiredHeight + padding;
             // A negative spacing is treated as zero here; elsewhere a negative value means items
             // stretch to fill the toolbar.
             var spacing = this.toolbar.ItemSpacing >= 0 ? this.toolbar.ItemSpacing : 0;
@@ -1102,12 +1102,12 @@ namespace Syncfusion.Maui.Toolbar
         {
             var stretch = this.toolbar?.ItemSpacing < 0;
             var toolbarItemWidth = 0.0;
-            var temp = this.defaultPadding;
+            var padding = this.defaultPadding;
 
             // In right to left the start shifts left by half the padding, otherwise right; the
             // vertical axis gets its half padding on Y.
-            toolbarItemLocationX = (this.IsRTL && isHorizontal) ? (finalRect.Width >= 0 && isHorizontal) ? toolbarItemLocationX - temp / 2 : toolbarItemLocationX : (finalRect.X >= 0 && isHorizontal) ? toolbarItemLocationX + temp / 2 : toolbarItemLocationX;
-            toolbarItemLocationY = ((finalRect.Y >= 0) && !isHorizontal) ? toolbarItemLocationY + temp / 2 : toolbarItemLocationY;
+            toolbarItemLocationX = (this.IsRTL && isHorizontal) ? (finalRect.Width >= 0 && isHorizontal) ? toolbarItemLocationX - padding / 2 : toolbarItemLocationX : (finalRect.X >= 0 && isHorizontal) ? toolbarItemLocationX + padding / 2 : toolbarItemLocationX;
+            toolbarItemLocationY = ((finalRect.Y >= 0) && !isHorizontal) ? toolbarItemLocationY + padding / 2 : toolbarItemLocationY;
 
             // In stretch mode each separator keeps a fixed 10 units and the remaining length is
             // shared equally by the visible items. Example: width 400 with two separators and four
@@ -1150,7 +1150,7 @@ namespace Syncfusion.Maui.Toolbar
                 return 0;
             }
 
-            var temp = this.defaultPadding;
+            var padding = this.defaultPadding;
             double leadingItemLocationX;
             double leadingItemLocationY = finalRect.Y;
             var leadingWidth = 0.0;
@@ -1159,19 +1159,19 @@ namespace Syncfusion.Maui.Toolbar
             {
                 if (this.IsRTL)
                 {
-                    leadingItemLocationX = finalRect.Width - temp / 2;
+                    leadingItemLocationX = finalRect.Width - padding / 2;
                     leadingWidth = 0;
                 }
                 else
                 {
-                    leadingItemLocationX = finalRect.X + temp / 2;
-                    leadingWidth = temp / 2;
+                    leadingItemLocationX = finalRect.X + padding / 2;
+                    leadingWidth = padding / 2;
                 }
             }
             else
             {
                 leadingItemLocationX = finalRect.X;
-                leadingWidth = temp / 2;
+                leadingWidth = padding / 2;
             }
 
             foreach (var item in this.toolbar.LeadingItems)
@@ -1247,7 +1247,7 @@ namespace Syncfusion.Maui.Toolbar
             }
 
             var trailingWidth = 0.0;
-            var temp = this.defaultPadding;
+            var padding = this.defaultPadding;
             double trailingItemLocationX, trailingItemLocationY;
 
             if (isHorizontal)
@@ -1256,18 +1256,18 @@ namespace Syncfusion.Maui.Toolbar
                 {
                     // In right to left the trailing group starts at the left edge and grows
                     // rightwards.
-                    trailingItemLocationX = finalRect.X + temp / 2;
+                    trailingItemLocationX = finalRect.X + padding / 2;
                 }
                 else
                 {
-                    trailingItemLocationX = finalRect.Width - temp / 2;
+                    trailingItemLocationX = finalRect.Width - padding / 2;
                 }
 
                 trailingItemLocationY = finalRect.Y;
             }
             else
             {
-                trailingItemLocationY = finalRect.Height - temp / 2;
+                trailingItemLocationY = finalRect.Height - padding / 2;
                 trailingItemLocationX = finalRect.X;
             }
 
