@@ -7,11 +7,11 @@ public partial class TagAlertAlarmSummaryView
     public partial class TT_Tag_Detail_SummaryViewContextActions
     {
         /// <summary>
-        /// Does nothing when obj is null.
+        /// Does nothing when detailBox is null.
         /// </summary>
         public void EditIconClicked()
         {
-            obj?.Value.EditOriginatorNoteCommand.Execute(null);
+            detailBox?.Value.EditOriginatorNoteCommand.Execute(null);
         }
     }
 }

@@ -121,11 +121,11 @@ public partial class TagAlertAlarmSummaryView
     public partial class TT_Tag_Detail_SummaryViewContextActions
     {
         /// <summary>The detail the actions work on; null when there is none.</summary>
-        readonly StrongBox<TT_Tag_Detail> obj;
+        readonly StrongBox<TT_Tag_Detail> detailBox;
 
         public TT_Tag_Detail_SummaryViewContextActions(TT_Tag_Detail detail)
         {
-            obj = detail == null ? null : new StrongBox<TT_Tag_Detail>(detail);
+            detailBox = detail == null ? null : new StrongBox<TT_Tag_Detail>(detail);
         }
     }
 }
