@@ -135,10 +135,10 @@ namespace Syncfusion.Maui.PdfViewer
         /// <summary>
         /// Raises the PropertyChanged event.
         /// </summary>
-        /// <param name="e">The arguments of the event.</param>
-        void OnPropertyChanged(string e = "")
+        /// <param name="propertyName">The arguments of the event.</param>
+        void OnPropertyChanged(string propertyName = "")
         {
-            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(e));
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
         }
 
         #endregion

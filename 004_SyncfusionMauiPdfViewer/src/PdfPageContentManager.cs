@@ -73,7 +73,7 @@ namespace Syncfusion.Maui.PdfViewer
             {
                 // Reading PageCount makes a bad or locked file fail now, inside this try, instead
                 // of on the first render.
-                var t = m_pageContentProvider.PageCount;
+                var pageCount = m_pageContentProvider.PageCount;
             }
             catch (Exception exception)
             {
