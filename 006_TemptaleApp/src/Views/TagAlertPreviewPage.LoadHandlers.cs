@@ -51,10 +51,10 @@ public partial class TagAlertPreviewPage : ContentPage
                     {
                         // iOS gets PNG and other platforms get JPEG; both streams are resized to
                         // 600 by 600.
-                        var st = await chart.GetStreamAsync(Microsoft.Maui.Devices.DeviceInfo.Platform == Microsoft.Maui.Devices.DevicePlatform.iOS ? Syncfusion.Maui.Core.ImageFileFormat.Png : Syncfusion.Maui.Core.ImageFileFormat.Jpeg);
+                        var stream = await chart.GetStreamAsync(Microsoft.Maui.Devices.DeviceInfo.Platform == Microsoft.Maui.Devices.DevicePlatform.iOS ? Syncfusion.Maui.Core.ImageFileFormat.Png : Syncfusion.Maui.Core.ImageFileFormat.Jpeg);
                         // The chart is hidden only after its image is captured.
                         chart.IsVisible = false;
-                        _vm.GraphStreams.Add(await ResizeImageAsync(st, 600, 600));
+                        _vm.GraphStreams.Add(await ResizeImageAsync(stream, 600, 600));
 
                     }
                     catch (Exception ex)
