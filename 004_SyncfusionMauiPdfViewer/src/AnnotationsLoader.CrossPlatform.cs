@@ -1673,7 +1673,7 @@ namespace Syncfusion.Maui.PdfViewer
                 PdfLoadedPage page = inkAnnotation.Page;
                 // Unrotated pages keep the points produced by the InkAnnotation constructor; other
                 // pages get each point rotated.
-                if (page.Rotation != 0)
+                if (page.Rotation != PdfPageRotateAngle.RotateAngle0)
                 {
                     List<List<float>> rotatedPointsCollection = new List<List<float>>();
                     if (annotation is InkAnnotation newInkAnnotation)
