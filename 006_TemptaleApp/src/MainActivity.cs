@@ -628,7 +628,7 @@ namespace TemptaleApp
                             // The value is seconds since the Unix epoch in UTC; for example, 86400
                             // gives 2 January 1970 00:00 UTC.
                             DateTime startDate = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
-                            NfcTagModal.FirstSensorTime = startDate.AddSeconds((double)NFCHelper.ConvertFromDataByteToDecimal(resultArray));
+                            NfcTagModal.FirstSensorTime = startDate.AddSeconds(NFCHelper.ConvertFromDataByteToDecimal(resultArray));
                             StartDenaliNfcCommunications();
                             break;
                         case NFCCommandType.SENSOR_VALUE:

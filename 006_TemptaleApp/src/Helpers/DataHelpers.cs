@@ -558,7 +558,7 @@ namespace TemptaleApp.Helpers
 					limit = low + " - " + high;
 					break;
 			}
-			long seconds = (long)alarm.TimeThreshold1 * (download?.SamplingInterval ?? 0);
+			long seconds = alarm.TimeThreshold1 * (download?.SamplingInterval ?? 0);
 			var time = GetTimeThresholdString(seconds, true);
 			return string.IsNullOrEmpty(limit) ? time : limit + " " + time;
 		}
@@ -583,7 +583,7 @@ namespace TemptaleApp.Helpers
 				Alarm = AppResources.Alarm + " " + alarm.AlarmNumber,
 				AlarmSetting = GetConfigString(download, alarm, true),
 				ThresholdType = IsCumulative(alarm.AlarmType) ? "Cumulative" : "Single",
-				TotalTime = GetTimeThresholdForPDF((long)alarm.TotalCount1 * interval, false),
+				TotalTime = GetTimeThresholdForPDF(alarm.TotalCount1 * interval, false),
 				NumberOfEvents = alarm.NumberOfEvents1.ToString(culture),
 				Triggered = triggered && alarm.TriggeredTime != DateTime.MinValue ? DateTimeConvertToDisplayInPDF(alarm.TriggeredTime, false, culture) : "--",
 				Status = triggered ? AppResources.Alarm : AppResources.OK,

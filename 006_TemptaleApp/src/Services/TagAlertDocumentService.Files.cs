@@ -144,9 +144,9 @@ public partial class TagAlertDocumentService : ITagAlertDocumentService
             var row = TripRow();
             bool triggered = alarm.State == TagAlertAlarmStatus.Alarmed || alarm.State == TagAlertAlarmStatus.StoppedAlarmed;
             bool below = alarm.AlarmType.ToString().StartsWith("Low", StringComparison.Ordinal) || alarm.AlarmType == TagAlertAlarmType.BelowHumidity;
-            string total = Span((long)alarm.TotalCount1 * data.SamplingInterval);
+            string total = Span(alarm.TotalCount1 * data.SamplingInterval);
             string events = alarm.NumberOfEvents1.ToString(culture);
-            string longest = Span((long)alarm.LongestTimeLimit1 * data.SamplingInterval);
+            string longest = Span(alarm.LongestTimeLimit1 * data.SamplingInterval);
 
             row.AlarmNumber = alarm.AlarmNumber.ToString(culture);
             row.LimitsThresholds = DataHelpers.GetConfigString(data, alarm, true);
