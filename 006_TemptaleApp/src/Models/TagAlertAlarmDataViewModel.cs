@@ -356,8 +356,7 @@ public class TagAlertAlarmDataViewModel : INotifyPropertyChanged
 
             if (Data.State == TagAlertAlarmStatus.Alarmed) return "alarm.png";
 
-            // This compares with the enum's zero value, whichever member that is.
-            if (Data.State == 0) return "sleeping.png";
+            if (Data.State == TagAlertAlarmStatus.NotStarted) return "sleeping.png";
 
             return "okay.png";
         }

@@ -490,7 +490,7 @@ public class TagAlertNfcDownloadViewModel : INotifyPropertyChanged
     {
         // A missing sensor makes Find return null, and an empty value list makes Min and Max
         // throw, so the humidity series must exist and be non-empty.
-        var sensor = Data.BLEData.DenaliSensor.Find(X => X.index == 6);
+        var sensor = Data.BLEData.DenaliSensor.Find(X => X.index == (int)SensorType.Humidity);
         var sensorDataArray = sensor.sensor_value.Select(obj => obj.value).ToList();
         int min = sensorDataArray.Min();
         int max = sensorDataArray.Max();
@@ -508,7 +508,7 @@ public class TagAlertNfcDownloadViewModel : INotifyPropertyChanged
     {
         // The same preconditions apply here: the sensor with this index must exist and have at
         // least one value.
-        var sensor = Data.BLEData.DenaliSensor.Find(X => X.index == (isProbe ? 12 : 2));
+        var sensor = Data.BLEData.DenaliSensor.Find(X => X.index == (isProbe ? (int)SensorType.Probe : (int)SensorType.Ambient));
         var sensorDataArray = sensor.sensor_value.Select(obj => obj.value).ToList();
         int min = sensorDataArray.Min();
         int max = sensorDataArray.Max();
@@ -544,21 +544,21 @@ public class TagAlertNfcDownloadViewModel : INotifyPropertyChanged
         // primary index other than 2 or 12 leaves the Sensor1 strings unchanged.
         var config = Data.BLEData.DenaliConfigurations[0];
 
-        if (config.PRIMARY_SENSOR_INDEX == 2)    // 2 = Primary temperature
+        if (config.PRIMARY_SENSOR_INDEX == (int)DenaliSensors.InternalAmbient)
         {
             GetAmbientData(false, true);
         }
-        else if (config.PRIMARY_SENSOR_INDEX == 12)      // 12 = Probe Sensor
+        else if (config.PRIMARY_SENSOR_INDEX == (int)DenaliSensors.ExternalInput1)
         {
             GetAmbientData(true, true);
         }
         if (config.SECONDARY_SENSOR_INDEXSpecified)
         {
-            if (config.SECONDARY_SENSOR_INDEX == 6)    // 6 = Humidity Sensor
+            if (config.SECONDARY_SENSOR_INDEX == (int)DenaliSensors.InternalHumidity)
             {
                 GetHumidityData();
             }
-            else if (config.SECONDARY_SENSOR_INDEX == 2)        // 2 = Ambient Sensor
+            else if (config.SECONDARY_SENSOR_INDEX == (int)DenaliSensors.InternalAmbient)
             {
                 GetAmbientData(false, false);
             }

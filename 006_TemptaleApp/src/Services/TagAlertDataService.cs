@@ -397,7 +397,7 @@ public class TagAlertDataService : ITagAlertDataService, INotifyPropertyChanged
         {
             foreach (TagAlertNfcDownloadRecordV2 item in results)
             {
-                if ((item.DeviceConfigType == 0 || item.DeviceConfigType == 1) && realm.Find<TagAlertDataRecord>(item.MonitorId) != null)
+                if ((item.DeviceConfigType == (int)DeviceType.TagAlertNFC || item.DeviceConfigType == (int)DeviceType.TempTaleGeoUltra) && realm.Find<TagAlertDataRecord>(item.MonitorId) != null)
                 {
                     // For these config types the list entry is rebuilt from the full JSON kept in
                     // TagAlertDataRecord when a matching data record exists.

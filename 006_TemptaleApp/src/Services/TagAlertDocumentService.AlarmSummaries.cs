@@ -33,7 +33,7 @@ public partial class TagAlertDocumentService : ITagAlertDocumentService
         List<DataPoint> data;
         // With primary sensor index 2 the report uses GraphDataPoint; with any other index it uses
         // ProbeGraphDataPoint. Both tables below are built from this same list.
-        if (vm.Data.BLEData.DenaliConfigurations[0].PRIMARY_SENSOR_INDEX != 2)
+        if (vm.Data.BLEData.DenaliConfigurations[0].PRIMARY_SENSOR_INDEX != (int)DenaliSensors.InternalAmbient)
         {
             data = DataHelpers.GetConvertedDataPoints(vm?.Data?.BLEData?.ProbeGraphDataPoint!, true);
         }
@@ -227,33 +227,33 @@ public partial class TagAlertDocumentService : ITagAlertDocumentService
 
 
         //For Geo TP, Alarm 0 = High, 1 = Low, 2 = High Humidity, 3 = Low Humidity
-        if (vm.Data.BLEData.DenaliConfigurations[0].PRIMARY_SENSOR_INDEX == 2)
+        if (vm.Data.BLEData.DenaliConfigurations[0].PRIMARY_SENSOR_INDEX == (int)DenaliSensors.InternalAmbient)
         {
             // Exists is checked first, so each Find below returns an enabled entry. A disabled or
             // absent slot leaves its limit empty, giving ranges such as ">= <=5.0".
-            if (vm.Data.BLEData.DenaliConfigurations.Exists(X => X.ALARM_INDEX == 0 && X.ALARM_ENABLE))
-                highAlarm = TemptaleApp.Helpers.DataHelpers.GetConvertedTemperature(vm.Data.BLEData.DenaliConfigurations.Find(X => X.ALARM_INDEX == 0 && X.ALARM_ENABLE).ALARM_LIMIT1_HIGH / 10f, true);
-            if (vm.Data.BLEData.DenaliConfigurations.Exists(X => X.ALARM_INDEX == 1 && X.ALARM_ENABLE))
-                lowAlarm = TemptaleApp.Helpers.DataHelpers.GetConvertedTemperature(vm.Data.BLEData.DenaliConfigurations.Find(X => X.ALARM_INDEX == 1 && X.ALARM_ENABLE).ALARM_LIMIT1_LOW / 10f, true);
+            if (vm.Data.BLEData.DenaliConfigurations.Exists(X => X.ALARM_INDEX == (int)DenaliAlarms.Sensor1_AL1 && X.ALARM_ENABLE))
+                highAlarm = TemptaleApp.Helpers.DataHelpers.GetConvertedTemperature(vm.Data.BLEData.DenaliConfigurations.Find(X => X.ALARM_INDEX == (int)DenaliAlarms.Sensor1_AL1 && X.ALARM_ENABLE).ALARM_LIMIT1_HIGH / 10f, true);
+            if (vm.Data.BLEData.DenaliConfigurations.Exists(X => X.ALARM_INDEX == (int)DenaliAlarms.Sensor1_AL2 && X.ALARM_ENABLE))
+                lowAlarm = TemptaleApp.Helpers.DataHelpers.GetConvertedTemperature(vm.Data.BLEData.DenaliConfigurations.Find(X => X.ALARM_INDEX == (int)DenaliAlarms.Sensor1_AL2 && X.ALARM_ENABLE).ALARM_LIMIT1_LOW / 10f, true);
             // For sensor index 2 the humidity limits are stored tenfold, so a stored 650 prints as
             // 65 % RH.
-            if (vm.Data.BLEData.DenaliConfigurations.Exists(X => X.ALARM_INDEX == 2 && X.ALARM_ENABLE))
-                highAlarmHum = (vm.Data.BLEData.DenaliConfigurations.Find(X => X.ALARM_INDEX == 2 && X.ALARM_ENABLE).ALARM_LIMIT1_HIGH / 10).ToString() + " % RH";
-            if (vm.Data.BLEData.DenaliConfigurations.Exists(X => X.ALARM_INDEX == 3 && X.ALARM_ENABLE))
-                lowAlarmHum = (vm.Data.BLEData.DenaliConfigurations.Find(X => X.ALARM_INDEX == 3 && X.ALARM_ENABLE)?.ALARM_LIMIT1_LOW / 10).ToString() + " % RH";
+            if (vm.Data.BLEData.DenaliConfigurations.Exists(X => X.ALARM_INDEX == (int)DenaliAlarms.Sensor2_AL1 && X.ALARM_ENABLE))
+                highAlarmHum = (vm.Data.BLEData.DenaliConfigurations.Find(X => X.ALARM_INDEX == (int)DenaliAlarms.Sensor2_AL1 && X.ALARM_ENABLE).ALARM_LIMIT1_HIGH / 10).ToString() + " % RH";
+            if (vm.Data.BLEData.DenaliConfigurations.Exists(X => X.ALARM_INDEX == (int)DenaliAlarms.Sensor2_AL2 && X.ALARM_ENABLE))
+                lowAlarmHum = (vm.Data.BLEData.DenaliConfigurations.Find(X => X.ALARM_INDEX == (int)DenaliAlarms.Sensor2_AL2 && X.ALARM_ENABLE)?.ALARM_LIMIT1_LOW / 10).ToString() + " % RH";
         }
         // For sensor index 12 slots 2 and 3 go through the temperature conversion as well. For any
         // index other than 2 or 12, all four limits stay empty.
-        if (vm.Data.BLEData.DenaliConfigurations[0].PRIMARY_SENSOR_INDEX == 12)
+        if (vm.Data.BLEData.DenaliConfigurations[0].PRIMARY_SENSOR_INDEX == (int)DenaliSensors.ExternalInput1)
         {
-            if (vm.Data.BLEData.DenaliConfigurations.Exists(X => X.ALARM_INDEX == 0 && X.ALARM_ENABLE))
-                highAlarm = TemptaleApp.Helpers.DataHelpers.GetConvertedTemperature(vm.Data.BLEData.DenaliConfigurations.Find(X => X.ALARM_INDEX == 0 && X.ALARM_ENABLE).ALARM_LIMIT1_HIGH / 10f, true);
-            if (vm.Data.BLEData.DenaliConfigurations.Exists(X => X.ALARM_INDEX == 1 && X.ALARM_ENABLE))
-                lowAlarm = TemptaleApp.Helpers.DataHelpers.GetConvertedTemperature(vm.Data.BLEData.DenaliConfigurations.Find(X => X.ALARM_INDEX == 1 && X.ALARM_ENABLE).ALARM_LIMIT1_LOW / 10f, true);
-            if (vm.Data.BLEData.DenaliConfigurations.Exists(X => X.ALARM_INDEX == 2 && X.ALARM_ENABLE))
-                highAlarmHum = TemptaleApp.Helpers.DataHelpers.GetConvertedTemperature(vm.Data.BLEData.DenaliConfigurations.Find(X => X.ALARM_INDEX == 2 && X.ALARM_ENABLE).ALARM_LIMIT1_HIGH / 10f, true);
-            if (vm.Data.BLEData.DenaliConfigurations.Exists(X => X.ALARM_INDEX == 3 && X.ALARM_ENABLE))
-                lowAlarmHum = TemptaleApp.Helpers.DataHelpers.GetConvertedTemperature(vm.Data.BLEData.DenaliConfigurations.Find(X => X.ALARM_INDEX == 3 && X.ALARM_ENABLE).ALARM_LIMIT1_LOW / 10f, true);
+            if (vm.Data.BLEData.DenaliConfigurations.Exists(X => X.ALARM_INDEX == (int)DenaliAlarms.Sensor1_AL1 && X.ALARM_ENABLE))
+                highAlarm = TemptaleApp.Helpers.DataHelpers.GetConvertedTemperature(vm.Data.BLEData.DenaliConfigurations.Find(X => X.ALARM_INDEX == (int)DenaliAlarms.Sensor1_AL1 && X.ALARM_ENABLE).ALARM_LIMIT1_HIGH / 10f, true);
+            if (vm.Data.BLEData.DenaliConfigurations.Exists(X => X.ALARM_INDEX == (int)DenaliAlarms.Sensor1_AL2 && X.ALARM_ENABLE))
+                lowAlarm = TemptaleApp.Helpers.DataHelpers.GetConvertedTemperature(vm.Data.BLEData.DenaliConfigurations.Find(X => X.ALARM_INDEX == (int)DenaliAlarms.Sensor1_AL2 && X.ALARM_ENABLE).ALARM_LIMIT1_LOW / 10f, true);
+            if (vm.Data.BLEData.DenaliConfigurations.Exists(X => X.ALARM_INDEX == (int)DenaliAlarms.Sensor2_AL1 && X.ALARM_ENABLE))
+                highAlarmHum = TemptaleApp.Helpers.DataHelpers.GetConvertedTemperature(vm.Data.BLEData.DenaliConfigurations.Find(X => X.ALARM_INDEX == (int)DenaliAlarms.Sensor2_AL1 && X.ALARM_ENABLE).ALARM_LIMIT1_HIGH / 10f, true);
+            if (vm.Data.BLEData.DenaliConfigurations.Exists(X => X.ALARM_INDEX == (int)DenaliAlarms.Sensor2_AL2 && X.ALARM_ENABLE))
+                lowAlarmHum = TemptaleApp.Helpers.DataHelpers.GetConvertedTemperature(vm.Data.BLEData.DenaliConfigurations.Find(X => X.ALARM_INDEX == (int)DenaliAlarms.Sensor2_AL2 && X.ALARM_ENABLE).ALARM_LIMIT1_LOW / 10f, true);
 
         }
         //Add 0's alarm data to ideal range addition

@@ -318,7 +318,7 @@ public partial class TagAlertDocumentService : ITagAlertDocumentService
         {
             // Indexing [0] throws if DenaliConfigurations is empty. If the primary index is
             // neither 2 nor 12, no rows are added and the grid is drawn with only its header.
-            if (download.BLEData.DenaliConfigurations[0].PRIMARY_SENSOR_INDEX == 2)
+            if (download.BLEData.DenaliConfigurations[0].PRIMARY_SENSOR_INDEX == (int)DenaliSensors.InternalAmbient)
             {
                 var row1 = pdfGrid.Rows.Add();
                 row1.Cells[0].Value = "1";
@@ -341,7 +341,7 @@ public partial class TagAlertDocumentService : ITagAlertDocumentService
                 row3.Cells[3].Value = $"{download.UltraSensor3ResultingTolerance:F1}°F / {CalculateDiffCFromF(download.UltraSensor3MonitorValue, download.UltraSensor3StandardValue)}";
                 row3.Cells[4].Value = $"{download.UltraSensor3PublishedTolerance:F1}°F / {DataHelpers.GetFtoC(download.UltraSensor3PublishedTolerance + 32):F2}°C {CalculatePassedFailed(download.UltraSensor3MonitorValue, download.UltraSensor3StandardValue, download.UltraSensor3PublishedTolerance)}";
             }
-            else if (download.BLEData.DenaliConfigurations[0].PRIMARY_SENSOR_INDEX == 12)
+            else if (download.BLEData.DenaliConfigurations[0].PRIMARY_SENSOR_INDEX == (int)DenaliSensors.ExternalInput1)
             {
                 var row1 = pdfGrid.Rows.Add();
                 row1.Cells[0].Value = "1";
@@ -378,7 +378,7 @@ public partial class TagAlertDocumentService : ITagAlertDocumentService
         // The second table appears only for a Geo Ultra whose primary index is 12 and secondary
         // index is 2. A primary index of 2, or a secondary index other than 2, gives a single
         // table.
-        if (download.DeviceConfig.DeviceType.Equals(DeviceType.TempTaleGeoUltraBLE) && download.BLEData.DenaliConfigurations[0].PRIMARY_SENSOR_INDEX == 12 && download.BLEData.DenaliConfigurations[0].SECONDARY_SENSOR_INDEX == 2)
+        if (download.DeviceConfig.DeviceType.Equals(DeviceType.TempTaleGeoUltraBLE) && download.BLEData.DenaliConfigurations[0].PRIMARY_SENSOR_INDEX == (int)DenaliSensors.ExternalInput1 && download.BLEData.DenaliConfigurations[0].SECONDARY_SENSOR_INDEX == (int)DenaliSensors.InternalAmbient)
         {
             // The table below starts 77 points under the first grid's top (328 + 77 = 405). That
             // assumes the first grid's header and three rows fit in that height, because

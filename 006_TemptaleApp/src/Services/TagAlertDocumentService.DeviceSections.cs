@@ -311,7 +311,7 @@ public partial class TagAlertDocumentService : ITagAlertDocumentService
         // A primary sensor index of 2 takes the points from GraphDataPoint and anything else from
         // ProbeGraphDataPoint. The same list feeds both the Recorded Data table and the sensor 1
         // statistics.
-        if (vm.Data.BLEData.DenaliConfigurations[0].PRIMARY_SENSOR_INDEX == 2)
+        if (vm.Data.BLEData.DenaliConfigurations[0].PRIMARY_SENSOR_INDEX == (int)DenaliSensors.InternalAmbient)
         {
             graphDataPoint = DataHelpers.GetConvertedDataPoints(vm?.Data?.BLEData?.GraphDataPoint, true);
         }
@@ -383,9 +383,9 @@ public partial class TagAlertDocumentService : ITagAlertDocumentService
             AlarmStats sensor2Vals = null;
             AlarmStats humiditySensor2Vals = null;
             // Exactly one of sensor2Vals and humiditySensor2Vals is set. Every Value2 below
-            // repeats this SECONDARY_SENSOR_INDEX == 2 test to pick which one to read, so all
+            // repeats this SECONDARY_SENSOR_INDEX == InternalAmbient test to pick which one to read, so all
             // those tests must stay in step with this branch.
-            if (vm.Data.BLEData.DenaliConfigurations[0].SECONDARY_SENSOR_INDEX == 2)
+            if (vm.Data.BLEData.DenaliConfigurations[0].SECONDARY_SENSOR_INDEX == (int)DenaliSensors.InternalAmbient)
             {
                 sensor2Vals = DataHelpers.GetAlarmStats(DataHelpers.GetConvertedDataPoints(vm?.Data?.BLEData?.GraphDataPoint, true), false, true);
             }
@@ -409,7 +409,7 @@ public partial class TagAlertDocumentService : ITagAlertDocumentService
                 {
                     Title = Resources.Resx.Resources.LowExtremeLabel,
                     Value = vm.Sensor1MinimumString + " @ " + DataHelpers.DateTimeConvertToDisplayInPDF(sensor1Vals.LowExtreme.DateTime, false, CultureInfo),
-                    Value2 = (vm.Data.BLEData.DenaliConfigurations[0].SECONDARY_SENSOR_INDEX == 2 ?
+                    Value2 = (vm.Data.BLEData.DenaliConfigurations[0].SECONDARY_SENSOR_INDEX == (int)DenaliSensors.InternalAmbient ?
                      vm.Sensor2MinimumString + " @ " + DataHelpers.DateTimeConvertToDisplayInPDF(sensor2Vals.LowExtreme.DateTime, false, CultureInfo)
                      : vm.Sensor2MinimumString + " RH @ " + DataHelpers.DateTimeConvertToDisplayInPDF(humiditySensor2Vals.LowExtreme.DateTime, false, CultureInfo))
                 },
@@ -417,7 +417,7 @@ public partial class TagAlertDocumentService : ITagAlertDocumentService
                 {
                     Title = Resources.Resx.Resources.HighExtremeLabel,
                     Value = vm.Sensor1MaximumString + " @ " + DataHelpers.DateTimeConvertToDisplayInPDF(sensor1Vals.HighExtreme.DateTime, false, CultureInfo),
-                    Value2 = (vm.Data.BLEData.DenaliConfigurations[0].SECONDARY_SENSOR_INDEX == 2 ?
+                    Value2 = (vm.Data.BLEData.DenaliConfigurations[0].SECONDARY_SENSOR_INDEX == (int)DenaliSensors.InternalAmbient ?
                     vm.Sensor2MaximumString + " @ " + DataHelpers.DateTimeConvertToDisplayInPDF(sensor2Vals.HighExtreme.DateTime, false, CultureInfo)
                     : vm.Sensor2MaximumString + " RH @ " + DataHelpers.DateTimeConvertToDisplayInPDF(humiditySensor2Vals.HighExtreme.DateTime, false, CultureInfo))
                 },
@@ -425,21 +425,21 @@ public partial class TagAlertDocumentService : ITagAlertDocumentService
                 {
                     Title = Resources.Resx.Resources.MeanStdDeviationLabel,
                     Value = vm.Sensor1AverageString + " ± " + sensor1Vals.StdDeviation,
-                    Value2 = (vm.Data.BLEData.DenaliConfigurations[0].SECONDARY_SENSOR_INDEX == 2 ?
+                    Value2 = (vm.Data.BLEData.DenaliConfigurations[0].SECONDARY_SENSOR_INDEX == (int)DenaliSensors.InternalAmbient ?
                     vm.Sensor2AverageString + " ± " + sensor2Vals.StdDeviation : vm.Sensor2AverageString + " RH ± " + humiditySensor2Vals.StdDeviation)
                 },
                 new TableEntry
                 {
                     Title = Resources.Resx.Resources.MeanKineticTempLabel,
                     Value = vm.Sensor1MKTVal,
-                    Value2 = (vm.Data.BLEData.DenaliConfigurations[0].SECONDARY_SENSOR_INDEX == 2 ?
+                    Value2 = (vm.Data.BLEData.DenaliConfigurations[0].SECONDARY_SENSOR_INDEX == (int)DenaliSensors.InternalAmbient ?
                     vm.Sensor2MKTVal : "--")
                 },
                 new TableEntry
                 {
                     Title = Resources.Resx.Resources.ActivationEnergyLabel,
                     Value = $"{activEnergy} kj/mol",
-                    Value2 = (vm.Data.BLEData.DenaliConfigurations[0].SECONDARY_SENSOR_INDEX == 2 ?
+                    Value2 = (vm.Data.BLEData.DenaliConfigurations[0].SECONDARY_SENSOR_INDEX == (int)DenaliSensors.InternalAmbient ?
                     $"{activEnergy} kj/mol" : "--")
                 }
             };

@@ -146,8 +146,8 @@ public partial class TagAlertDocumentService : ITagAlertDocumentService
             Title = new ChartAxisTitle
             {
                 Text =
-                    $"{(Download.Data.BLEData.DenaliConfigurations[0].PRIMARY_SENSOR_INDEX == 2 ? Resources.Resx.Resources.Temperature : Resources.Resx.Resources.ProbeTempLabel)}       ({(TemptaleApp.Helpers.DataHelpers.IsC() ? "°C" : "°F")})",
-                TextColor = Download.Data.BLEData.DenaliConfigurations[0].PRIMARY_SENSOR_INDEX == 2
+                    $"{(Download.Data.BLEData.DenaliConfigurations[0].PRIMARY_SENSOR_INDEX == (int)DenaliSensors.InternalAmbient ? Resources.Resx.Resources.Temperature : Resources.Resx.Resources.ProbeTempLabel)}       ({(TemptaleApp.Helpers.DataHelpers.IsC() ? "°C" : "°F")})",
+                TextColor = Download.Data.BLEData.DenaliConfigurations[0].PRIMARY_SENSOR_INDEX == (int)DenaliSensors.InternalAmbient
                     ? AmbientColor
                     : ProbeColor
             },
@@ -156,7 +156,7 @@ public partial class TagAlertDocumentService : ITagAlertDocumentService
                 new ChartAxisLabelStyle
                 {
                     LabelFormat = "0.0", WrappedLabelAlignment = ChartAxisLabelAlignment.Center, MaxWidth = 35,
-                    TextColor = Download.Data.BLEData.DenaliConfigurations[0].PRIMARY_SENSOR_INDEX == 2
+                    TextColor = Download.Data.BLEData.DenaliConfigurations[0].PRIMARY_SENSOR_INDEX == (int)DenaliSensors.InternalAmbient
                         ? AmbientColor
                         : ProbeColor
                 },
@@ -185,7 +185,7 @@ public partial class TagAlertDocumentService : ITagAlertDocumentService
 
         // A primary sensor index of 2 plots DataPoints in the ambient colour. Any other index
         // plots ProbeDataPoints in the probe colour.
-        if (Download.Data.BLEData.DenaliConfigurations[0].PRIMARY_SENSOR_INDEX == 2)
+        if (Download.Data.BLEData.DenaliConfigurations[0].PRIMARY_SENSOR_INDEX == (int)DenaliSensors.InternalAmbient)
         {
             chart.Series.Add(new LineSeries
             {
@@ -210,7 +210,7 @@ public partial class TagAlertDocumentService : ITagAlertDocumentService
 
         // A secondary index of 6 plots humidity and 2 plots DataPoints on the second axis. Any
         // other value adds no second series.
-        if (Download.Data.BLEData.DenaliConfigurations[0].SECONDARY_SENSOR_INDEX == 6)
+        if (Download.Data.BLEData.DenaliConfigurations[0].SECONDARY_SENSOR_INDEX == (int)DenaliSensors.InternalHumidity)
         {
             chart.Series.Add(new SplineSeries
             {
@@ -222,7 +222,7 @@ public partial class TagAlertDocumentService : ITagAlertDocumentService
                 StrokeWidth = 1
             });
         }
-        else if (Download.Data.BLEData.DenaliConfigurations[0].SECONDARY_SENSOR_INDEX == 2)
+        else if (Download.Data.BLEData.DenaliConfigurations[0].SECONDARY_SENSOR_INDEX == (int)DenaliSensors.InternalAmbient)
         {
             chart.Series.Add(new SplineSeries
             {

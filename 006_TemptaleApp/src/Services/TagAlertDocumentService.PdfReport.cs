@@ -358,7 +358,7 @@ public partial class TagAlertDocumentService : ITagAlertDocumentService
                 yPos += 62F;
                 // Element 0 of DenaliConfigurations must exist. A non-zero secondary index selects
                 // the dual-sensor layout.
-                if (vm.Data.BLEData.DenaliConfigurations[0].SECONDARY_SENSOR_INDEX != 0)
+                if (vm.Data.BLEData.DenaliConfigurations[0].SECONDARY_SENSOR_INDEX != (int)DenaliSensors.None)
                 {
                     DrawRecordedAndSummaryDataForGEOXDualSensor(document, page, vm, pageColumnWidth, yPos);
                     yPos = DrawAlarmSummaryForDualSensor(document, page, vm, pageColumnWidth, yPos);
@@ -414,9 +414,9 @@ public partial class TagAlertDocumentService : ITagAlertDocumentService
     {
         // Legend items start 20 pt right of the column midpoint.
         pageColumnWidth = pageColumnWidth + 20;
-        if (vm.Data.BLEData.DenaliConfigurations[0].SECONDARY_SENSOR_INDEX != 0)
+        if (vm.Data.BLEData.DenaliConfigurations[0].SECONDARY_SENSOR_INDEX != (int)DenaliSensors.None)
         {
-            if (vm.Data.BLEData.DenaliConfigurations[0].PRIMARY_SENSOR_INDEX == 2)
+            if (vm.Data.BLEData.DenaliConfigurations[0].PRIMARY_SENSOR_INDEX == (int)DenaliSensors.InternalAmbient)
             {
                 var primaryTempSeriesPen = new PdfPen(PdfColor.FromArgb(0, 128, 128), 5f);
                 var startPointA = new PointF(pageColumnWidth, yPos + chartHeight + 20);
@@ -435,7 +435,7 @@ public partial class TagAlertDocumentService : ITagAlertDocumentService
                 page.Graphics.DrawString(Resources.Resx.Resources.ProbeLabel, fontFinePrint, PdfBrushes.Black, new RectangleF(pageColumnWidth + 60, yPos + chartHeight + 15, 50, 10));
             }
 
-            if (vm.Data.BLEData.DenaliConfigurations[0].SECONDARY_SENSOR_INDEX == 6)
+            if (vm.Data.BLEData.DenaliConfigurations[0].SECONDARY_SENSOR_INDEX == (int)DenaliSensors.InternalHumidity)
             {
                 var strokeThicknessPen = new PdfPen(PdfColor.FromArgb(151, 0, 94), 5f);
                 var startPoint = new PointF(pageColumnWidth + 120, yPos + chartHeight + 20);
@@ -458,12 +458,12 @@ public partial class TagAlertDocumentService : ITagAlertDocumentService
         {
             // With a single series, the one item moves a further 70 pt right.
             pageColumnWidth = pageColumnWidth + 70;
-            var primaryTempSeriesPen = new PdfPen(vm.Data.BLEData.DenaliConfigurations[0].PRIMARY_SENSOR_INDEX == 2 ? PdfColor.FromArgb(0, 128, 128) : PdfColor.FromArgb(0, 191, 191), 5f);
+            var primaryTempSeriesPen = new PdfPen(vm.Data.BLEData.DenaliConfigurations[0].PRIMARY_SENSOR_INDEX == (int)DenaliSensors.InternalAmbient ? PdfColor.FromArgb(0, 128, 128) : PdfColor.FromArgb(0, 191, 191), 5f);
             var startPointA = new PointF(pageColumnWidth + 120, yPos + chartHeight + 20);
             var endPointA = new PointF(pageColumnWidth + 140, yPos + chartHeight + 20);
             page.Graphics.DrawLine(primaryTempSeriesPen, startPointA, endPointA);
             page.Graphics.DrawString(Resources.Resx.Resources.PrimaryLabel, fontFinePrint, PdfBrushes.Black, new RectangleF(pageColumnWidth + 150, yPos + chartHeight + 15, 100, 10));
-            page.Graphics.DrawString(vm.Data.BLEData.DenaliConfigurations[0].PRIMARY_SENSOR_INDEX == 2 ? Resources.Resx.Resources.AmbientLabel : Resources.Resx.Resources.ProbeLabel, fontFinePrint, PdfBrushes.Black, new RectangleF(pageColumnWidth + 185, yPos + chartHeight + 15, 50, 10));
+            page.Graphics.DrawString(vm.Data.BLEData.DenaliConfigurations[0].PRIMARY_SENSOR_INDEX == (int)DenaliSensors.InternalAmbient ? Resources.Resx.Resources.AmbientLabel : Resources.Resx.Resources.ProbeLabel, fontFinePrint, PdfBrushes.Black, new RectangleF(pageColumnWidth + 185, yPos + chartHeight + 15, 50, 10));
         }
 
 
