@@ -63,8 +63,8 @@ namespace TemptaleApp
             // back to the AppCompat default. Both paths force the light theme.
             if ((int)Android.OS.Build.VERSION.SdkInt >= 31)
             {
-                UiModeManager umm = (UiModeManager)this.GetSystemService(Android.Content.Context.UiModeService);
-                umm?.SetApplicationNightMode(AppCompatDelegate.ModeNightNo);
+                UiModeManager uiModeManager = (UiModeManager)this.GetSystemService(Android.Content.Context.UiModeService);
+                uiModeManager?.SetApplicationNightMode(AppCompatDelegate.ModeNightNo);
             }
             else
             {
