@@ -117,8 +117,8 @@ namespace TemptaleApp
                         {
                             await AlertAsync();
                         }
-                        var d = NfcAdapter.GetDefaultAdapter(Microsoft.Maui.ApplicationModel.Platform.CurrentActivity);
-                        if (d == null)
+                        var nfcAdapter = NfcAdapter.GetDefaultAdapter(Microsoft.Maui.ApplicationModel.Platform.CurrentActivity);
+                        if (nfcAdapter == null)
                         {
                             MessagingCenter.Send<object, bool>(this, "ShowScanPopup", false);
                             return;
