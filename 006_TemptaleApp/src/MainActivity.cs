@@ -431,14 +431,14 @@ namespace TemptaleApp
             {
                 //Pulse Step : to start communication with M24LR64 - ST25DVXXX = RAM buffer or mailbox 
                 byte[] bytes = NfcTagTransceive(0xA9, new byte[] { 0x80 });
-                var str_a = BitConverter.ToString(bytes);
+                var hex = BitConverter.ToString(bytes);
                 if (bytes != null && bytes[0] == 0)
                 {
-                    Console.WriteLine("========PulseCommand===result========={0}", str_a);
+                    Console.WriteLine("========PulseCommand===result========={0}", hex);
                 }
                 else
                 {
-                    Console.WriteLine("========PulseCommand===Failed========={0}", str_a);
+                    Console.WriteLine("========PulseCommand===Failed========={0}", hex);
                 }
             }
             catch (Exception e)
@@ -463,7 +463,7 @@ namespace TemptaleApp
                 }
                 //Read MailBox Config
                 byte[] result = NfcTagTransceive(0xAD, new byte[] { 0x0D });
-                var str_a = BitConverter.ToString(result);
+                var hex = BitConverter.ToString(result);
                 // A response shorter than two bytes throws here and ends in the catch, which sets
                 // the error state.
                 if (result != null && result[0] == 0 && result[1] > 0)
@@ -471,11 +471,11 @@ namespace TemptaleApp
                     // This call runs the whole rest of the chain before it returns, so the log
                     // line below prints only after all later steps have finished.
                     StartDenaliNfcCommunications();
-                    Console.WriteLine("========ReadDynamicConfigCommand===result========={0}", str_a);
+                    Console.WriteLine("========ReadDynamicConfigCommand===result========={0}", hex);
                 }
                 else
                 {
-                    Console.WriteLine("========ReadDynamicConfigCommand===Failed========={0}", str_a);
+                    Console.WriteLine("========ReadDynamicConfigCommand===Failed========={0}", hex);
                     MBCmdCount++;
                     // Stepping back one makes StartDenaliNfcCommunications rerun this same step.
                     // MBCmdCount starts at 0 and the check above fires at 11, so the config is
@@ -500,14 +500,14 @@ namespace TemptaleApp
                 //Provide your password for lock
                 byte[] newKey = NFCHelper.HexStringToByteArray("0360" + NFCHelper.PassWord + ""); // 8 0360 - request option and block and rd_wr_password_number + actual password
                 byte[] bytes = NfcTagTransceive(0xAA, newKey);
-                var str_a = BitConverter.ToString(bytes);
+                var hex = BitConverter.ToString(bytes);
                 if (bytes != null && bytes[0] == 0)
                 {
-                    Console.WriteLine("========UnLockCommand===result========={0}", str_a);
+                    Console.WriteLine("========UnLockCommand===result========={0}", hex);
                 }
                 else
                 {
-                    Console.WriteLine("========UnLockCommand========={0}", str_a);
+                    Console.WriteLine("========UnLockCommand========={0}", hex);
                     errorState = true;
                 }
                 // Setting errorState alone reports nothing; this call is what sends the error on a
@@ -528,11 +528,11 @@ namespace TemptaleApp
             {
                 //get response from tag after perform lock
                 byte[] bytes = NfcTagTransceive(0xAC, new byte[] { 0, 0 });
-                var str_a = System.Text.Encoding.UTF8.GetString(bytes);
-                Console.WriteLine("===========UnLockReadMailBoxCommand========={0}", str_a);
+                var text = System.Text.Encoding.UTF8.GetString(bytes);
+                Console.WriteLine("===========UnLockReadMailBoxCommand========={0}", text);
                 // The whole response, including its status byte, is decoded as UTF-8 and searched
                 // for "UNLOCKED".
-                if (bytes != null && str_a.ToString().Contains("UNLOCKED"))
+                if (bytes != null && text.ToString().Contains("UNLOCKED"))
                 {
                     Console.WriteLine("Unlocked Success");
                 }
