@@ -54,16 +54,16 @@ namespace TemptaleApp.Services
                         // Byte 2 is read at a fixed position, not shifted by the offset.
                         rennerexDevice.DeviceNotConfigured = advertisementRecord.Data[2].ToString().Equals("0");
                         // Byte 14 holds flag bits 0-4 (config, start, stop, suppress alarm,
-                        // multi-drop). The padded string is MSB-first, so ss[4] is bit 0 while the
+                        // multi-drop). The padded string is MSB-first, so flagBits[4] is bit 0 while the
                         // byte is below 32. E.g. 0x05 gives "00101": config and stop on.
                         if (advertisementRecord.Data.Length > 14)
                         {
-                            var ss = Convert.ToString(advertisementRecord.Data[14], 2).PadLeft(5, '0');
-                            rennerexDevice.RemoteConfigEnable = System.Convert.ToBoolean(short.Parse(ss[4].ToString()));
-                            rennerexDevice.RemoteStartEnable = System.Convert.ToBoolean(short.Parse(ss[3].ToString()));
-                            rennerexDevice.RemoteStopEnable = System.Convert.ToBoolean(short.Parse(ss[2].ToString()));
-                            rennerexDevice.SuppressAlarmDataEnable = System.Convert.ToBoolean(short.Parse(ss[1].ToString()));
-                            rennerexDevice.IsMultiDrop = System.Convert.ToBoolean(short.Parse(ss[0].ToString()));
+                            var flagBits = Convert.ToString(advertisementRecord.Data[14], 2).PadLeft(5, '0');
+                            rennerexDevice.RemoteConfigEnable = System.Convert.ToBoolean(short.Parse(flagBits[4].ToString()));
+                            rennerexDevice.RemoteStartEnable = System.Convert.ToBoolean(short.Parse(flagBits[3].ToString()));
+                            rennerexDevice.RemoteStopEnable = System.Convert.ToBoolean(short.Parse(flagBits[2].ToString()));
+                            rennerexDevice.SuppressAlarmDataEnable = System.Convert.ToBoolean(short.Parse(flagBits[1].ToString()));
+                            rennerexDevice.IsMultiDrop = System.Convert.ToBoolean(short.Parse(flagBits[0].ToString()));
                         }
                     }
                 }
