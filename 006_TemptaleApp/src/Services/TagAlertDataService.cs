@@ -193,13 +193,13 @@ public class TagAlertDataService : ITagAlertDataService, INotifyPropertyChanged
         // the list is empty.
         if (isDownloadfromUltraBLE && Downloads != null && Downloads.Count > 0)
         {
-            TagAlertNfcDownload obj;
+            TagAlertNfcDownload duplicate;
             if (download.IsMultiUse)
-                obj = Downloads.FirstOrDefault(x => x.SerialNumber.Equals(download.SerialNumber) && x.NumberOfCustomerResets.Equals(download.NumberOfCustomerResets));
+                duplicate = Downloads.FirstOrDefault(x => x.SerialNumber.Equals(download.SerialNumber) && x.NumberOfCustomerResets.Equals(download.NumberOfCustomerResets));
             else
-                obj = Downloads.FirstOrDefault(x => x.SerialNumber.Equals(download.SerialNumber));
+                duplicate = Downloads.FirstOrDefault(x => x.SerialNumber.Equals(download.SerialNumber));
 
-            if (obj != null)
+            if (duplicate != null)
                 return;
         }
 
