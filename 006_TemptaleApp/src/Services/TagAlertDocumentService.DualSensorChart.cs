@@ -185,18 +185,18 @@ namespace TemptaleApp.Services
                     {
                         // Find uses the same predicate as the Exists check above, so it returns a
                         // match here.
-                        int al1h = Download.Data.BLEData.DenaliConfigurations
+                        int alarm1HighLimit = Download.Data.BLEData.DenaliConfigurations
                             .Find(X => X.ALARM_INDEX == (int)DenaliAlarms.Sensor1_AL1 && X.ALARM_ENABLE).ALARM_LIMIT1_HIGH;
                         // Alarm limits from the configuration go through GetConvertedTempGEOX,
                         // while ideal range values go through GetConvertedTemperatureValue.
-                        IdealRangeHigh = DataHelpers.GetConvertedTempGEOX(al1h);
+                        IdealRangeHigh = DataHelpers.GetConvertedTempGEOX(alarm1HighLimit);
                     }
                     //Low limits in alarm.
                     if (Download.Data.BLEData.DenaliConfigurations.Exists(X => X.ALARM_INDEX == (int)DenaliAlarms.Sensor1_AL2 && X.ALARM_ENABLE))
                     {
-                        int al2l = Download.Data.BLEData.DenaliConfigurations
+                        int alarm2LowLimit = Download.Data.BLEData.DenaliConfigurations
                             .Find(X => X.ALARM_INDEX == (int)DenaliAlarms.Sensor1_AL2 && X.ALARM_ENABLE).ALARM_LIMIT1_LOW;
-                        IdealRangeLow = DataHelpers.GetConvertedTempGEOX(al2l);
+                        IdealRangeLow = DataHelpers.GetConvertedTempGEOX(alarm2LowLimit);
                     }
                     // The limits are pushed into the primary extents so the plot band and limit
                     // lines stay inside the axis range.
@@ -209,20 +209,20 @@ namespace TemptaleApp.Services
                     //High limits in alarm.
                     if (Download.Data.BLEData.DenaliConfigurations.Exists(X => X.ALARM_INDEX == (int)DenaliAlarms.Sensor2_AL1 && X.ALARM_ENABLE))
                     {
-                        var al1h = Download.Data.BLEData.DenaliConfigurations
+                        var alarm1HighLimit = Download.Data.BLEData.DenaliConfigurations
                             .Find(X => X.ALARM_INDEX == (int)DenaliAlarms.Sensor2_AL1 && X.ALARM_ENABLE).ALARM_LIMIT1_HIGH;
                         // The raw limit is divided by 10 with integer division, so the fraction is
                         // dropped. For example, 655 becomes 65.
-                        Sensor2_IdealRangeHigh = al1h / 10;
+                        Sensor2_IdealRangeHigh = alarm1HighLimit / 10;
                     }
                     //Low limits in alarm.
                     if (Download.Data.BLEData.DenaliConfigurations.Exists(X => X.ALARM_INDEX == (int)DenaliAlarms.Sensor2_AL2 && X.ALARM_ENABLE))
                     {
-                        int al2l = Download.Data.BLEData.DenaliConfigurations
+                        int alarm2LowLimit = Download.Data.BLEData.DenaliConfigurations
                             .Find(X => X.ALARM_INDEX == (int)DenaliAlarms.Sensor2_AL2 && X.ALARM_ENABLE).ALARM_LIMIT1_LOW;
                         // Same integer division as the high limit. For example, 305 becomes 30,
                         // not 30.5.
-                        Sensor2_IdealRangeLow = al2l / 10;
+                        Sensor2_IdealRangeLow = alarm2LowLimit / 10;
                     }
                     
                 }else if(SECONDARY_SENSOR_IS_AMBIENT)
@@ -230,16 +230,16 @@ namespace TemptaleApp.Services
                     //High limits in alarm.
                     if (Download.Data.BLEData.DenaliConfigurations.Exists(X => X.ALARM_INDEX == (int)DenaliAlarms.Sensor2_AL1 && X.ALARM_ENABLE))
                     {
-                        var al1h = Download.Data.BLEData.DenaliConfigurations
+                        var alarm1HighLimit = Download.Data.BLEData.DenaliConfigurations
                             .Find(X => X.ALARM_INDEX == (int)DenaliAlarms.Sensor2_AL1 && X.ALARM_ENABLE).ALARM_LIMIT1_HIGH;
-                        Sensor2_IdealRangeHigh = DataHelpers.GetConvertedTempGEOX(al1h);
+                        Sensor2_IdealRangeHigh = DataHelpers.GetConvertedTempGEOX(alarm1HighLimit);
                     }
                     //Low limits in alarm.
                     if (Download.Data.BLEData.DenaliConfigurations.Exists(X => X.ALARM_INDEX == (int)DenaliAlarms.Sensor2_AL2 && X.ALARM_ENABLE))
                     {
-                        int al2l = Download.Data.BLEData.DenaliConfigurations
+                        int alarm2LowLimit = Download.Data.BLEData.DenaliConfigurations
                             .Find(X => X.ALARM_INDEX == (int)DenaliAlarms.Sensor2_AL2 && X.ALARM_ENABLE).ALARM_LIMIT1_LOW;
-                        Sensor2_IdealRangeLow = DataHelpers.GetConvertedTempGEOX(al2l);
+                        Sensor2_IdealRangeLow = DataHelpers.GetConvertedTempGEOX(alarm2LowLimit);
                     }
                 }
                
