@@ -27,7 +27,7 @@ public partial class TagAlertDocumentService : ITagAlertDocumentService
     private void SetTextAnnotation(double Y1, DateTime X1, string value, Color textColor, Thickness margin)
     {
         List<Models.Bluetooth.TextAnnotationPoint> textAnnotationPoints = new();
-        Models.Bluetooth.TextAnnotationPoint item1 = new()
+        Models.Bluetooth.TextAnnotationPoint annotationPoint = new()
         {
             DateTime = X1,
             Value = Y1,
@@ -35,7 +35,7 @@ public partial class TagAlertDocumentService : ITagAlertDocumentService
             TextColor = textColor,
             Margin = margin
         };
-        textAnnotationPoints.Add(item1);
+        textAnnotationPoints.Add(annotationPoint);
         TextAnnotationPoints.Add(textAnnotationPoints);
     }
 
@@ -45,7 +45,7 @@ public partial class TagAlertDocumentService : ITagAlertDocumentService
     private void SetTextAnnotationY2(double Y1, DateTime X1, string value, Color textColor, Thickness margin)
     {
         List<Models.Bluetooth.TextAnnotationPoint> textAnnotationPoints = new();
-        Models.Bluetooth.TextAnnotationPoint item1 = new()
+        Models.Bluetooth.TextAnnotationPoint annotationPoint = new()
         {
             DateTime = X1,
             Value = Y1,
@@ -53,7 +53,7 @@ public partial class TagAlertDocumentService : ITagAlertDocumentService
             TextColor = textColor,
             Margin = margin
         };
-        textAnnotationPoints.Add(item1);
+        textAnnotationPoints.Add(annotationPoint);
         TextAnnotationPointsY2.Add(textAnnotationPoints);
     }
 
