@@ -61,7 +61,7 @@ namespace TemptaleApp
 
             // UiModeManager.SetApplicationNightMode exists from API level 31; older versions fall
             // back to the AppCompat default. Both paths force the light theme.
-            if ((int)Android.OS.Build.VERSION.SdkInt >= 31)
+            if (Android.OS.Build.VERSION.SdkInt >= BuildVersionCodes.S)
             {
                 UiModeManager uiModeManager = (UiModeManager)this.GetSystemService(Android.Content.Context.UiModeService);
                 uiModeManager?.SetApplicationNightMode(AppCompatDelegate.ModeNightNo);
