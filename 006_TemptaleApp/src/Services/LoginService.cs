@@ -79,8 +79,7 @@ namespace TemptaleApp.Services
                 {
                     // A non-success body is parsed as ErrorResponseModel, and its error text is
                     // kept in Error for the caller.
-                    ErrorResponseModel errorResponseModel = JsonConvert.DeserializeObject<ErrorResponseModel>(response.Content);
-                    Error = errorResponseModel.error;
+                    Error = JsonConvert.DeserializeObject<ErrorResponseModel>(response.Content).error;
                     return false;
                 }
             }

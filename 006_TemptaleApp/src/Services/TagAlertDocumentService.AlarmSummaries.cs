@@ -301,8 +301,7 @@ public partial class TagAlertDocumentService : ITagAlertDocumentService
         // The table's Columns are indexed only after DataSource is set, since they come from the
         // seven DataTable columns. Index 4 is the event count, which is centred.
         alarmSummaryTable.DataSource = alarmSummaryDataTable;
-        var textFormat = new PdfStringFormat(PdfTextAlignment.Center);
-        alarmSummaryTable.Columns[4].StringFormat = textFormat;
+        alarmSummaryTable.Columns[4].StringFormat = new PdfStringFormat(PdfTextAlignment.Center);
         alarmSummaryTable.Style.ShowHeader = true;
         alarmSummaryTable.Style.CellSpacing = 2;
         // The seven widths add up to 570, the same total as the ultra-low layout.
@@ -370,8 +369,7 @@ public partial class TagAlertDocumentService : ITagAlertDocumentService
         alarmSummaryTable.Style.DefaultStyle = tableCellStyle;
         alarmSummaryTable.AllowRowBreakAcrossPages = false;
         alarmSummaryTable.DataSource = alarmSummaryDataTable;
-        var textFormat = new PdfStringFormat(PdfTextAlignment.Center);
-        alarmSummaryTable.Columns[4].StringFormat = textFormat;
+        alarmSummaryTable.Columns[4].StringFormat = new PdfStringFormat(PdfTextAlignment.Center);
         alarmSummaryTable.Style.ShowHeader = true;
         alarmSummaryTable.Style.CellSpacing = 2;
         alarmSummaryTable.Columns[0].Width = 60;
