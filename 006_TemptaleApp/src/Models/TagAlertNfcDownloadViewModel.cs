@@ -462,11 +462,11 @@ public class TagAlertNfcDownloadViewModel : INotifyPropertyChanged
         {
             for (int i = 0; i < (Data.Alarms.Count); i++)
             {
-                TagAlertAlarmDataViewModel temp = new TagAlertAlarmDataViewModel(Data.Alarms[i], download);
+                TagAlertAlarmDataViewModel formattedAlarm = new TagAlertAlarmDataViewModel(Data.Alarms[i], download);
                 // Every row but the last shows a separator. For example, with 3 alarms the
                 // separators are true, true, false.
-                temp.ShowSeparator = i < Data.Alarms.Count - 1;
-                FormattedAlarms.Add(temp);
+                formattedAlarm.ShowSeparator = i < Data.Alarms.Count - 1;
+                FormattedAlarms.Add(formattedAlarm);
             }
 
             // The Geo UltraBLE type gets its statistics computed from the raw BLE sensor series;
