@@ -115,7 +115,7 @@ namespace TemptaleApp.ViewModels
             }
         }
 
-        public string _passwordIcon = "\uF023";
+        public string _passwordIcon = "\uF06E";
         public string PasswordIcon
         {
             get => _passwordIcon;
@@ -375,8 +375,8 @@ namespace TemptaleApp.ViewModels
                 // makes bindings fetch a fresh one.
                 return new RelayCommand(() =>
                 {
-                    // Only these two glyphs toggle. Any other value, including the initial one at
-                    // 119, leaves both PasswordIcon and IsPassword unchanged.
+                    // Only these two glyphs toggle. Any other value leaves both PasswordIcon and
+                    // IsPassword unchanged.
                     switch (this.PasswordIcon)
                     {
                         case "\uF06E":

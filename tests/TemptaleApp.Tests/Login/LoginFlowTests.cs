@@ -77,6 +77,24 @@ public class LoginFlowTests : IClassFixture<ApiServerFixture>, IDisposable
     }
 
     [Fact]
+    public void TheVisibilityToggleOnAFreshLoginPageShowsThePassword()
+    {
+        AndroidHost.DataDirectory = data;
+        AndroidHost.OnPlatformReady = () => Preferences.Set("getStarted", true);
+        AndroidHost.StartApplication<MainApplication>();
+        AndroidHost.StartActivity<MainActivity>();
+        var password = (Entry)AndroidHost.Type("Password", "Test#2024");
+        Assert.True(password.IsPassword);
+        var vm = (TemptaleApp.ViewModels.LoginPageViewModel)AndroidHost.CurrentPage.BindingContext;
+
+        AndroidHost.Run(() => vm.PasswordIconChangeCommand.Execute(null));
+
+        // The eye-slash offers to hide it again.
+        Assert.False(password.IsPassword);
+        Assert.Equal("\uF070", vm.PasswordIcon);
+    }
+
+    [Fact]
     public void AcceptingKeepsTheFirstOfTwoEarlierUsersAndReplacesTheSecond()
     {
         LogIn(ApiServerFixture.User, ApiServerFixture.Password, new Dictionary<string, string>
