@@ -429,8 +429,8 @@ namespace TemptaleApp.ViewModels
                                 var userAccountEmail = Preferences.Get("LoggedInUserEmail", null);
                                 // The user ID from this call is the parameter for the preferences
                                 // request. Any exception from either call lands in the catch,
-                                // which restores the button without setting ErrorText, while the
-                                // values written at 393-394 stay.
+                                // which clears LoggedInUser again, shows the login error text and
+                                // restores the button.
                                 var myInfo = await _dataApiService.GetData<MyInfoModel>(ApiHelper.MyinfoURL, null);
                                 var userPreferences = await _dataApiService.GetData<UserPreferences>(ApiHelper.PreferencesURL, myInfo.userID.ToString());
                                 Preferences.Set("LoggedInUserFullName", AesOperation.EncryptString(Core.Config.ProdSubscriptionKey, myInfo.givenName + " " + myInfo.familyName));
@@ -485,6 +485,9 @@ namespace TemptaleApp.ViewModels
                         }
                         catch (Exception)
                         {
+                            Preferences.Set("LoggedInUser", null);
+                            ErrorText = DataHelpers.GetLoginErrorText(null);
+                            HasError = true;
                             LoginText = AppResources.LoginLabel;
                             IsEnableLogin = true;
                             ButtonColor = (Color)Application.Current.Resources["DrawerMenuIconTintColor"];

@@ -95,6 +95,26 @@ public class LoginFlowTests : IClassFixture<ApiServerFixture>, IDisposable
     }
 
     [Fact]
+    public void APreferencesRequestThatFailsAfterTheTokenShowsTheMessageAndSignsNoOneIn()
+    {
+        AndroidHost.DataDirectory = data;
+        AndroidHost.OnPlatformReady = () => Preferences.Set("getStarted", true);
+        AndroidHost.StartApplication<MainApplication>();
+        AndroidHost.StartActivity<MainActivity>();
+        server.PointAppAtServer();
+        // A path the server doesn't serve: the preferences request is answered 404.
+        TemptaleApp.Core.Config.Current.Urls["Preferences"] = "api/no-preferences";
+        AndroidHost.Type("Email", ApiServerFixture.User);
+        AndroidHost.Type("Password", ApiServerFixture.Password);
+        AndroidHost.Tap("Login");
+        AndroidHost.Looper.RunUntil(() => ((Button)AndroidHost.Find("Login")).IsEnabled, TimeSpan.FromSeconds(10));
+
+        Assert.Equal("LoginPage", AndroidHost.CurrentPage.GetType().Name);
+        Assert.NotNull(AndroidHost.Find("Login failed. Please try again."));
+        Assert.False(DataHelpers.IsLoggedInUser());
+    }
+
+    [Fact]
     public void AcceptingKeepsTheFirstOfTwoEarlierUsersAndReplacesTheSecond()
     {
         LogIn(ApiServerFixture.User, ApiServerFixture.Password, new Dictionary<string, string>
