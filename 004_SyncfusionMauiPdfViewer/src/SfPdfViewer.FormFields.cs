@@ -545,10 +545,9 @@ namespace Syncfusion.Maui.PdfViewer
                 foreach (var widget in this.Widgets)
                 {
                     textField.BorderWidth = widget.BorderWidth;
-                    // A background is written only when all four channels are non-zero. Any colour
-                    // with a zero channel, including transparent, leaves the PDF background
-                    // unchanged.
-                    if (widget.BackgroundColor.Red != 0 && widget.BackgroundColor.Green != 0 && widget.BackgroundColor.Blue != 0 && widget.BackgroundColor.Alpha != 0)
+                    // A transparent background (as a field without one loads) leaves the PDF
+                    // background unchanged; any other colour is written.
+                    if (widget.BackgroundColor.Alpha != 0)
                     {
                         {
                             textField.BackColor = new PdfColor(widget.BackgroundColor.Red, widget.BackgroundColor.Green, widget.BackgroundColor.Blue);

@@ -182,5 +182,39 @@ namespace TemptaleApp.Tests.PdfViewer
 
             Assert.Equal(Colors.Red, Annotations(reloaded, 2)[1].Color);
         }
+
+        [Fact]
+        public void ARedTextFieldBackgroundIsSaved()
+        {
+            var document = new PdfSharp.Pdf.PdfDocument();
+            var page = document.AddPage();
+            var field = new PdfSharp.Pdf.PdfDictionary(document);
+            field.Elements.SetName("/Type", "/Annot");
+            field.Elements.SetName("/Subtype", "/Widget");
+            field.Elements.SetName("/FT", "/Tx");
+            field.Elements.SetString("/T", "name");
+            field.Elements.SetString("/DA", "/Helv 12 Tf 0 g");
+            field.Elements.SetInteger("/F", 4);
+            field.Elements["/Rect"] = new PdfSharp.Pdf.PdfRectangle(new XRect(100, 100, 200, 20));
+            field.Elements["/P"] = page.Reference;
+            document.Internals.AddObject(field);
+            page.Elements["/Annots"] = new PdfSharp.Pdf.PdfArray(document, field.Reference);
+            var acroForm = new PdfSharp.Pdf.PdfDictionary(document);
+            acroForm.Elements["/Fields"] = new PdfSharp.Pdf.PdfArray(document, field.Reference);
+            document.Internals.Catalog.Elements["/AcroForm"] = acroForm;
+            var pdf = new MemoryStream();
+            document.Save(pdf);
+            var viewer = Viewer();
+            viewer.LoadDocument(new MemoryStream(pdf.ToArray()));
+            SpinWait.SpinUntil(() => { Thread.Sleep(20); return viewer.FormFields.Count == 1; }, 10000);
+            var widgets = (List<Widget>)typeof(FormField).GetProperty("Widgets", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(viewer.FormFields[0]);
+            widgets[0].BackgroundColor = Colors.Red;
+            var saved = new MemoryStream();
+
+            viewer.SaveDocument(saved);
+            var backColor = ((Syncfusion.Pdf.Parsing.PdfLoadedTextBoxField)new Syncfusion.Pdf.Parsing.PdfLoadedDocument(saved.ToArray()).Form.Fields[0]).BackColor;
+
+            Assert.Equal((255, 0, 0, 255), (backColor.R, backColor.G, backColor.B, backColor.A));
+        }
     }
 }
