@@ -473,6 +473,9 @@ public class TagAlertDataService : ITagAlertDataService, INotifyPropertyChanged
             var realm = Realm.GetInstance();
             foreach (var result in results)
             {
+                // A row without Data is migrated already, or AddDownload stored it with its data record.
+                if (result.Data == null)
+                    continue;
                 realm.Write(() =>
                 {
                     realm.Add(new TagAlertDataRecord()
@@ -480,7 +483,7 @@ public class TagAlertDataService : ITagAlertDataService, INotifyPropertyChanged
                         MonitorId = result.MonitorId,
                         UniqueId = result.UniqueId,
                         Data = result.Data,
-                    });
+                    }, true);
                 });
                 // This re-finds by primary key the same row that is being iterated, so the column
                 // writes apply to it.

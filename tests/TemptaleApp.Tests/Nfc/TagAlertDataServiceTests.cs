@@ -2,6 +2,8 @@ using System;
 using System.IO;
 using System.Linq;
 using Microsoft.Maui.Headless;
+using Microsoft.Maui.Storage;
+using Newtonsoft.Json;
 using Realms;
 using TemptaleApp.Models;
 using TemptaleApp.Services;
@@ -96,5 +98,36 @@ public class TagAlertDataServiceTests : IDisposable
         Assert.Equal(download.MonitorId, reloaded.MonitorId);
         Assert.Equal("EFFN300Q01", reloaded.SerialNumber);
         Assert.Same(reloaded, next.GetDownloadedRecordDetails(reloaded));
+    }
+
+    [Fact]
+    public void MigrateToMovesAPendingRowPastRowsThatAlreadyHaveTheirDataRecord()
+    {
+        var service = new TagAlertDataService();
+        var updated = service.GenerateTestData("TagAlert NFC");
+        var added = service.GenerateTestData("TagAlert NFC");
+        service.AddDownload(updated);
+        service.UpdateDownload(updated);
+        service.AddDownload(added);
+        var pending = service.GenerateTestData("TagAlert NFC");
+        pending.MonitorId = Guid.NewGuid();
+        var realm = Realm.GetInstance();
+        realm.Write(() => realm.Add(new TagAlertNfcDownloadRecordV2
+        {
+            MonitorId = pending.MonitorId.ToString(),
+            UniqueId = pending.UniqueId.ToString(),
+            Data = JsonConvert.SerializeObject(pending),
+        }));
+
+        service.MigrateTo();
+
+        Assert.True(Preferences.Get("IsDatabaseTableMigration", false));
+        var migrated = realm.Find<TagAlertNfcDownloadRecordV2>(pending.MonitorId.ToString());
+        Assert.Null(migrated.Data);
+        Assert.Equal("EFFN300Q01", migrated.SerialNumber);
+        Assert.Equal((int)DeviceType.TagAlertNFC, migrated.DeviceConfigType);
+        Assert.NotNull(realm.Find<TagAlertDataRecord>(pending.MonitorId.ToString()));
+        Assert.NotNull(realm.Find<TagAlertDataRecord>(added.MonitorId.ToString()).Data);
+        Assert.Equal(3, new TagAlertDataService().Downloads.Count);
     }
 }
