@@ -415,7 +415,11 @@ namespace TemptaleApp.ViewModels {
             try
             {
                 await this.ShowLoader();
-                if (OrgBluetoothDevices != null && OrgBluetoothDevices.Count() <= 0) return;
+                if (OrgBluetoothDevices != null && OrgBluetoothDevices.Count() <= 0)
+                {
+                    this.HideLoader();
+                    return;
+                }
                 var selectedFilter = this.GetFilterSelected(isFromBLE: true);
                 if (selectedFilter != null)
                 {
@@ -439,6 +443,7 @@ namespace TemptaleApp.ViewModels {
             catch (Exception e)
             {
                 Console.WriteLine(e.Message);
+                this.HideLoader();
             }
         }
 

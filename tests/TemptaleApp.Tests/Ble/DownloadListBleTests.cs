@@ -125,6 +125,27 @@ public class DownloadListBleTests : IDisposable
     }
 
     [Fact]
+    public void SearchOfAnEmptyNearbyListEndsWithItsBusyIndicatorHidden()
+    {
+        // Bluetooth on with no logger in range.
+        var loggers = data + ".json";
+        File.WriteAllText(loggers, "{ \"state\": \"On\", \"loggers\": [] }");
+        try
+        {
+            var list = NearbyList(loggers);
+            AndroidHost.Type("SerialSearch", "AU123");
+            AndroidHost.Looper.RunUntil(() => false, TimeSpan.FromSeconds(1));
+
+            Assert.Empty(list.OrgBluetoothDevices);
+            Assert.False(list.ShowNearbyActivityIndicator);
+        }
+        finally
+        {
+            File.Delete(loggers);
+        }
+    }
+
+    [Fact]
     public void LoggerThatNeverAnswersIsMarkedFailedWithTheListsMessage()
     {
         var list = NearbyList("ble-silent-logger.json");
