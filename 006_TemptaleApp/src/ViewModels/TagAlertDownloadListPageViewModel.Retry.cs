@@ -117,21 +117,16 @@ public partial class TagAlertDownloadListPageViewModel : ViewModelBase, INotifyP
                     // types go through Configurations.
                     if (_currentVM.Data.DeviceConfig.DeviceType == DeviceType.TempTaleGeoUltraBLE)
                     {
-                        // If the configuration is already held and the device is not running, this
-                        // returns. It raises neither the completion nor the failure callback and
-                        // leaves the in-progress flags as they are.
-                        if (
+                        // A configuration already held by a device that is not running is not
+                        // read again; the readings are downloaded against it.
+                        bool configurationHeld =
                             _currentVM.Data.BLEData.DenaliConfigurations != null
                             && !_currentVM.Data.BLEData.DenaliConfigurations.Count.Equals(0)
                             && !_currentVM.Data.OperatingState.Equals(
                                 TagAlertOperatingState.Running
-                            )
-                        )
-                        {
-                            return;
-                        }
+                            );
 
-                        bool result2 = await GetConfiguration(
+                        bool result2 = configurationHeld || await GetConfiguration(
                             _currentVM.Data.UniqueId,
                             DataHelpers.GetProtocolVersion(_currentVM.Data.SerialNumber)
                         );
@@ -272,18 +267,14 @@ public partial class TagAlertDownloadListPageViewModel : ViewModelBase, INotifyP
                             return;
                         }
 
-                        if (
+                        bool configurationHeld =
                             _currentVM.Data.BLEData.Configurations != null
                             && !_currentVM.Data.BLEData.Configurations.Count.Equals(0)
                             && !_currentVM.Data.OperatingState.Equals(
                                 TagAlertOperatingState.Running
-                            )
-                        )
-                        {
-                            return;
-                        }
+                            );
 
-                        bool result2 = await GetConfiguration(
+                        bool result2 = configurationHeld || await GetConfiguration(
                             _currentVM.Data.UniqueId,
                             DataHelpers.GetProtocolVersion(_currentVM.Data.SerialNumber)
                         );

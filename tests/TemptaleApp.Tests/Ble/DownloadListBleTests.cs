@@ -2,6 +2,8 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Runtime.CompilerServices;
+using System.Text.Json.Nodes;
+using System.Threading.Tasks;
 using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.Headless;
 using Microsoft.Maui.Storage;
@@ -45,6 +47,9 @@ public class DownloadListBleTests : IDisposable
     }
 
     static string Data(string name, [CallerFilePath] string here = "") => Path.Combine(Path.GetDirectoryName(here), "data", name);
+
+    static string Samples(string name, [CallerFilePath] string here = "") =>
+        Path.Combine(Path.GetDirectoryName(here), "..", "..", "..", "example", "AndroidHost", "samples", name);
 
     TagAlertDownloadListPageViewModel NearbyList(string loggerFile)
     {
@@ -138,6 +143,39 @@ public class DownloadListBleTests : IDisposable
 
             Assert.Empty(list.OrgBluetoothDevices);
             Assert.False(list.ShowNearbyActivityIndicator);
+        }
+        finally
+        {
+            File.Delete(loggers);
+        }
+    }
+
+    [Fact]
+    public void RetryOfAStoppedGeoXWhoseConfigurationIsHeldDownloadsItsReadings()
+    {
+        // The GEO-X of samples/ble-stop-download-geox.json: its shoulder tap answers as it does
+        // once stopped and also brings its configuration (the first answer to a configuration read).
+        var loggers = data + ".json";
+        var file = JsonNode.Parse(File.ReadAllText(Samples("ble-stop-download-geox.json")));
+        var replies = file["loggers"][0]["replies"].AsArray();
+        var stoppedTap = replies.First(r => (string)r["command"] == "06" && (string)r["after"] == "02");
+        var configuration = replies.First(r => (string)r["command"] == "04")["reply"][0];
+        replies.First(r => (string)r["command"] == "06" && r["after"] == null)["reply"] = new JsonArray(stoppedTap["reply"][0].DeepClone(), configuration.DeepClone());
+        File.WriteAllText(loggers, file.ToJsonString());
+        try
+        {
+            var list = NearbyList(loggers);
+            var geoX = list.OrgBluetoothDevices.Single(d => d.Data.SerialNumber == "KN1BJ00014");
+            Task retry = null;
+            AndroidHost.Run(() => retry = list.RetryDownloadDeviceCommand(geoX));
+            AndroidHost.Looper.RunUntil(() => retry.IsCompleted, TimeSpan.FromSeconds(20));
+
+            Assert.Equal(TagAlertOperatingState.Stopped, geoX.Data.OperatingState);
+            Assert.False(geoX.IsDownloading);
+            Assert.False(list.IsBLEDownloadInProgress);
+            var stored = new TagAlertDataService().GetDownloadedRecordDetails(list.DownloadVMs.Single(d => d.Data.SerialNumber == "KN1BJ00014").Data);
+            // The readings are downloaded against the configuration held.
+            Assert.Equal(3, stored.BLEData.GraphDataPoint.Count);
         }
         finally
         {
