@@ -640,7 +640,7 @@ namespace TemptaleApp.ViewModels
         /// </summary>
         private async void ProcessDownloadBLE(ObservableCollection<TagAlertNfcDownloadViewModel> downloadList)
         {
-            foreach (var vm in downloadList)
+            foreach (var vm in downloadList.ToList())
             {
                 // Hidden items and items whose download already failed are skipped. An item
                 // already downloaded is redone only when CheckIsReadyToUpdate allows it.
